@@ -1,0 +1,1060 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Gap.Attrs;
+using Gap.Core;
+using Gap.Math;
+using Gap.Sg;
+using boost.lambda;
+using boost.tuples;
+using ml;
+using std;
+
+internal partial class Module1
+{
+    internal static unsafe void otm(Gap.me* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Math.igVec3fList* otn(Gap.me* a)
+    {
+        Gap.Math.igVec3fList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Math.igVec3fList* oto(Gap.me* a)
+    {
+        Gap.Math.igVec3fList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void otp(Gap.mu* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.mu* otq(Gap.mu* a, Gap.Attrs.igTextureAttr* ptr)
+    {
+        tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
+
+        Gap.mu* b = a;
+        return b;
+    }
+
+    internal static unsafe Gap.Attrs.igTextureAttr* otr(Gap.mu* a)
+    {
+        Gap.Attrs.igTextureAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Attrs.igTextureAttr* ots(Gap.mu* a)
+    {
+        Gap.Attrs.igTextureAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ott(Gap.qb* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Core.igIntList* otu(Gap.qb* a)
+    {
+        Gap.Core.igIntList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Core.igIntList* otv(Gap.qb* a)
+    {
+        Gap.Core.igIntList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void otw(Gap.wl* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Core.igFloatList* otx(Gap.wl* a)
+    {
+        Gap.Core.igFloatList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Core.igFloatList* oty(Gap.wl* a)
+    {
+        Gap.Core.igFloatList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void otz(Gap.wp* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Math.igVec2fList* oua(Gap.wp* a)
+    {
+        Gap.Math.igVec2fList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Math.igVec2fList* oub(Gap.wp* a)
+    {
+        Gap.Math.igVec2fList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouc(Gap.ws* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Math.igVec3ucList* oud(Gap.ws* a)
+    {
+        Gap.Math.igVec3ucList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Math.igVec3ucList* oue(Gap.ws* a)
+    {
+        Gap.Math.igVec3ucList* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouf(Gap.ww* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameFloat* oug(Gap.ww* a)
+    {
+        Gap.igBlendMagic3KeyFrameFloat* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouh(Gap.wy* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* oui(Gap.wy* a)
+    {
+        Gap.igBlendMagic3KeyFrameVec3f* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* ouj(Gap.wy* a)
+    {
+        Gap.igBlendMagic3KeyFrameVec3f* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouk(Gap.xb* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameInt* oul(Gap.xb* a)
+    {
+        Gap.igBlendMagic3KeyFrameInt* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void oum(Gap.xd* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3TexturePatternAnimation* oun(Gap.xd* a)
+    {
+        Gap.igBlendMagic3TexturePatternAnimation* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouo(Gap.xf* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3uc* oup(Gap.xf* a)
+    {
+        Gap.igBlendMagic3KeyFrameVec3uc* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouq(Gap.xg* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec2f* our(Gap.xg* a)
+    {
+        Gap.igBlendMagic3KeyFrameVec2f* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.xj* ous(Gap.xj* a, Gap.Attrs.igGeometryAttr* ptr)
+    {
+        tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
+
+        Gap.xj* b = a;
+        return b;
+    }
+
+    internal static unsafe void ouu(Gap.bob* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.bob* ouv(Gap.bob* a, Gap.Sg.igSceneInfo* ptr)
+    {
+        *(int*)a = ptr;
+
+        spa(*(int*)a);
+        return a;
+    }
+
+    internal static unsafe Gap.Sg.igSceneInfo* ouw(Gap.bob* a)
+    {
+        Gap.Sg.igSceneInfo* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.Sg.igSceneInfo* oux(Gap.bob* a)
+    {
+        Gap.Sg.igSceneInfo* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ouy(Gap.boc* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3Attr* ouz(Gap.boc* a)
+    {
+        Gap.igBlendMagic3Attr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ova(Gap.bod* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3QuadAttr* ovb(Gap.bod* a)
+    {
+        Gap.igBlendMagic3QuadAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovc(Gap.boe* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3ParticleAttr* ovd(Gap.boe* a)
+    {
+        Gap.igBlendMagic3ParticleAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ove(Gap.bof* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3ModelAttr* ovf(Gap.bof* a)
+    {
+        Gap.igBlendMagic3ModelAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovg(Gap.bog* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3StripeAttr* ovh(Gap.bog* a)
+    {
+        Gap.igBlendMagic3StripeAttr* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovi(Gap.boh* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3FieldGravity* ovj(Gap.boh* a)
+    {
+        Gap.igBlendMagic3FieldGravity* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovk(Gap.boi* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3FieldRadialPower* ovl(Gap.boi* a)
+    {
+        Gap.igBlendMagic3FieldRadialPower* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovm(Gap.boj* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3FieldDeceleration* ovn(Gap.boj* a)
+    {
+        Gap.igBlendMagic3FieldDeceleration* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovo(Gap.bok* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3* ovp(Gap.bok* a)
+    {
+        Gap.igBlendMagic3* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.igBlendMagic3* ovq(Gap.bok* a)
+    {
+        Gap.igBlendMagic3* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovr(Gap.bol* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.igBlendMagic3Info* ovs(Gap.bol* a)
+    {
+        Gap.igBlendMagic3Info* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe Gap.igBlendMagic3Info* ovt(Gap.bol* a)
+    {
+        Gap.igBlendMagic3Info* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovu(Gap.bom* a) => soz(*(int*)a);
+
+    internal static unsafe Gap.Core.igIGBFile* ovv(Gap.bom* a)
+    {
+        Gap.Core.igIGBFile* b = *(int*)a;
+        return b;
+    }
+
+    internal static unsafe void ovw(std.bon* a) => ovz((std.boz*)a);
+
+    internal static unsafe void ovx(std.bou* a) => owy((std.bpe*)a);
+
+    [SpecialName]
+    internal static unsafe boost.lambda.bov* ovy(boost.lambda.bov* a, boost.lambda.bov* b)
+    {
+        owa((boost.tuples.bpa*)a, (boost.tuples.bpa*)b);
+
+        return a;
+    }
+
+    internal static unsafe void ovz(std.boz* a) => owb((std.bpb*)a);
+
+    [SpecialName]
+    internal static unsafe boost.tuples.bpa* owa(boost.tuples.bpa* a, boost.tuples.bpa* b)
+    {
+        owc((boost.tuples.bpc*)a, (boost.tuples.bpc*)b);
+
+        return a;
+    }
+
+    internal static unsafe void owb(std.bpb* a) => owd((std.bpd*)a);
+
+    internal static unsafe void owd(std.bpd* a) => owy((std.bpe*)a);
+
+    [SpecialName]
+    internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a, boost.lambda.azm* l) => a;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool owg(std.zn* a, std.gk* _Left, std.gk* _Right)
+    {
+        bool b = tcc(_Left, _Right);
+
+        return b;
+    }
+
+    internal static unsafe std.boo* owh(std.boo* a) => a;
+
+    [SpecialName]
+    internal static unsafe std.boo* owh(std.boo* a, std.boo* b) => a;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool owk(bm3.bnu* a, int element_no)
+    {
+        int c;
+        if (*(int*)((nint)a + element_no * 12) == 3)
+        {
+            c = 1;
+        }
+        else
+        {
+            c = 0;
+        }
+        bool b = c != 0;
+
+        return b;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool owl(bm3.bnv* a, int element_no)
+    {
+        int c;
+        if (*(int*)((nint)a + element_no * 12) == 3)
+        {
+            c = 1;
+        }
+        else
+        {
+            c = 0;
+        }
+        bool b = c != 0;
+
+        return b;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool owm(bm3.bnw* a, int element_no)
+    {
+        int c;
+        if (*(int*)((nint)a + element_no * 12) == 3)
+        {
+            c = 1;
+        }
+        else
+        {
+            c = 0;
+        }
+        bool b = c != 0;
+
+        return b;
+    }
+
+    internal static unsafe sbyte* own(std.bpb._Node* _Pnode)
+    {
+        sbyte* a = (sbyte*)((nint)_Pnode + 41);
+
+        return a;
+    }
+
+    internal static unsafe std.gk* owo(std.bpb._Node* _Pnode)
+    {
+        std.gk* a = owx(oxt(_Pnode));
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node** owp(std.bpb._Node* _Pnode)
+    {
+        std.bpb._Node** a = (std.bpb._Node**)_Pnode;
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node** owq(std.bpb._Node* _Pnode)
+    {
+        std.bpb._Node** a = (std.bpb._Node**)((nint)_Pnode + 8);
+
+        return a;
+    }
+
+    internal static unsafe std.bna.iterator* ows(std.bna* a, std.bna.iterator* b, std.gk* _Keyval)
+    {
+        owz(b, oxx(a, _Keyval), a);
+
+        std.bna.iterator* c = b;
+        return c;
+    }
+
+    internal static unsafe std.bpb._Node** owu(std.bna* a)
+    {
+        std.bpb._Node** b = owp(*(int*)((nint)a + 24));
+
+        return b;
+    }
+
+    internal static unsafe std.bpb._Node** owv(std.bna* a)
+    {
+        std.bpb._Node** b = oxs(*(int*)((nint)a + 24));
+
+        return b;
+    }
+
+    internal static unsafe std.gk* owx(std.gk* _Val)
+    {
+        std.gk* a = _Val;
+        return a;
+    }
+
+    internal static unsafe std.bna.iterator* owz(std.bna.iterator* a, std.bpb._Node* _Pnode, std.bna* _Plist)
+    {
+        oyg((std.bna.const_iterator*)a, _Pnode, _Plist);
+
+        return a;
+    }
+
+    internal static unsafe std.bna.iterator* oxa(std.bna.iterator* a)
+    {
+        oyh((std.bna.const_iterator*)a);
+
+        return a;
+    }
+
+    internal static unsafe std.gk* oxb(std.bna.const_iterator* a) 
+    {
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        {
+            _invalid_parameter_noinfo();
+        }
+        std.gk* b = oxt(*(int*)((nint)a + 4));
+
+        return b;
+    }
+
+    internal static unsafe std.bna.const_iterator* oxc(std.bna.const_iterator* a)
+    {
+        oyi(a);
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node* oxd(std.bna.const_iterator* a) 
+    {
+        std.bpb._Node* b = *(int*)((nint)a + 4);
+
+        return b;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool oxe(std.bny* a, uint _Capacity)
+    {
+        *(int*)((nint)a + 12) = 0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 20) = 0;
+        bool b;
+        if (_Capacity == 0u)
+        {
+            b = false;
+        }
+        else
+        {
+            if (oyj(a) < _Capacity)
+            {
+                oyl();
+            }
+            else
+            {
+                *(int*)((nint)a + 12) = oxm((std.boo*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
+                *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 28;
+            }
+            b = true;
+        }
+        return b;
+    }
+
+    internal static unsafe void oxf(std.bny* a)
+    {
+        if (*(int*)((nint)a + 12) != 0)
+        {
+            oyk(a, *(int*)((nint)a + 12), *(int*)((nint)a + 16));
+            oxl((std.boo*)((nint)a + 8), *(int*)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 28));
+        }
+        *(int*)((nint)a + 12) = 0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 20) = 0;
+    }
+
+    internal static unsafe std.gk* oxi(std.zk._Node* _Pnode)
+    {
+        std.gk* a = oyz(oyv(_Pnode));
+
+        return a;
+    }
+
+    internal static unsafe std.gr.iterator* oxk(std.gr* a, std.gr.iterator* b, std.gk* _Keyval)
+    {
+        ojz(b, oyy(a, _Keyval), a);
+
+        std.gr.iterator* c = b;
+        return c;
+    }
+
+    internal static unsafe void oxl(std.boo* a, std.gk* _Ptr, uint __unnamed001) => delete(_Ptr);
+
+    internal static unsafe std.gk* oxm(std.boo* a, uint _Count)
+    {
+        std.gk* b = pfj(_Count, 0);
+
+        return b;
+    }
+
+    internal static unsafe ml.memory_stream* oxn(std.ft._Node* _Pnode)
+    {
+        ml.memory_stream* a = ozf(ozb(_Pnode));
+
+        return a;
+    }
+
+    internal static unsafe std.fn.iterator* oxp(std.fn* a, std.fn.iterator* b, ml.memory_stream* _Keyval)
+    {
+        mwq(b, oze(a, _Keyval), a);
+
+        std.fn.iterator* c = b;
+        return c;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool oxq(std.fo* a, ml.memory_stream* _Left, ml.memory_stream* _Right)
+    {
+        bool b = pxa(_Left, _Right);
+
+        return b;
+    }
+
+    internal static unsafe sbyte* oxr(std.bpb._Node* _Pnode)
+    {
+        sbyte* a = (sbyte*)((nint)_Pnode + 40);
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node** oxs(std.bpb._Node* _Pnode)
+    {
+        std.bpb._Node** a = (std.bpb._Node**)((nint)_Pnode + 4);
+
+        return a;
+    }
+
+    internal static unsafe std.gk* oxt(std.bpb._Node* _Pnode)
+    {
+        std.gk* a = (std.gk*)((nint)_Pnode + 12);
+
+        return a;
+    }
+
+    internal static unsafe uint oxu(std.bna* a) => oza((std.boo*)((nint)a + 20));
+
+    internal static unsafe void oxw(std.bna* a)
+    {
+        *(int*)((nint)a + 24) = oyb(a);
+        *own(*(int*)((nint)a + 24)) = 1;
+        *(int*)owv(a) = *(int*)((nint)a + 24);
+        *(int*)owu(a) = *(int*)((nint)a + 24);
+        *(int*)oxz(a) = *(int*)((nint)a + 24);
+        *(int*)((nint)a + 28) = 0;
+    }
+
+    internal static unsafe std.bpb._Node* oxx(std.bna* a, std.gk* _Keyval) 
+    {
+        std.bpb._Node* b = *(int*)owv(a);
+        std.bpb._Node* c = *(int*)((nint)a + 24);
+        while (*own(b) == 0)
+        {
+            if (owg((std.zn*)((nint)a + 8), owo(b), _Keyval))
+            {
+                b = *(int*)owq(b);
+            }
+            else
+            {
+                c = b;
+                b = *(int*)owp(b);
+            }
+        }
+        std.bpb._Node* e = c;
+
+        return e;
+    }
+
+    internal static unsafe void oxy(std.bna* a, std.bpb._Node* _Wherenode)
+    {
+        std.bpb._Node* b = *(int*)owq(_Wherenode);
+        *(int*)owq(_Wherenode) = *(int*)owp(b);
+        if (*own(*(int*)owp(b)) == 0)
+        {
+            *(int*)oxs(*(int*)owp(b)) = _Wherenode;
+        }
+        *(int*)oxs(b) = *(int*)oxs(_Wherenode);
+        if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
+        {
+            *(int*)owv(a) = b;
+        }
+        else
+        {
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owp(*(int*)oxs(_Wherenode)))))
+            {
+                *(int*)owp(*(int*)oxs(_Wherenode)) = b;
+            }
+            else
+            {
+                *(int*)owq(*(int*)oxs(_Wherenode)) = b;
+            }
+        }
+        *(int*)owp(b) = _Wherenode;
+        *(int*)oxs(_Wherenode) = b;
+    }
+
+    internal static unsafe std.bpb._Node** oxz(std.bna* a)
+    {
+        std.bpb._Node** b = owq(*(int*)((nint)a + 24));
+
+        return b;
+    }
+
+    internal static unsafe void oya(std.bna* a, std.bpb._Node* _Wherenode)
+    {
+        std.bpb._Node* b = *(int*)owp(_Wherenode);
+        *(int*)owp(_Wherenode) = *(int*)owq(b);
+        if (*own(*(int*)owq(b)) == 0)
+        {
+            *(int*)oxs(*(int*)owq(b)) = _Wherenode;
+        }
+        *(int*)oxs(b) = *(int*)oxs(_Wherenode);
+        if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
+        {
+            *(int*)owv(a) = b;
+        }
+        else
+        {
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owq(*(int*)oxs(_Wherenode)))))
+            {
+                *(int*)owq(*(int*)oxs(_Wherenode)) = b;
+            }
+            else
+            {
+                *(int*)owp(*(int*)oxs(_Wherenode)) = b;
+            }
+        }
+        *(int*)owq(b) = _Wherenode;
+        *(int*)oxs(_Wherenode) = b;
+    }
+
+    internal static unsafe void oye(std.bpf* a, std.bpb._Node* _Ptr, uint __unnamed001) => delete(_Ptr);
+
+    internal static unsafe void oyf(std.bpg* a, std.bpb._Node** _Ptr) => pfl(_Ptr);
+
+    internal static unsafe std.bna.const_iterator* oyg(std.bna.const_iterator* a, std.bpb._Node* _Pnode, std.bna* _Plist)
+    {
+        oyp((std.bph*)a);
+        *(int*)((nint)a + 4) = _Pnode;
+        if (_Plist == null)
+        {
+            _invalid_parameter_noinfo();
+        }
+        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+
+        return a;
+    }
+
+    internal static unsafe std.bna.const_iterator* oyh(std.bna.const_iterator* a)
+    {
+        ozl(a);
+
+        return a;
+    }
+
+    internal static unsafe void oyi(std.bna.const_iterator* a)
+    {
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+        if (*own(*(int*)((nint)a + 4)) != 0)
+        {
+            _invalid_parameter_noinfo();
+        }
+        else
+        {
+            if (*own(*(int*)owq(*(int*)((nint)a + 4))) == 0)
+            {
+                *(int*)((nint)a + 4) = ozi(*(int*)owq(*(int*)((nint)a + 4)));
+            }
+            else
+            {
+                std.bpb._Node* b;
+                while (true)
+                {
+                    b = *(int*)oxs(*(int*)((nint)a + 4));
+                    if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owq(b))
+                    {
+                        break;
+                    }
+                    *(int*)((nint)a + 4) = b;
+                }
+                *(int*)((nint)a + 4) = b;
+            }
+        }
+    }
+
+    internal static unsafe uint oyj(std.bny* a) => oza((std.boo*)((nint)a + 8));
+
+    internal static unsafe void oyk(std.bny* a, std.gk* _First, std.gk* _Last) => pfm(_First, _Last, (std.boo*)((nint)a + 8));
+
+    internal static unsafe std.zh* oym(std.gr.iterator* a) => ozm((std.gr.const_iterator*)a);
+
+    internal static unsafe std.gi* oyn(std.fn.iterator* a) => ozo((std.fn.const_iterator*)a);
+
+    internal static unsafe std.bph* oyp(std.bph* a)
+    {
+        oyr((std.bpi*)a);
+
+        return a;
+    }
+
+    internal static unsafe std.bpi* oyr(std.bpi* a)
+    {
+        mxz((std._Iterator_base_aux*)a);
+
+        return a;
+    }
+
+    internal static unsafe std.zh* oyv(std.zk._Node* _Pnode)
+    {
+        std.zh* a = (std.zh*)((nint)_Pnode + 12);
+
+        return a;
+    }
+
+    internal static unsafe uint oyw(std.gr* a) => (uint)(*(int*)((nint)a + 28));
+
+    internal static unsafe std.zk._Node* oyy(std.gr* a, std.gk* _Keyval) 
+    {
+        std.zk._Node* b = *(int*)okv(a);
+        std.zk._Node* c = *(int*)((nint)a + 24);
+        while (*okb(b) == 0)
+        {
+            if (owg((std.zn*)((nint)a + 8), oxi(b), _Keyval))
+            {
+                b = *(int*)oke(b);
+            }
+            else
+            {
+                c = b;
+                b = *(int*)okc(b);
+            }
+        }
+        std.zk._Node* e = c;
+
+        return e;
+    }
+
+    internal static unsafe std.gk* oyz(std.zh* _Val)
+    {
+        std.gk* a = (std.gk*)_Val;
+
+        return a;
+    }
+
+    internal static unsafe uint oza(std.boo* a) 
+    {
+        uint b = 153391689u;
+        uint e;
+        if (0u < b)
+        {
+            e = b;
+        }
+        else
+        {
+            e = 1u;
+        }
+        uint c = e;
+
+        return c;
+    }
+
+    internal static unsafe std.gi* ozb(std.ft._Node* _Pnode)
+    {
+        std.gi* a = (std.gi*)((nint)_Pnode + 12);
+
+        return a;
+    }
+
+    internal static unsafe uint ozc(std.fn* a) => (uint)(*(int*)((nint)a + 28));
+
+    internal static unsafe std.ft._Node* oze(std.fn* a, ml.memory_stream* _Keyval) 
+    {
+        std.ft._Node* b = *(int*)mwn(a);
+        std.ft._Node* c = *(int*)((nint)a + 24);
+        while (*mwi(b) == 0)
+        {
+            if (oxq((std.fo*)((nint)a + 8), oxn(b), _Keyval))
+            {
+                b = *(int*)mwa(b);
+            }
+            else
+            {
+                c = b;
+                b = *(int*)mvy(b);
+            }
+        }
+        std.ft._Node* e = c;
+
+        return e;
+    }
+
+    internal static unsafe ml.memory_stream* ozf(std.gi* _Val)
+    {
+        ml.memory_stream* a = (ml.memory_stream*)_Val;
+
+        return a;
+    }
+
+    internal static unsafe void ozh(std.bna* a)
+    {
+        ozz(a, *(int*)owv(a));
+        *(int*)owv(a) = *(int*)((nint)a + 24);
+        *(int*)((nint)a + 28) = 0;
+        *(int*)owu(a) = *(int*)((nint)a + 24);
+        *(int*)oxz(a) = *(int*)((nint)a + 24);
+    }
+
+    internal static unsafe std.bpb._Node* ozi(std.bpb._Node* _Pnode)
+    {
+        while (*own(*(int*)owp(_Pnode)) == 0)
+        {
+            _Pnode = *(int*)owp(_Pnode);
+        }
+        std.bpb._Node* a = _Pnode;
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node* ozk(std.bpf* a, uint _Count)
+    {
+        std.bpb._Node* b = pfp(_Count, 0);
+
+        return b;
+    }
+
+    internal static unsafe void ozl(std.bna.const_iterator* a)
+    {
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+
+        if (*own(*(int*)((nint)a + 4)) != 0)
+        {
+            *(int*)((nint)a + 4) = *(int*)owq(*(int*)((nint)a + 4));
+            if (*own(*(int*)((nint)a + 4)) != 0)
+            {
+                _invalid_parameter_noinfo();
+            }
+        }
+        else if (*own(*(int*)owp(*(int*)((nint)a + 4))) == 0)
+        {
+            *(int*)((nint)a + 4) = paa(*(int*)owp(*(int*)((nint)a + 4)));
+        }
+        else
+        {
+            std.bpb._Node* b;
+            while (true)
+            {
+                b = *(int*)oxs(*(int*)((nint)a + 4));
+                if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owp(b))
+                {
+                    break;
+                }
+                *(int*)((nint)a + 4) = b;
+            }
+            if (*own(*(int*)((nint)a + 4)) != 0)
+            {
+                _invalid_parameter_noinfo();
+            }
+            else
+            {
+                *(int*)((nint)a + 4) = b;
+            }
+        }
+    }
+
+    internal static unsafe std.gr.const_iterator* okm(std.gr.const_iterator* a)
+    {
+        oko((std.zr*)a);
+        *(int*)((nint)a + 4) = 0;
+
+        return a;
+    }
+
+    internal static unsafe std.zh* ozm(std.gr.const_iterator* a) 
+    {
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        {
+            _invalid_parameter_noinfo();
+        }
+        std.zh* b = oyv(*(int*)((nint)a + 4));
+
+        return b;
+    }
+
+    internal static unsafe std.gr.const_iterator* ozn(std.gr.const_iterator* a)
+    {
+        paf(a);
+
+        return a;
+    }
+
+    internal static unsafe std.gi* ozo(std.fn.const_iterator* a) 
+    {
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        {
+            _invalid_parameter_noinfo();
+        }
+        std.gi* b = ozb(*(int*)((nint)a + 4));
+
+        return b;
+    }
+
+    internal static unsafe std.fn.const_iterator* mxe(std.fn.const_iterator* a)
+    {
+        mxg((std.gf*)a);
+        *(int*)((nint)a + 4) = 0;
+
+        return a;
+    }
+
+    internal static unsafe std.fn.const_iterator* ozp(std.fn.const_iterator* a)
+    {
+        pah(a);
+
+        return a;
+    }
+
+    internal static unsafe void ozr(std.bpk* a) => ozv((std.bpl*)a);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ozs(std.adf* a, uint _Capacity)
+    {
+        *(int*)((nint)a + 12) = 0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 20) = 0;
+        bool b;
+        if (_Capacity == 0u)
+        {
+            b = false;
+        }
+        else
+        {
+            if (pwo(a) < _Capacity)
+            {
+                pwm();
+            }
+            else
+            {
+                *(int*)((nint)a + 12) = pwl((std.bau*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
+                *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity;
+            }
+            b = true;
+        }
+        return b;
+    }
+
+    internal static unsafe void ozt(std.adf* a)
+    {
+        if (*(int*)((nint)a + 12) != 0)
+        {
+            pwj(a, *(int*)((nint)a + 12), *(int*)((nint)a + 16));
+            pwg((std.bau*)((nint)a + 8), *(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
+        }
+        *(int*)((nint)a + 12) = 0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 20) = 0;
+    }
+
+    [SpecialName]
+    internal static unsafe std.bau* ozw(std.bau* a, std.bau* b) => a;
+
+    internal static unsafe uint ozx(std.gr* a) => pal((std.zt*)((nint)a + 20));
+
+    internal static unsafe uint ozy(std.fn* a) => pam((std.fv*)((nint)a + 20));
+
+    internal static unsafe void ozz(std.bna* a, std.bpb._Node* _Rootnode)
+    {
+        std.bpb._Node* b = _Rootnode;
+        while (*own(b) == 0)
+        {
+            ozz(a, *(int*)owq(b));
+            b = *(int*)owp(b);
+            pac((std.bpf*)((nint)a + 12), _Rootnode);
+            oye((std.bpf*)((nint)a + 12), _Rootnode, 1u);
+            _Rootnode = b;
+        }
+    }
+
+    internal static unsafe std.bpb._Node* paa(std.bpb._Node* _Pnode)
+    {
+        while (*own(*(int*)owq(_Pnode)) == 0)
+        {
+            _Pnode = *(int*)owq(_Pnode);
+        }
+        std.bpb._Node* a = _Pnode;
+
+        return a;
+    }
+
+    internal static unsafe void pac(std.bpf* a, std.bpb._Node* _Ptr) => pfr(_Ptr);
+}

@@ -1,0 +1,1087 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+	internal static void ConstructNodePointer(std.bpg* a, std.bpb._Node** _Ptr, std.bpb._Node** _Val)
+	{
+		Module1.ConstructNodePointerInPlace(_Ptr, _Val);
+	}
+
+	internal static std.gr.iterator* IncrementGrIterator(std.gr.iterator* a)
+	{
+		Module1.ozn((std.gr.const_iterator*)a);
+		std.gr.iterator* result = a;
+		return result;
+	}
+
+	internal static void IncrementGrConstIterator(std.gr.const_iterator* a)
+	{
+		std.zk._Node** node = (std.zk._Node**)((byte*)a + 4);
+		if (!Module1.myc((std._Iterator_base_aux*)a))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		if (*Module1.okb(*node) != 0)
+		{
+			*node = *Module1.oke(*node);
+			if (*Module1.okb(*node) != 0)
+			{
+				Module1._invalid_parameter_noinfo();
+			}
+		}
+		else
+		{
+			if (*Module1.okb(*Module1.okc(*node)) == 0)
+			{
+				*node = Module1.olc(*Module1.okc(*node));
+			}
+			else
+			{
+				std.zk._Node* _Ptr;
+				while (true)
+				{
+					_Ptr = *Module1.okd(*node);
+					if (*Module1.okb(_Ptr) != 0 || *node != *Module1.okc(_Ptr))
+					{
+						break;
+					}
+					*node = _Ptr;
+				}
+				if (*Module1.okb(*node) != 0)
+				{
+					Module1._invalid_parameter_noinfo();
+				}
+				else
+				{
+					*node = _Ptr;
+				}
+			}
+		}
+	}
+
+	internal static std.fn.iterator* IncrementFnIterator(std.fn.iterator* a)
+	{
+		Module1.ozp((std.fn.const_iterator*)a);
+		std.fn.iterator* result = a;
+		return result;
+	}
+
+	internal static void IncrementFnConstIterator(std.fn.const_iterator* a)
+	{
+		std.ft._Node** node = (std.ft._Node**)((byte*)a + 4);
+		if (!Module1.myc((std._Iterator_base_aux*)a))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		if (*Module1.mwi(*node) != 0)
+		{
+			*node = *Module1.mwa(*node);
+			if (*Module1.mwi(*node) != 0)
+			{
+				Module1._invalid_parameter_noinfo();
+			}
+		}
+		else
+		{
+			if (*Module1.mwi(*Module1.mvy(*node)) == 0)
+			{
+				*node = Module1.mwx(*Module1.mvy(*node));
+			}
+			else
+			{
+				std.ft._Node* _Ptr;
+				while (true)
+				{
+					_Ptr = *Module1.mvz(*node);
+					if (*Module1.mwi(_Ptr) != 0 || *node != *Module1.mvy(_Ptr))
+					{
+						break;
+					}
+					*node = _Ptr;
+				}
+				if (*Module1.mwi(*node) != 0)
+				{
+					Module1._invalid_parameter_noinfo();
+				}
+				else
+				{
+					*node = _Ptr;
+				}
+			}
+		}
+	}
+
+	internal static uint GetZtMaxSize(std.zt* _Dest)
+	{
+		uint _MaxCount = 134217727u;
+		uint result;
+		if (0u < _MaxCount)
+		{
+			result = _MaxCount;
+		}
+		else
+		{
+			result = 1u;
+		}
+		return result;
+	}
+
+	internal static uint GetFvMaxSize(std.fv* _Dest)
+	{
+		uint _MaxCount = 134217727u;
+		uint result;
+		if (0u < _MaxCount)
+		{
+			result = _MaxCount;
+		}
+		else
+		{
+			result = 1u;
+		}
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U2)]
+	internal static char ConvertChar([MarshalAs(UnmanagedType.U2)] char src)
+	{
+		char result = Module1.pgg(src);
+		return result;
+	}
+
+	internal static float ConvertFloat(float src)
+	{
+		float result = Module1.pgh(Module1.myu(), src);
+		return result;
+	}
+
+	internal static int ConvertInt(int src)
+	{
+		int result = Module1.pbw(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.KeyframeTypeConst ConvertKeyframeType(bm3.KeyframeTypeConst src)
+	{
+		bm3.KeyframeTypeConst result = Module1.pgj(Module1.myu(), src);
+		return result;
+	}
+
+	internal static void WriteBniKeyframe(ml.memory_stream* a, bm3.embedded.bni.KeyframeWithFrame* t)
+	{
+		Module1.tcb(a, (void*)t, 20);
+	}
+
+	internal static void WriteBnkKeyframe(ml.memory_stream* a, bm3.embedded.bnk.KeyframeWithFrame* t)
+	{
+		Module1.tcb(a, (void*)t, 56);
+	}
+
+	internal static void WriteBnmKeyframe(ml.memory_stream* a, bm3.embedded.bnm.KeyframeWithFrame* t)
+	{
+		Module1.tcb(a, (void*)t, 68);
+	}
+
+	internal static void WriteTexturePattern(ml.memory_stream* a, bm3.TexturePattern* t)
+	{
+		Module1.tcb(a, (void*)t, 20);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool ConvertBool([MarshalAs(UnmanagedType.U1)] bool src)
+	{
+		bool result = Module1.pgk(Module1.myu(), src);
+		return result;
+	}
+
+	internal static boost.bpm* GetBpmTag(std.bny* v)
+	{
+		boost.bpm* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpn* GetBpnTag(boost.bpm* r)
+	{
+		boost.mpl.bpn* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpo* GetBpoTag(std.bny* v, int lvalue)
+	{
+		boost.mpl.bpo* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpp* GetBppTag(boost.mpl.bpn* first, boost.mpl.bpo* second)
+	{
+		boost.mpl.bpp* result = null;
+		return result;
+	}
+
+	internal static boost.@foreach.bpq* GetBpqTag(std.bny** v, boost_foreach_argument_dependent_lookup_hack lvalue)
+	{
+		boost.@foreach.bpq* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpr* GetBprTag(boost.@foreach.bpq* r)
+	{
+		boost.mpl.bpr* result = null;
+		return result;
+	}
+
+	internal static boost.@foreach.bps* GetBpsTag(std.bny** v, boost_foreach_argument_dependent_lookup_hack lvalue)
+	{
+		boost.@foreach.bps* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpt* GetBptTag(boost.mpl.bpr* first, boost.@foreach.bps* second)
+	{
+		boost.mpl.bpt* result = null;
+		return result;
+	}
+
+	internal static boost.mpl.bpu* GetBpuTag(boost.mpl.bpp* first, boost.mpl.bpt* second)
+	{
+		boost.mpl.bpu* result = null;
+		return result;
+	}
+
+	internal static boost.bpw* GetBpwTag(std.bny* v)
+	{
+		boost.bpw* result = null;
+		return result;
+	}
+
+	internal static boost.foreach_detail_.bpx* GetBpxTag(std.bny* v, boost.mpl.bpo* lvalue)
+	{
+		boost.foreach_detail_.bpx* result = null;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool ForeachDone(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.auto_any_base* end, boost.foreach_detail_.bpx* forwarder)
+	{
+		bool result = Module1.BneEquals((std.bne*)Module1.AutoAnyAsBqa(cur), (std.bne*)Module1.AutoAnyAsBqa(end));
+		return result;
+	}
+
+	internal static void ForeachNext(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
+	{
+		Module1.IncrementBqa(Module1.AutoAnyAsBqa(cur));
+	}
+
+	internal static std.gk* ForeachDeref(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
+	{
+		std.gk* result = Module1.DerefBqa(Module1.AutoAnyAsBqa(cur));
+		return result;
+	}
+
+	internal static void WriteInt(ml.memory_stream* a, int* t)
+	{
+		Module1.tcb(a, (void*)t, 4);
+	}
+
+	internal static void AssignNodeType(bm3.NodeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.NodeTypeConst src)
+	{
+		*dst = Module1.ConvertNodeType((bm3.NodeTypeConst)src);
+	}
+
+	internal static uint AlignTo16(uint x)
+	{
+		uint result;
+		if (x == 0u)
+		{
+			result = 0u;
+		}
+		else
+		{
+			if (x > 0u)
+			{
+				x += 15u;
+			}
+			else
+			{
+				x -= 15u;
+			}
+			x /= 16u;
+			x *= 16u;
+			result = x;
+		}
+		return result;
+	}
+
+	internal static void AssignIntFromUnsigned(int* dst, uint src)
+	{
+		*dst = Module1.ConvertIdentifier((int)src);
+	}
+
+	internal static void AssignInt(int* dst, int src)
+	{
+		*dst = Module1.ConvertIdentifier(src);
+	}
+
+	internal static void WriteUInt(ml.memory_stream* a, uint* t)
+	{
+		Module1.tcb(a, (void*)t, 4);
+	}
+
+	internal static void AssignBool(bool* dst, [MarshalAs(UnmanagedType.U1)] bool src)
+	{
+		*dst = Module1.ConvertBool(src);
+	}
+
+	internal static float ConvertFloatValue(float src)
+	{
+		float result = Module1.pgh(Module1.myu(), src);
+		return result;
+	}
+
+	internal static Gap.wl* InitWlConverter(Gap.wl* conv, Gap.ape* tag)
+	{
+		*(int*)conv = Module1.ssr();
+		return conv;
+	}
+
+	internal static Gap.qb* InitQbConverter(Gap.qb* conv, Gap.apq* tag)
+	{
+		*(int*)conv = Module1.ssp();
+		return conv;
+	}
+
+	internal static bm3.KeyframeTypeConst ConvertKeyframeTypeValue(bm3.KeyframeTypeConst src)
+	{
+		bm3.KeyframeTypeConst result = Module1.pgj(Module1.myu(), src);
+		return result;
+	}
+
+	internal static Gap.me* InitMeConverter(Gap.me* conv, Gap.afo* tag)
+	{
+		*(int*)conv = Module1.sty();
+		return conv;
+	}
+
+	internal static Gap.wp* InitWpConverter(Gap.wp* conv, Gap.aft* tag)
+	{
+		*(int*)conv = Module1.stw();
+		return conv;
+	}
+
+	internal static Gap.ws* InitWsConverter(Gap.ws* conv, Gap.afm* tag)
+	{
+		*(int*)conv = Module1.sua();
+		return conv;
+	}
+
+	internal static int ConvertIntValue(int src)
+	{
+		int result = Module1.pbw(Module1.myu(), src);
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool ConvertBoolValue([MarshalAs(UnmanagedType.U1)] bool src)
+	{
+		bool result = Module1.pgk(Module1.myu(), src);
+		return result;
+	}
+
+	internal static void AssignExpirationType(bm3.ExpirationTypeConst* dst, Fenvarex.Bm3.SdkAdapter.ExpirationTypeConst src)
+	{
+		*dst = Module1.ConvertExpirationType((bm3.ExpirationTypeConst)src);
+	}
+
+	internal static void AssignTranslateParentNodeInfluenceType(bm3.TranslateParentNodeInfluenceTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TranslateParentNodeInfluenceTypeConst src)
+	{
+		*dst = Module1.ConvertTranslateParentNodeInfluenceType((bm3.TranslateParentNodeInfluenceTypeConst)src);
+	}
+
+	internal static void AssignRotateParentNodeInfluenceType(bm3.RotateParentNodeInfluenceTypeConst* dst, Fenvarex.Bm3.SdkAdapter.RotateParentNodeInfluenceTypeConst src)
+	{
+		*dst = Module1.ConvertRotateParentNodeInfluenceType((bm3.RotateParentNodeInfluenceTypeConst)src);
+	}
+
+	internal static void AssignScaleParentNodeInfluenceType(bm3.ScaleParentNodeInfluenceTypeConst* dst, Fenvarex.Bm3.SdkAdapter.ScaleParentNodeInfluenceTypeConst src)
+	{
+		*dst = Module1.ConvertScaleParentNodeInfluenceType((bm3.ScaleParentNodeInfluenceTypeConst)src);
+	}
+
+	internal static void AssignGenerateType(bm3.GenerateTypeConst* dst, Fenvarex.Bm3.SdkAdapter.GenerateTypeConst src)
+	{
+		*dst = Module1.ConvertGenerateType((bm3.GenerateTypeConst)src);
+	}
+
+	internal static void AssignRandomSeedType(bm3.RandomSeedTypeConst* dst, Fenvarex.Bm3.SdkAdapter.RandomSeedTypeConst src)
+	{
+		*dst = Module1.ConvertRandomSeedType((bm3.RandomSeedTypeConst)src);
+	}
+
+	internal static void AssignTranslateType(bm3.TranslateTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TranslateTypeConst src)
+	{
+		*dst = Module1.ConvertTranslateType((bm3.TranslateTypeConst)src);
+	}
+
+	internal static void AssignScaleType(bm3.ScaleTypeConst* dst, Fenvarex.Bm3.SdkAdapter.ScaleTypeConst src)
+	{
+		*dst = Module1.ConvertScaleType((bm3.ScaleTypeConst)src);
+	}
+
+	internal static void AssignRotateType(bm3.RotateTypeConst* dst, Fenvarex.Bm3.SdkAdapter.RotateTypeConst src)
+	{
+		*dst = Module1.ConvertRotateType((bm3.RotateTypeConst)src);
+	}
+
+	internal static void AssignGenerateShapeType(bm3.GenerateShapeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.GenerateShapeTypeConst src)
+	{
+		*dst = Module1.ConvertGenerateShapeType((bm3.GenerateShapeTypeConst)src);
+	}
+
+	internal static void AssignFloat(float* dst, float src)
+	{
+		*dst = Module1.ConvertFloat(src);
+	}
+
+	internal static Gap.xb* InitXbConverter(Gap.xb* conv, Gap.aed* tag)
+	{
+		*(int*)conv = Module1.sug();
+		return conv;
+	}
+
+	internal static Gap.wy* InitWyConverter(Gap.wy* conv, Gap.aea* tag)
+	{
+		*(int*)conv = Module1.sup();
+		return conv;
+	}
+
+	internal static void AssignEmitterType(bm3.EmitterTypeConst* dst, Fenvarex.Bm3.SdkAdapter.EmitterTypeConst src)
+	{
+		*dst = Module1.ConvertEmitterType((bm3.EmitterTypeConst)src);
+	}
+
+	internal static void AssignColorType(bm3.ColorTypeConst* dst, Fenvarex.Bm3.SdkAdapter.ColorTypeConst src)
+	{
+		*dst = Module1.ConvertColorType((bm3.ColorTypeConst)src);
+	}
+
+	internal static void AssignBlendType(bm3.BlendTypeConst* dst, Fenvarex.Bm3.SdkAdapter.BlendTypeConst src)
+	{
+		*dst = Module1.ConvertBlendType((bm3.BlendTypeConst)src);
+	}
+
+	internal static void AssignBlendAlphaType(bm3.BlendAlphaTypeConst* dst, Fenvarex.Bm3.SdkAdapter.BlendAlphaTypeConst src)
+	{
+		*dst = Module1.ConvertBlendAlphaType((bm3.BlendAlphaTypeConst)src);
+	}
+
+	internal static void AssignDepthTestType(bm3.DepthTestTypeConst* dst, Fenvarex.Bm3.SdkAdapter.DepthTestTypeConst src)
+	{
+		*dst = Module1.ConvertDepthTestType((bm3.DepthTestTypeConst)src);
+	}
+
+	internal static void AssignTextureAddressType(bm3.TextureAddressTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TextureAddressTypeConst src)
+	{
+		*dst = Module1.ConvertTextureAddressType((bm3.TextureAddressTypeConst)src);
+	}
+
+	internal static void AssignTextureFilterType(bm3.TextureFilterTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TextureFilterTypeConst src)
+	{
+		*dst = Module1.ConvertTextureFilterType((bm3.TextureFilterTypeConst)src);
+	}
+
+	internal static void AssignTextureAnimationType(bm3.TextureAnimationTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TextureAnimationTypeConst src)
+	{
+		*dst = Module1.ConvertTextureAnimationType((bm3.TextureAnimationTypeConst)src);
+	}
+
+	internal static void AssignTextureCropAnimationType(bm3.TextureCropAnimationTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TextureCropAnimationTypeConst src)
+	{
+		*dst = Module1.php((bm3.TextureCropAnimationTypeConst)src);
+	}
+
+	internal static void AssignTransformType(bm3.TransformTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TransformTypeConst src)
+	{
+		*dst = Module1.phq((bm3.TransformTypeConst)src);
+	}
+
+	internal static void AssignQuadType(bm3.QuadTypeConst* dst, Fenvarex.Bm3.SdkAdapter.QuadTypeConst src)
+	{
+		*dst = Module1.phr((bm3.QuadTypeConst)src);
+	}
+
+	internal static Gap.xf* InitXfConverter(Gap.xf* conv, Gap.adz* tag)
+	{
+		*(int*)conv = Module1.sut();
+		return conv;
+	}
+
+	internal static Gap.ww* InitWwConverter(Gap.ww* conv, Gap.aec* tag)
+	{
+		*(int*)conv = Module1.suj();
+		return conv;
+	}
+
+	internal static Gap.jv* InitJvConverter(Gap.jv* conv, Gap.aif* tag)
+	{
+		*(int*)conv = Module1.stp();
+		return conv;
+	}
+
+	internal static Gap.boa* InitBoaConverter(Gap.boa* conv, Gap.aoq* tag)
+	{
+		*(int*)conv = Module1.sst();
+		return conv;
+	}
+
+	internal static Gap.mu* InitMuConverter(Gap.mu* conv, Gap.amg* tag)
+	{
+		*(int*)conv = Module1.stb();
+		return conv;
+	}
+
+	internal static Gap.xd* InitXdConverter(Gap.xd* conv, Gap.ady* tag)
+	{
+		*(int*)conv = Module1.suw();
+		return conv;
+	}
+
+	internal static Gap.xg* InitXgConverter(Gap.xg* conv, Gap.aeb* tag)
+	{
+		*(int*)conv = Module1.sum();
+		return conv;
+	}
+
+	internal static void AssignStripeType(bm3.StripeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.StripeTypeConst src)
+	{
+		*dst = Module1.phs((bm3.StripeTypeConst)src);
+	}
+
+	internal static void AssignFieldType(bm3.FieldTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldTypeConst src)
+	{
+		*dst = Module1.pht((bm3.FieldTypeConst)src);
+	}
+
+	internal static void AssignFieldMagnitudeType(bm3.FieldMagnitudeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldMagnitudeTypeConst src)
+	{
+		*dst = Module1.phu((bm3.FieldMagnitudeTypeConst)src);
+	}
+
+	internal static void AssignFieldDirectionType(bm3.FieldDirectionTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldDirectionTypeConst src)
+	{
+		*dst = Module1.phv((bm3.FieldDirectionTypeConst)src);
+	}
+
+	internal static void AssignFieldAreaType(bm3.FieldAreaTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldAreaTypeConst src)
+	{
+		*dst = Module1.phw((bm3.FieldAreaTypeConst)src);
+	}
+
+	internal static void AssignFieldPositionType(bm3.FieldPositionTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldPositionTypeConst src)
+	{
+		*dst = Module1.phx((bm3.FieldPositionTypeConst)src);
+	}
+
+	internal static void AssignFieldInfluenceType(bm3.FieldInfluenceTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldInfluenceTypeConst src)
+	{
+		*dst = Module1.phy((bm3.FieldInfluenceTypeConst)src);
+	}
+
+	internal static void ClearEffectNull(bm3.fileformat.bmb.EffectNull* t)
+	{
+		Module1.memset((void*)t, 0, 548u);
+	}
+
+	internal static Gap.boc* InitBocConverter(Gap.boc* conv, Gap.adt* tag)
+	{
+		*(int*)conv = Module1.svx();
+		return conv;
+	}
+
+	internal static int ConvertIndex(int src)
+	{
+		int result = Module1.pia(Module1.myu(), src);
+		return result;
+	}
+
+	internal static void WriteEffectNull(ml.memory_stream* a, bm3.fileformat.bmb.EffectNull* t)
+	{
+		Module1.tcb(a, (void*)t, 548);
+	}
+
+	internal static void ClearEffectEmitterQuad(bm3.fileformat.bmb.EffectEmitter_Quad* t)
+	{
+		Module1.memset((void*)t, 0, 968u);
+	}
+
+	internal static Gap.bod* InitBodConverter(Gap.bod* conv, Gap.adr* tag)
+	{
+		*(int*)conv = Module1.syy();
+		return conv;
+	}
+
+	internal static void WriteEffectEmitterQuad(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Quad* t)
+	{
+		Module1.tcb(a, (void*)t, 968);
+	}
+
+	internal static void ClearEffectEmitterParticle(bm3.fileformat.bmb.EffectEmitter_Particle* t)
+	{
+		Module1.memset((void*)t, 0, 668u);
+	}
+
+	internal static Gap.boe* InitBoeConverter(Gap.boe* conv, Gap.adq* tag)
+	{
+		*(int*)conv = Module1.taa();
+		return conv;
+	}
+
+	internal static void WriteEffectEmitterParticle(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Particle* t)
+	{
+		Module1.tcb(a, (void*)t, 668);
+	}
+
+	internal static void ClearEffectEmitterModel(bm3.fileformat.bmb.EffectEmitter_Model* t)
+	{
+		Module1.memset((void*)t, 0, 648u);
+	}
+
+	internal static Gap.bof* InitBofConverter(Gap.bof* conv, Gap.adp* tag)
+	{
+		*(int*)conv = Module1.taf();
+		return conv;
+	}
+
+	internal static void WriteEffectEmitterModel(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Model* t)
+	{
+		Module1.tcb(a, (void*)t, 648);
+	}
+
+	internal static void ClearEffectEmitterStripe(bm3.fileformat.bmb.EffectEmitter_Stripe* t)
+	{
+		Module1.memset((void*)t, 0, 712u);
+	}
+
+	internal static Gap.bog* InitBogConverter(Gap.bog* conv, Gap.ado* tag)
+	{
+		*(int*)conv = Module1.tas();
+		return conv;
+	}
+
+	internal static void WriteEffectEmitterStripe(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Stripe* t)
+	{
+		Module1.tcb(a, (void*)t, 712);
+	}
+
+	internal static void ClearEffectFieldGravity(bm3.fileformat.bmb.EffectField_Gravity* t)
+	{
+		Module1.memset((void*)t, 0, 100u);
+	}
+
+	internal static Gap.boh* InitBohConverter(Gap.boh* conv, Gap.adv* tag)
+	{
+		*(int*)conv = Module1.svi();
+		return conv;
+	}
+
+	internal static void WriteEffectFieldGravity(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Gravity* t)
+	{
+		Module1.tcb(a, (void*)t, 100);
+	}
+
+	internal static void ClearEffectFieldRadialpower(bm3.fileformat.bmb.EffectField_Radialpower* t)
+	{
+		Module1.memset((void*)t, 0, 124u);
+	}
+
+	internal static Gap.boi* InitBoiConverter(Gap.boi* conv, Gap.adu* tag)
+	{
+		*(int*)conv = Module1.svn();
+		return conv;
+	}
+
+	internal static void WriteEffectFieldRadialpower(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Radialpower* t)
+	{
+		Module1.tcb(a, (void*)t, 124);
+	}
+
+	internal static void ClearEffectFieldDeceleration(bm3.fileformat.bmb.EffectField_Deceleration* t)
+	{
+		Module1.memset((void*)t, 0, 72u);
+	}
+
+	internal static Gap.boj* InitBojConverter(Gap.boj* conv, Gap.adw* tag)
+	{
+		*(int*)conv = Module1.svc();
+		return conv;
+	}
+
+	internal static void WriteEffectFieldDeceleration(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Deceleration* t)
+	{
+		Module1.tcb(a, (void*)t, 72);
+	}
+
+	internal static Gap.bok* InitBokConverter(Gap.bok* conv, Gap.adl* tag)
+	{
+		*(int*)conv = Module1.tbc();
+		return conv;
+	}
+
+	internal static Gap.bol* InitBolConverter(Gap.bol* conv, Gap.adk* tag)
+	{
+		*(int*)conv = Module1.tbe();
+		return conv;
+	}
+
+	internal static Gap.bom* InitBomConverter(Gap.bom* conv, Gap.ajm* tag)
+	{
+		*(int*)conv = Module1.stn();
+		return conv;
+	}
+
+	internal static void ClearHeader(bm3.fileformat.bmb.Header* t)
+	{
+		Module1.memset((void*)t, 0, 64u);
+	}
+
+	internal static void WriteHeader(ml.memory_stream* a, bm3.fileformat.bmb.Header* t)
+	{
+		Module1.tcb(a, (void*)t, 64);
+	}
+
+	internal static ml.memory_stream* StringHolderAsStream(StringHolderImpl* x)
+	{
+		ml.memory_stream* result = (ml.memory_stream*)x;
+		return result;
+	}
+
+	internal static ml.memory_stream* BinaryHolderAsStream(BinaryHolderImpl* x)
+	{
+		ml.memory_stream* result = (ml.memory_stream*)x;
+		return result;
+	}
+
+	internal static std.gh* PassGhIterator(std.gh* _Left, std.boo* _Right)
+	{
+		return _Left;
+	}
+
+	internal static void DestroyNodePointer(std.bpb._Node** _Ptr)
+	{
+	}
+
+	internal static byte* TransformChars(std.adf* a, std.dd _First, std.dd _Last, byte* _Ptr)
+	{
+		byte* result = Module1.pie(_First, _Last, _Ptr, (std.bau*)((byte*)a + 8));
+		return result;
+	}
+
+	internal static std.bpg* PassBpgIterator(std.bpg* _Left, std.boo* _Right)
+	{
+		return _Left;
+	}
+
+	internal static std.bpf* PassBpfIterator(std.bpf* _Left, std.boo* _Right)
+	{
+		return _Left;
+	}
+
+	internal static void DestroyNode(std.bpb._Node* _Ptr)
+	{
+		Module1.DeleteNode(_Ptr, 0u);
+	}
+
+	internal static void ConstructNodePointerInPlace(std.bpb._Node** _Ptr, std.bpb._Node** _Val)
+	{
+		std.bpb._Node** slot = (std.bpb._Node**)Module1.@new(4u, (void*)_Ptr);
+		if (slot != null)
+		{
+			*slot = *_Val;
+		}
+	}
+
+	internal static std.gh* PassGhIteratorWithBau(std.gh* _Left, std.bau* _Right)
+	{
+		return _Left;
+	}
+
+	internal static void* DeleteNode(std.bpb._Node* a, uint b)
+	{
+		Module1.DestroyNodeValue(a);
+		if ((b & 1u) != 0u)
+		{
+			Module1.delete((void*)a);
+		}
+		void* result = (void*)a;
+		return result;
+	}
+
+	[SpecialName]
+	internal static boost.algorithm.detail.is_classifiedF* AssignIsClassified(boost.algorithm.detail.is_classifiedF* a, boost.algorithm.detail.is_classifiedF* b)
+	{
+		*(short*)a = *(short*)b;
+		Module1.spi((std.locale*)((byte*)a + 4), (std.locale*)((byte*)b + 4));
+		return a;
+	}
+
+	[SpecialName]
+	internal static boost.algorithm.detail.bpz* AssignBpz(boost.algorithm.detail.bpz* a, boost.algorithm.detail.bpz* b)
+	{
+		Module1.AssignLambdaBnq((boost.lambda.bnq*)a, (boost.lambda.bov*)b);
+		*(int*)((byte*)a + 4) = *(int*)((byte*)b + 4);
+		return a;
+	}
+
+	internal static void DestroyNodeValue(std.bpb._Node* a)
+	{
+		Module1.spp((std.gk*)((byte*)a + 12));
+	}
+
+	internal static boost.lambda.bnq* AssignLambdaBnq(boost.lambda.bnq* a, boost.lambda.bov* t)
+	{
+		Module1.AssignLambdaBov((boost.lambda.bov*)a, (boost.tuples.bpa*)t);
+		return a;
+	}
+
+	internal static boost.lambda.bov* AssignLambdaBov(boost.lambda.bov* b, boost.tuples.bpa* h)
+	{
+		Module1.owa((boost.tuples.bpa*)b, h);
+		return b;
+	}
+
+	internal static boost.foreach_detail_.bpv* InitBpv(boost.foreach_detail_.bpv* a, std.bny** t)
+	{
+		*(int*)a = *(int*)t;
+		return a;
+	}
+
+	internal static std.gk* DerefBqa(std.bqa* _Str)
+	{
+		std.gk* result = Module1.DerefBne((std.bne*)_Str);
+		return result;
+	}
+
+	internal static std.bqa* IncrementBqa(std.bqa* _Ptr)
+	{
+		Module1.IncrementBne((std.bne*)_Ptr);
+		std.bqa* result = _Ptr;
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool BneEquals(std.bne* _Left, std.bne* _Right)
+	{
+		if (!Module1.myc((std._Iterator_base_aux*)_Left) || !Module1.myb((std._Iterator_base_aux*)_Left, (std._Iterator_base_aux*)_Right))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		bool result = *(int*)((byte*)_Left + 4) == *(int*)((byte*)_Right + 4);
+		return result;
+	}
+
+	internal static boost.algorithm.detail.bnb* InitBnb(boost.algorithm.detail.bnb* a, std.locale* Loc)
+	{
+		*(std.locale**)a = Loc;
+		return a;
+	}
+
+	internal static std.gk* DerefBne(std.bne* a)
+	{
+		if (!Module1.myc((std._Iterator_base_aux*)a))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.nui((std._Iterator_base_aux*)a) + 16))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		std.gk* result = *(std.gk**)((byte*)a + 4);
+		return result;
+	}
+
+	internal static std.bne* IncrementBne(std.bne* a)
+	{
+		if (!Module1.myc((std._Iterator_base_aux*)a))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.nui((std._Iterator_base_aux*)a) + 16))
+		{
+			Module1._invalid_parameter_noinfo();
+		}
+		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) + 28;
+		std.bne* result = a;
+		return result;
+	}
+
+	internal static std.bny* FirstBnyElement(std.bny* v)
+	{
+		std.bny* result = Module1.pip(v, 0);
+		return result;
+	}
+
+	internal static std.bny** AutoAnyAsBnyPointer(boost.foreach_detail_.auto_any_base* a)
+	{
+		std.bny** result = (std.bny**)a;
+		return result;
+	}
+
+	internal static std.bny* PassBny(std.bny* t)
+	{
+		std.bny* result = t;
+		return result;
+	}
+
+	internal static std.bqa* BeginBqa(std.bqa* a, std.bny* r)
+	{
+		Module1.pkd(a, r);
+		std.bqa* result = a;
+		return result;
+	}
+
+	internal static std.bqa* EndBqa(std.bqa* a, std.bny* r)
+	{
+		Module1.pke(a, r);
+		std.bqa* result = a;
+		return result;
+	}
+
+	internal static std.bqa* AutoAnyAsBqa(boost.foreach_detail_.auto_any_base* a)
+	{
+		std.bqa* result = (std.bqa*)a;
+		return result;
+	}
+
+	internal static void ResolveNodeIndex(EnvironmentMgrImpl* a, int* dst, int src)
+	{
+		int value;
+		if (*((byte*)a + 76) != 0)
+		{
+			value = src;
+		}
+		else
+		{
+			value = Module1.pkf(src);
+		}
+		*dst = value;
+	}
+
+	internal static bm3.NodeTypeConst ConvertNodeType(bm3.NodeTypeConst src)
+	{
+		bm3.NodeTypeConst result = Module1.pkg(Module1.myu(), src);
+		return result;
+	}
+
+	internal static int ConvertIdentifier(int src)
+	{
+		int result = Module1.pkh(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.ExpirationTypeConst ConvertExpirationType(bm3.ExpirationTypeConst src)
+	{
+		bm3.ExpirationTypeConst result = Module1.pki(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.TranslateParentNodeInfluenceTypeConst ConvertTranslateParentNodeInfluenceType(bm3.TranslateParentNodeInfluenceTypeConst src)
+	{
+		bm3.TranslateParentNodeInfluenceTypeConst result = Module1.pkj(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.RotateParentNodeInfluenceTypeConst ConvertRotateParentNodeInfluenceType(bm3.RotateParentNodeInfluenceTypeConst src)
+	{
+		bm3.RotateParentNodeInfluenceTypeConst result = Module1.pkk(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.ScaleParentNodeInfluenceTypeConst ConvertScaleParentNodeInfluenceType(bm3.ScaleParentNodeInfluenceTypeConst src)
+	{
+		bm3.ScaleParentNodeInfluenceTypeConst result = Module1.pkl(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.GenerateTypeConst ConvertGenerateType(bm3.GenerateTypeConst src)
+	{
+		bm3.GenerateTypeConst result = Module1.pkm(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.RandomSeedTypeConst ConvertRandomSeedType(bm3.RandomSeedTypeConst src)
+	{
+		bm3.RandomSeedTypeConst result = Module1.pkn(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.TranslateTypeConst ConvertTranslateType(bm3.TranslateTypeConst src)
+	{
+		bm3.TranslateTypeConst result = Module1.pko(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.ScaleTypeConst ConvertScaleType(bm3.ScaleTypeConst src)
+	{
+		bm3.ScaleTypeConst result = Module1.pkp(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.RotateTypeConst ConvertRotateType(bm3.RotateTypeConst src)
+	{
+		bm3.RotateTypeConst result = Module1.pkq(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.GenerateShapeTypeConst ConvertGenerateShapeType(bm3.GenerateShapeTypeConst src)
+	{
+		bm3.GenerateShapeTypeConst result = Module1.pkr(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.EmitterTypeConst ConvertEmitterType(bm3.EmitterTypeConst src)
+	{
+		bm3.EmitterTypeConst result = Module1.pks(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.ColorTypeConst ConvertColorType(bm3.ColorTypeConst src)
+	{
+		bm3.ColorTypeConst result = Module1.pkt(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.BlendTypeConst ConvertBlendType(bm3.BlendTypeConst src)
+	{
+		bm3.BlendTypeConst result = Module1.pku(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.BlendAlphaTypeConst ConvertBlendAlphaType(bm3.BlendAlphaTypeConst src)
+	{
+		bm3.BlendAlphaTypeConst result = Module1.pkv(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.DepthTestTypeConst ConvertDepthTestType(bm3.DepthTestTypeConst src)
+	{
+		bm3.DepthTestTypeConst result = Module1.pkw(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.TextureAddressTypeConst ConvertTextureAddressType(bm3.TextureAddressTypeConst src)
+	{
+		bm3.TextureAddressTypeConst result = Module1.pkx(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.TextureFilterTypeConst ConvertTextureFilterType(bm3.TextureFilterTypeConst src)
+	{
+		bm3.TextureFilterTypeConst result = Module1.pky(Module1.myu(), src);
+		return result;
+	}
+
+	internal static bm3.TextureAnimationTypeConst ConvertTextureAnimationType(bm3.TextureAnimationTypeConst src)
+	{
+		bm3.TextureAnimationTypeConst result = Module1.pkz(Module1.myu(), src);
+		return result;
+	}
+}

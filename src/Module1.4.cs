@@ -1,0 +1,1069 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal static partial class Module1
+{
+    internal unsafe static bm3.TextureCropAnimationTypeConst ConvertEndian(bm3.TextureCropAnimationTypeConst src) => pla(myu(), src);
+
+    internal unsafe static bm3.TransformTypeConst ConvertEndian(bm3.TransformTypeConst src) => plb(myu(), src);
+
+    internal unsafe static bm3.QuadTypeConst ConvertEndian(bm3.QuadTypeConst src) => plc(myu(), src);
+
+    internal unsafe static bm3.StripeTypeConst ConvertEndian(bm3.StripeTypeConst src) => pld(myu(), src);
+
+    internal unsafe static bm3.FieldTypeConst ConvertEndian(bm3.FieldTypeConst src) => ple(myu(), src);
+
+    internal unsafe static bm3.FieldMagnitudeTypeConst ConvertEndian(bm3.FieldMagnitudeTypeConst src) => plf(myu(), src);
+
+    internal unsafe static bm3.FieldDirectionTypeConst ConvertEndian(bm3.FieldDirectionTypeConst src) => plg(myu(), src);
+
+    internal unsafe static bm3.FieldAreaTypeConst ConvertEndian(bm3.FieldAreaTypeConst src) => plh(myu(), src);
+
+    internal unsafe static bm3.FieldPositionTypeConst ConvertEndian(bm3.FieldPositionTypeConst src) => pli(myu(), src);
+
+    internal unsafe static bm3.FieldInfluenceTypeConst ConvertEndian(bm3.FieldInfluenceTypeConst src) => plj(myu(), src);
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, uint* dst, uint src)
+    {
+        uint value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, byte* dst, byte src)
+    {
+        byte value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static std._Nonscalar_ptr_iterator_tag PointerCategory(std.gk** first, std.gk** last)
+    {
+        std._Nonscalar_ptr_iterator_tag category;
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        category = tag;
+        return category;
+    }
+
+    internal unsafe static void DestroyRange(std.gk* _First, std.gk* _Last, std.boo* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First = (std.gk*)((IntPtr)(void*)_First + 0x1C))
+        {
+            DestroyElement(_Al, _First);
+        }
+    }
+
+    internal unsafe static void Destroy(boost.algorithm.bqb* finder) => Destroy((boost.algorithm.detail.bqe*)(void*)finder);
+
+    internal unsafe static void Destroy(boost.bqc* iterator) => Destroy((boost.bqd*)(void*)iterator);
+
+    internal unsafe static boost.bqc* Construct(boost.bqc* target, boost.bqc* other)
+    {
+        Construct((boost.bqd*)(void*)target, (boost.bqd*)(void*)other);
+        return target;
+    }
+
+    internal unsafe static void Destroy(boost.bqd* iterator) => Destroy((boost.algorithm.bqb*)(void*)iterator);
+
+    internal unsafe static boost.bqd* Construct(boost.bqd* target, boost.bqd* other)
+    {
+        pin((boost.algorithm.bqb*)(void*)target, (boost.algorithm.bqb*)(void*)other);
+        return target;
+    }
+
+    internal unsafe static void DestroyElement(std.boo* allocator, std.gk* _Ptr) => DestroyObject(_Ptr);
+
+    internal unsafe static boost.algorithm.detail.bpz* Construct(boost.algorithm.detail.bpz* finder, boost.lambda.bnq* Pred, boost.algorithm.token_compress_mode_type eCompress)
+    {
+        ote((boost.lambda.bnq*)(void*)finder, Pred);
+        *(int*)((IntPtr)(void*)finder + 4) = (int)eCompress;
+        return finder;
+    }
+
+    internal unsafe static void Destroy(boost.algorithm.detail.bqe* finder) => Destroy((boost.bqh*)(void*)finder);
+
+    internal unsafe static std.bny* PassThrough(std.bny* v, int unused) => v;
+
+    internal unsafe static int Difference(std.dc* iterator, std.dc* _Right)
+    {
+        if (*(int*)iterator != -4)
+        {
+            if (!nrv((std._Iterator_base_secure*)(void*)iterator) ||
+                !nrq((std._Iterator_base_secure*)(void*)iterator, (std._Iterator_base_secure*)(void*)_Right))
+            {
+                _invalid_parameter_noinfo();
+            }
+        }
+        var difference = ((*(int*)((IntPtr)(void*)iterator + 4) - *(int*)((IntPtr)(void*)_Right + 4)) >> 1);
+        return difference;
+    }
+
+    internal unsafe static std.bai* Construct(std.bai* iterator)
+    {
+        pvw((std.dc*)(void*)iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.bny* Assign(std.bny* target, std.bny* _Right)
+    {
+        std.gk* middle;
+        if (target != _Right)
+        {
+            if (Size(_Right) == 0)
+            {
+                pja(target);
+            }
+            else if (Size(_Right) <= Size(target))
+            {
+                std.gk* newLast = plv(
+                    *(int*)((IntPtr)(void*)_Right + 12),
+                    *(int*)((IntPtr)(void*)_Right + 16),
+                    *(int*)((IntPtr)(void*)target + 12));
+                oyk(target, newLast, *(int*)((IntPtr)(void*)target + 16));
+                *(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)target + 12) + ((int)Size(_Right) * (4 + 4 + 4 + 4 + 4 + 4 + 4));
+            }
+            else if (Size(_Right) <= Capacity(target))
+            {
+                middle = (std.gk*)(*(int*)((IntPtr)(void*)_Right + 12) + ((int)(Size(target) * (4 + 4 + 4 + 4 + 4 + 4 + 4))));
+                plv(*(int*)((IntPtr)(void*)_Right + 12), middle, *(int*)((IntPtr)(void*)target + 12));
+                *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, middle, (std.gk*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.gk*)(*(int*)((IntPtr)(void*)target + 16)));
+            }
+            else
+            {
+                if (*(int*)((IntPtr)(void*)target + 12) != 0)
+                {
+                    oyk(target, *(int*)((IntPtr)(void*)target + 12), *(int*)((IntPtr)(void*)target + 16));
+                    oxl((std.boo*)((IntPtr)(void*)target + 8), *(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
+                }
+                if (oxe(target, Size(_Right)))
+                {
+                    *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, (std.gk*)(*(int*)((IntPtr)(void*)_Right + 12)), (std.gk*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.gk*)(*(int*)((IntPtr)(void*)target + 12)));
+                }
+            }
+        }
+        return target;
+    }
+
+    internal unsafe static boost.bqg* Construct(boost.bqg* range)
+    {
+        Construct((std.bai*)(void*)range);
+        Construct((std.bai*)((IntPtr)(void*)range + 8));
+        return range;
+    }
+
+    internal unsafe static boost.algorithm.detail.bqe* Construct(boost.algorithm.detail.bqe* finder)
+    {
+        Construct((boost.bqh*)(void*)finder);
+        return finder;
+    }
+
+    internal unsafe static boost.algorithm.detail.bqe* Construct(boost.algorithm.detail.bqe* finder, boost.algorithm.detail.bqe* Other)
+    {
+        Construct((boost.bqh*)(void*)finder, (boost.bqh*)(void*)Other);
+        return finder;
+    }
+
+    internal unsafe static void Destroy(boost.bqh* function) => Clear(function);
+
+    internal unsafe static uint Capacity(std.bny* vector)
+    {
+        int count;
+        if (*(int*)((IntPtr)(void*)vector + 12) == 0)
+        {
+            count = 0;
+        }
+        else
+        {
+            count = ((*(int*)((IntPtr)(void*)vector + 20) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
+        }
+
+        var capacity = (uint)count;
+        return capacity;
+    }
+
+    internal unsafe static std.bne* Begin(std.bny* vector, std.bne* result)
+    {
+        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
+        return result;
+    }
+
+    internal unsafe static std.bne* End(std.bny* vector, std.bne* result)
+    {
+        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
+        return result;
+    }
+
+    internal unsafe static uint Size(std.bny* vector)
+    {
+        var size = (uint)((*(int*)((IntPtr)(void*)vector + 16) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
+        return size;
+    }
+
+    internal unsafe static boost.bqh* Construct(boost.bqh* function)
+    {
+        nur((boost.function_base*)(void*)function);
+        return function;
+    }
+
+    internal unsafe static boost.bqh* Construct(boost.bqh* function, boost.bqh* f)
+    {
+        nur((boost.function_base*)(void*)function);
+        pjf(function, f);
+        return function;
+    }
+
+    internal unsafe static void Clear(boost.bqh* function)
+    {
+        if (*(int*)function != 0)
+        {
+            pjg(*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
+            *(int*)function = 0;
+        }
+    }
+
+    internal unsafe static std.bqa* Begin(std.bny* vector, std.bqa* result)
+    {
+        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
+        return result;
+    }
+
+    internal unsafe static std.bqa* End(std.bny* vector, std.bqa* result)
+    {
+        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
+        return result;
+    }
+
+    internal unsafe static std.bne* Construct(std.bne* iterator, std.gk* _Ptr, std._Container_base_aux* _Pvector)
+    {
+        Construct((std.bqj*)(void*)iterator);
+        if (_Pvector == null || (uint)(*(int*)((IntPtr)(void*)_Pvector + 12)) > (uint)_Ptr ||
+            !((uint)_Ptr <= (uint)(*(int*)((IntPtr)(void*)_Pvector + 16))))
+        {
+            _invalid_parameter_noinfo();
+        }
+        mya((std._Iterator_base_aux*)(void*)iterator, _Pvector);
+        *(int*)((IntPtr)(void*)iterator + 4) = (int)_Ptr;
+        return iterator;
+    }
+
+    internal unsafe static std.bqj* Construct(std.bqj* iterator)
+    {
+        Construct((std.bqk*)(void*)iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.bqk* Construct(std.bqk* iterator)
+    {
+        mxz((std._Iterator_base_aux*)(void*)iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.bqa* Construct(std.bqa* iterator, std.gk* _Ptr, std._Container_base_aux* _Pvector)
+    {
+        Construct((std.bne*)(void*)iterator, _Ptr, _Pvector);
+        return iterator;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool NotEqual(std.bne* iterator, std.bne* _Right)
+    {
+        bool notEqual = ((!pgc(iterator, _Right)) == false ? false : true);
+        return notEqual;
+    }
+
+    internal unsafe static void Swap(byte* left, byte* right)
+    {
+        byte temp = *left;
+        *left = *right;
+        *right = temp;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, float* dst, float src)
+    {
+        float value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static std.dc* AssignBegin(std.dc* iterator, std.gk* r)
+    {
+        AssignBeginCore(iterator, r);
+        return iterator;
+    }
+
+    internal unsafe static std.dc* AssignEnd(std.dc* iterator, std.gk* r)
+    {
+        AssignEndCore(iterator, r);
+        return iterator;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.KeyframeTypeConst* dst, bm3.KeyframeTypeConst src)
+    {
+        bm3.KeyframeTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bool* dst, [MarshalAs(UnmanagedType.U1)] bool src)
+    {
+        bool value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void Destroy(boost.algorithm.bql* value)
+    {
+    }
+
+    internal unsafe static std.bai* AssignBegin(std.bai* iterator, boost.bqg* r)
+    {
+        AssignBeginCore(iterator, r);
+        return iterator;
+    }
+
+    internal unsafe static std.bai* AssignEnd(std.bai* iterator, boost.bqg* r)
+    {
+        AssignEndCore(iterator, r);
+        return iterator;
+    }
+
+    internal unsafe static std.bqa* AssignBegin(std.bqa* iterator, std.bny* vector)
+    {
+        Begin(vector, iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.bqa* AssignEnd(std.bqa* iterator, std.bny* vector)
+    {
+        End(vector, iterator);
+        return iterator;
+    }
+
+    internal static int MapValue(int value)
+    {
+        var result = pmw(value);
+        return result;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, int* dst, int src)
+    {
+        int value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal static uint SwapBytes(uint value)
+    {
+        var result = pod(value);
+        return result;
+    }
+
+    internal static byte SwapBytes(byte value)
+    {
+        var result = SwapBytesImpl(value);
+        return result;
+    }
+
+    internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(std.dd* iterator, byte** pointer)
+    {
+        std._Scalar_ptr_iterator_tag category;
+        std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
+        category = tag;
+        return category;
+    }
+
+    internal unsafe static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, std.bau* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag checkedTag)
+    {
+        var count = (uint)((int)_Last - (int)_First);
+        byte* destEnd = (byte*)((IntPtr)_Dest + (int)count);
+        if (count > 0)
+        {
+            memmove_s(_Dest, count, _First, count);
+        }
+        return (byte*)destEnd;
+    }
+
+    internal unsafe static boost.tuples.bqm* Construct(boost.tuples.bqm* tuple, char* t1, boost.tuples.null_type* null1, boost.tuples.null_type* null2, boost.tuples.null_type* null3, boost.tuples.null_type* null4, boost.tuples.null_type* null5, boost.tuples.null_type* null6, boost.tuples.null_type* null7, boost.tuples.null_type* null8, boost.tuples.null_type* null9)
+    {
+        *(ushort*)tuple = *(ushort*)t1;
+        return tuple;
+    }
+
+    internal unsafe static void DestroyObject(std.gk* _Ptr) => Destruct(_Ptr, 0);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool AllocatorsEqual(std.boo* left, std.boo* right)
+    {
+        bool equal = true;
+        return equal;
+    }
+
+    internal unsafe static void Swap(std.gk** _Left, std.gk** _Right)
+    {
+        if (_Left != _Right)
+        {
+            std.gk* temp = *_Left;
+            *_Left = *_Right;
+            *_Right = temp;
+        }
+    }
+
+    internal unsafe static std.gk* UninitializedCopy(std.bny* vector, std.bne _First, std.bne _Last, std.gk* _Ptr)
+    {
+        var result = pof(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
+        return result;
+    }
+
+    internal unsafe static std.gk* UninitializedCopy(std.bny* vector, std.gk* _First, std.gk* _Last, std.gk* _Ptr)
+    {
+        var result = poj(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
+        return result;
+    }
+
+    internal unsafe static void* Destruct(std.gk* target, uint flags)
+    {
+        spp(target);
+        if ((flags & 0x1) != 0)
+        {
+            delete(target);
+        }
+        return (void*)target;
+    }
+
+    internal unsafe static boost.bqc* Construct(boost.bqc* iterator, boost.algorithm.bqb* x, boost.algorithm.detail.bnd f)
+    {
+        Construct((boost.bqd*)(void*)iterator, x);
+        return iterator;
+    }
+
+    internal unsafe static boost.bqd* Construct(boost.bqd* iterator, boost.algorithm.bqb* iter)
+    {
+        pin((boost.algorithm.bqb*)(void*)iterator, iter);
+        return iterator;
+    }
+
+    internal unsafe static boost.bqg* Find(boost.algorithm.detail.bqe* finder, boost.bqg* result, std.bai Begin, std.bai End)
+    {
+        if (!nuj((boost.function_base*)(void*)finder))
+        {
+            pol((boost.bqh*)(void*)finder, result, Begin, End);
+        }
+        else
+        {
+            pmt(result, End, End);
+        }
+        return result;
+    }
+
+    internal static float SwapBytes(float value)
+    {
+        var result = por(value);
+        return result;
+    }
+
+    internal unsafe static std.dc* AssignBeginCore(std.dc* iterator, std.gk* text)
+    {
+        sru(text, iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.dc* AssignEndCore(std.dc* iterator, std.gk* text)
+    {
+        ssb(text, iterator);
+        return iterator;
+    }
+
+    internal static bm3.KeyframeTypeConst SwapBytes(bm3.KeyframeTypeConst value)
+    {
+        var result = pou(value);
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool SwapBytes([MarshalAs(UnmanagedType.U1)] bool value)
+    {
+        var result = SwapBytesImpl(value);
+        return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool IsClassified(boost.algorithm.detail.is_classifiedF* classifier, [MarshalAs(UnmanagedType.U2)] char Ch)
+    {
+        var matches = ((tby(pvs((std.locale*)((IntPtr)classifier + 4)), *(short*)classifier, Ch) == false) ? false : true);
+        return matches;
+    }
+
+    internal unsafe static boost.bqg* Construct(boost.bqg* range, std.gk* r, int unused)
+    {
+        pow(range, r);
+        return range;
+    }
+
+    internal unsafe static std.bai* AssignBeginCore(std.bai* iterator, boost.bqg* range)
+    {
+        pmd(range, iterator);
+        return iterator;
+    }
+
+    internal unsafe static std.bai* AssignEndCore(std.bai* iterator, boost.bqg* range)
+    {
+        pmc(range, iterator);
+        return iterator;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.NodeTypeConst* dst, bm3.NodeTypeConst src)
+    {
+        bm3.NodeTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytes(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndianLong(EnvironmentMgrImpl* env, int* dst, int src)
+    {
+        int value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = SwapBytesLong(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.ExpirationTypeConst* dst, bm3.ExpirationTypeConst src)
+    {
+        bm3.ExpirationTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppb(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TranslateParentNodeInfluenceTypeConst* dst, bm3.TranslateParentNodeInfluenceTypeConst src)
+    {
+        bm3.TranslateParentNodeInfluenceTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppc(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.RotateParentNodeInfluenceTypeConst* dst, bm3.RotateParentNodeInfluenceTypeConst src)
+    {
+        bm3.RotateParentNodeInfluenceTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppd(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.ScaleParentNodeInfluenceTypeConst* dst, bm3.ScaleParentNodeInfluenceTypeConst src)
+    {
+        bm3.ScaleParentNodeInfluenceTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppe(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.GenerateTypeConst* dst, bm3.GenerateTypeConst src)
+    {
+        bm3.GenerateTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppf(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.RandomSeedTypeConst* dst, bm3.RandomSeedTypeConst src)
+    {
+        bm3.RandomSeedTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppg(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TranslateTypeConst* dst, bm3.TranslateTypeConst src)
+    {
+        bm3.TranslateTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = pph(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.ScaleTypeConst* dst, bm3.ScaleTypeConst src)
+    {
+        bm3.ScaleTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppi(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.RotateTypeConst* dst, bm3.RotateTypeConst src)
+    {
+        bm3.RotateTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppj(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.GenerateShapeTypeConst* dst, bm3.GenerateShapeTypeConst src)
+    {
+        bm3.GenerateShapeTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppk(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.EmitterTypeConst* dst, bm3.EmitterTypeConst src)
+    {
+        bm3.EmitterTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppl(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.ColorTypeConst* dst, bm3.ColorTypeConst src)
+    {
+        bm3.ColorTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppm(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.BlendTypeConst* dst, bm3.BlendTypeConst src)
+    {
+        bm3.BlendTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppn(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.BlendAlphaTypeConst* dst, bm3.BlendAlphaTypeConst src)
+    {
+        bm3.BlendAlphaTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppo(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.DepthTestTypeConst* dst, bm3.DepthTestTypeConst src)
+    {
+        bm3.DepthTestTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppp(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TextureAddressTypeConst* dst, bm3.TextureAddressTypeConst src)
+    {
+        bm3.TextureAddressTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppq(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TextureFilterTypeConst* dst, bm3.TextureFilterTypeConst src)
+    {
+        bm3.TextureFilterTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppr(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TextureAnimationTypeConst* dst, bm3.TextureAnimationTypeConst src)
+    {
+        bm3.TextureAnimationTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = pps(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TextureCropAnimationTypeConst* dst, bm3.TextureCropAnimationTypeConst src)
+    {
+        bm3.TextureCropAnimationTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppt(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.TransformTypeConst* dst, bm3.TransformTypeConst src)
+    {
+        bm3.TransformTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppu(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.QuadTypeConst* dst, bm3.QuadTypeConst src)
+    {
+        bm3.QuadTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppv(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.StripeTypeConst* dst, bm3.StripeTypeConst src)
+    {
+        bm3.StripeTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppw(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldTypeConst* dst, bm3.FieldTypeConst src)
+    {
+        bm3.FieldTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppx(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldMagnitudeTypeConst* dst, bm3.FieldMagnitudeTypeConst src)
+    {
+        bm3.FieldMagnitudeTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppy(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldDirectionTypeConst* dst, bm3.FieldDirectionTypeConst src)
+    {
+        bm3.FieldDirectionTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = ppz(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldAreaTypeConst* dst, bm3.FieldAreaTypeConst src)
+    {
+        bm3.FieldAreaTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = pqa(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldPositionTypeConst* dst, bm3.FieldPositionTypeConst src)
+    {
+        bm3.FieldPositionTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = pqb(src);
+        }
+        *dst = value;
+    }
+
+    internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, bm3.FieldInfluenceTypeConst* dst, bm3.FieldInfluenceTypeConst src)
+    {
+        bm3.FieldInfluenceTypeConst value;
+        if (*(byte*)((IntPtr)(void*)env + 76) != 0)
+        {
+            value = src;
+        }
+        else
+        {
+            value = pqc(src);
+        }
+        *dst = value;
+    }
+
+    internal static int SwapBytes(int value)
+    {
+        var result = pqd(value);
+        return result;
+    }
+
+    internal static byte SwapBytesImpl(byte value)
+    {
+        byte result = value;
+        return result;
+    }
+
+    internal unsafe static std.gk* CheckedBase(std.gk** _It)
+    {
+        std.gk* result;
+        std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
+        result = pog(_It, tag);
+        return result;
+    }
+
+    internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* category, std.gk** first, std.gk** last)
+    {
+        std.random_access_iterator_tag* result = category;
+        return result;
+    }
+
+    internal unsafe static std.dc* Decrement(std.dc* iterator)
+    {
+        if (*(int*)iterator != -4)
+        {
+            if (!nrv((std._Iterator_base_secure*)(void*)iterator))
+            {
+                _invalid_parameter_noinfo();
+            }
+            if (!((uint)(*(int*)((IntPtr)(void*)iterator + 4)) > (uint)ssk(*(int*)iterator)))
+            {
+                _invalid_parameter_noinfo();
+            }
+        }
+        *(int*)((IntPtr)(void*)iterator + 4) = *(int*)((IntPtr)(void*)iterator + 4) - 2;
+        return iterator;
+    }
+
+    internal unsafe static std.bai* Decrement(std.bai* iterator)
+    {
+        pvu((std.dc*)(void*)iterator);
+        return iterator;
+    }
+
+    [return: MarshalAs(UnmanagedType.U2)]
+    internal unsafe static char Dereference(boost.bqr* iterator)
+    {
+        var ch = pql(BaseConst(iterator));
+        return ch;
+    }
+
+    internal unsafe static boost.bnc* Increment(boost.bqr* iterator)
+    {
+        pqm(Base(iterator));
+        return Base(iterator);
+    }
+
+    internal unsafe static boost.bnc* Base(boost.bqr* iterator)
+    {
+        return (boost.bnc*)(void*)iterator;
+    }
+
+    internal unsafe static boost.bnc* BaseConst(boost.bqr* iterator)
+    {
+        return (boost.bnc*)(void*)iterator;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool NotEqual(boost.bqr* lhs, boost.bqr* rhs)
+    {
+        bool notEqual = (!pqs((boost.bnc*)(void*)lhs, (boost.bnc*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
+        return notEqual;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool SwapBytesImpl([MarshalAs(UnmanagedType.U1)] bool value) => value;
+
+    internal static bm3.NodeTypeConst SwapBytes(bm3.NodeTypeConst value)
+    {
+        var result = pqw(value);
+        return result;
+    }
+
+    internal static int SwapBytesLong(int value)
+    {
+        var result = pqx(value);
+        return result;
+    }
+}

@@ -1,0 +1,940 @@
+internal partial class Module1
+{
+    internal static bm3.ExpirationTypeConst ppb(bm3.ExpirationTypeConst value)
+    {
+        bm3.ExpirationTypeConst converted = pqy(value);
+        return converted;
+    }
+
+    internal static bm3.TranslateParentNodeInfluenceTypeConst ppc(bm3.TranslateParentNodeInfluenceTypeConst value)
+    {
+        bm3.TranslateParentNodeInfluenceTypeConst converted = pqz(value);
+        return converted;
+    }
+
+    internal static bm3.RotateParentNodeInfluenceTypeConst ppd(bm3.RotateParentNodeInfluenceTypeConst value)
+    {
+        bm3.RotateParentNodeInfluenceTypeConst converted = pra(value);
+        return converted;
+    }
+
+    internal static bm3.ScaleParentNodeInfluenceTypeConst ppe(bm3.ScaleParentNodeInfluenceTypeConst value)
+    {
+        bm3.ScaleParentNodeInfluenceTypeConst converted = prb(value);
+        return converted;
+    }
+
+    internal static bm3.GenerateTypeConst ppf(bm3.GenerateTypeConst value)
+    {
+        bm3.GenerateTypeConst converted = prc(value);
+        return converted;
+    }
+
+    internal static bm3.RandomSeedTypeConst ppg(bm3.RandomSeedTypeConst value)
+    {
+        bm3.RandomSeedTypeConst converted = prd(value);
+        return converted;
+    }
+
+    internal static bm3.TranslateTypeConst pph(bm3.TranslateTypeConst value)
+    {
+        bm3.TranslateTypeConst converted = pre(value);
+        return converted;
+    }
+
+    internal static bm3.ScaleTypeConst ppi(bm3.ScaleTypeConst value)
+    {
+        bm3.ScaleTypeConst converted = prf(value);
+        return converted;
+    }
+
+    internal static bm3.RotateTypeConst ppj(bm3.RotateTypeConst value)
+    {
+        bm3.RotateTypeConst converted = prg(value);
+        return converted;
+    }
+
+    internal static bm3.GenerateShapeTypeConst ppk(bm3.GenerateShapeTypeConst value)
+    {
+        bm3.GenerateShapeTypeConst converted = prh(value);
+        return converted;
+    }
+
+    internal static bm3.EmitterTypeConst ppl(bm3.EmitterTypeConst value)
+    {
+        bm3.EmitterTypeConst converted = pri(value);
+        return converted;
+    }
+
+    internal static bm3.ColorTypeConst ppm(bm3.ColorTypeConst value)
+    {
+        bm3.ColorTypeConst converted = prj(value);
+        return converted;
+    }
+
+    internal static bm3.BlendTypeConst ppn(bm3.BlendTypeConst value)
+    {
+        bm3.BlendTypeConst converted = prk(value);
+        return converted;
+    }
+
+    internal static bm3.BlendAlphaTypeConst ppo(bm3.BlendAlphaTypeConst value)
+    {
+        bm3.BlendAlphaTypeConst converted = prl(value);
+        return converted;
+    }
+
+    internal static bm3.DepthTestTypeConst ppp(bm3.DepthTestTypeConst value)
+    {
+        bm3.DepthTestTypeConst converted = prm(value);
+        return converted;
+    }
+
+    internal static bm3.TextureAddressTypeConst ppq(bm3.TextureAddressTypeConst value)
+    {
+        bm3.TextureAddressTypeConst converted = prn(value);
+        return converted;
+    }
+
+    internal static bm3.TextureFilterTypeConst ppr(bm3.TextureFilterTypeConst value)
+    {
+        bm3.TextureFilterTypeConst converted = pro(value);
+        return converted;
+    }
+
+    internal static bm3.TextureAnimationTypeConst pps(bm3.TextureAnimationTypeConst value)
+    {
+        bm3.TextureAnimationTypeConst converted = prp(value);
+        return converted;
+    }
+
+    internal static bm3.TextureCropAnimationTypeConst ppt(bm3.TextureCropAnimationTypeConst value)
+    {
+        bm3.TextureCropAnimationTypeConst converted = prq(value);
+        return converted;
+    }
+
+    internal static bm3.TransformTypeConst ppu(bm3.TransformTypeConst value)
+    {
+        bm3.TransformTypeConst converted = prr(value);
+        return converted;
+    }
+
+    internal static bm3.QuadTypeConst ppv(bm3.QuadTypeConst value)
+    {
+        bm3.QuadTypeConst converted = prs(value);
+        return converted;
+    }
+
+    internal static bm3.StripeTypeConst ppw(bm3.StripeTypeConst value)
+    {
+        bm3.StripeTypeConst converted = prt(value);
+        return converted;
+    }
+
+    internal static bm3.FieldTypeConst ppx(bm3.FieldTypeConst value)
+    {
+        bm3.FieldTypeConst converted = pru(value);
+        return converted;
+    }
+
+    internal static bm3.FieldMagnitudeTypeConst ppy(bm3.FieldMagnitudeTypeConst value)
+    {
+        bm3.FieldMagnitudeTypeConst converted = prv(value);
+        return converted;
+    }
+
+    internal static bm3.FieldDirectionTypeConst ppz(bm3.FieldDirectionTypeConst value)
+    {
+        bm3.FieldDirectionTypeConst converted = prw(value);
+        return converted;
+    }
+
+    internal static bm3.FieldAreaTypeConst pqa(bm3.FieldAreaTypeConst value)
+    {
+        bm3.FieldAreaTypeConst converted = prx(value);
+        return converted;
+    }
+
+    internal static bm3.FieldPositionTypeConst pqb(bm3.FieldPositionTypeConst value)
+    {
+        bm3.FieldPositionTypeConst converted = pry(value);
+        return converted;
+    }
+
+    internal static bm3.FieldInfluenceTypeConst pqc(bm3.FieldInfluenceTypeConst value)
+    {
+        bm3.FieldInfluenceTypeConst converted = prz(value);
+        return converted;
+    }
+
+    internal static unsafe std.gk* pqe(std.bne* iterator)
+    {
+        std.gk* current = psa(iterator, default(std._Different_checked_iterator_base_type_tag));
+        return current;
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.bne* iterator, std.gk** destination)
+    {
+        return default(std._Nonscalar_ptr_iterator_tag);
+    }
+
+    internal static unsafe std.gk* pog(std.gk** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+    {
+        std.gk* current = *iterator;
+        return current;
+    }
+
+    internal static unsafe std.gk* pqh(std.gk* first, std.gk* last, std.gk* destination, std.forward_iterator_tag iteratorTag, std._Nonscalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
+    {
+        while (first != last)
+        {
+            srs(destination, first);
+            destination = (std.gk*)((nint)destination + 28);
+            first = (std.gk*)((nint)first + 28);
+        }
+        std.gk* result = destination;
+        return result;
+    }
+
+    internal static unsafe char pql(boost.bnc* functor)
+    {
+        char result = pqo(functor);
+        return result;
+    }
+
+    internal static unsafe void pqm(boost.bnc* functor)
+    {
+        pqp((boost.bqn*)functor);
+    }
+
+    internal static unsafe void pqn(std.boo* allocator, std.gk* pointer, std.gk* value)
+    {
+        psf(pointer, value);
+    }
+
+    internal static unsafe char pqo(boost.bnc* functor)
+    {
+        char result = pqq((boost.algorithm.detail.bnb*)((nint)functor + 8), (char)(*(ushort*)opa(pqr((boost.bqn*)functor))));
+        return result;
+    }
+
+    internal static unsafe void pqp(boost.bqn* iterator)
+    {
+        pvu((std.dc*)iterator);
+    }
+
+    internal static unsafe char pqq(boost.algorithm.detail.bnb* converter, char ch)
+    {
+        char result = psg(ch, *(std.locale**)converter);
+        return result;
+    }
+
+    internal static unsafe std.dc* pqr(boost.bqn* iterator)
+    {
+        std.dc* baseIterator = (std.dc*)iterator;
+        return baseIterator;
+    }
+
+    internal static unsafe bool pqs(boost.bnc* first, boost.bnc* second, boost.mpl.eh tag)
+    {
+        bool equal = psp((boost.bqn*)first, (boost.bqn*)second);
+        return equal;
+    }
+
+    internal static unsafe boost.bqg* pqt(boost.bqg* range, std.gk* source, boost.iterator_range_detail.range_tag tag)
+    {
+        psq((std.bai*)range, source);
+        psr((std.bai*)((nint)range + 8), source);
+        return range;
+    }
+
+    internal static unsafe std.gk* psa(std.bne* iterator, std._Different_checked_iterator_base_type_tag tag)
+    {
+        std.gk* current = psk(iterator);
+        return current;
+    }
+
+    internal static unsafe char* psb(std.bai* iterator)
+    {
+        char* current = psv(iterator, default(std._Different_checked_iterator_base_type_tag));
+        return current;
+    }
+
+    internal static unsafe char* psc(char* first, char* last, boost.lambda.bnq* predicate)
+    {
+        while (first != last)
+        {
+            if (pqk(predicate, first))
+            {
+                break;
+            }
+            first = (char*)((nint)first + 2);
+        }
+        char* found = first;
+        return found;
+    }
+
+    internal static unsafe void psd(std.bai* destination, char** source)
+    {
+        psh(destination, *source);
+    }
+
+    internal static unsafe bool pse(boost.lambda.bov* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    {
+        bool equal = *(ushort*)psx(psw((boost.tuples.bpc*)expression), argument1, argument2, argument3, environment) == *(ushort*)psz(psy((boost.tuples.bpc*)expression), argument1, argument2, argument3, environment);
+        return equal;
+    }
+
+    internal static unsafe char psg(char ch, std.locale* locale)
+    {
+        char converted = tbs(pvs(locale), ch);
+        return converted;
+    }
+
+    internal static unsafe void psh(std.bai* iterator, char* basePointer)
+    {
+        *(char**)((nint)iterator + 4) = basePointer;
+    }
+
+    internal static unsafe void psi(std.bny* vector, std.gk* first, std.gk* last)
+    {
+        while (first != last)
+        {
+            last = (std.gk*)((nint)last - 28);
+            if (first == last)
+            {
+                break;
+            }
+            pta(first, last);
+            first = (std.gk*)((nint)first + 28);
+        }
+    }
+
+    internal static unsafe std.gk* psk(std.bne* iterator)
+    {
+        std.gk* current = *(std.gk**)((nint)iterator + 4);
+        return current;
+    }
+
+    internal static unsafe boost.bqc* psm(boost.bqs* functor)
+    {
+        ptf(pso(functor));
+        boost.bqc* result = pso(functor);
+        return result;
+    }
+
+    internal static unsafe std.gk* psn(std.bny* vector, std.gk* pointer, uint count, std.gk* value)
+    {
+        ptg(pointer, count, value, (std.boo*)((nint)vector + 8));
+        std.gk* end = (std.gk*)((nint)pointer + (int)(count * 28u));
+        return end;
+    }
+
+    internal static unsafe boost.bqc* pso(boost.bqs* functor)
+    {
+        boost.bqc* result = (boost.bqc*)functor;
+        return result;
+    }
+
+    internal static unsafe boost.bqc* tgl(boost.bqs* functor)
+    {
+        boost.bqc* result = (boost.bqc*)functor;
+        return result;
+    }
+
+    internal static unsafe bool psp(boost.bqn* left, boost.bqn* right)
+    {
+        bool equal = pwa((std.dc*)left, pqr(right));
+        return equal;
+    }
+
+    internal static unsafe bool psu(boost.bqs* lhs, boost.bqs* rhs)
+    {
+        bool different = !ptq((boost.bqc*)lhs, (boost.bqc*)rhs, default(boost.mpl.eh));
+        return different;
+    }
+
+    internal static unsafe char* psv(std.bai* iterator, std._Different_checked_iterator_base_type_tag tag)
+    {
+        char* current = pth(iterator);
+        return current;
+    }
+
+    internal static unsafe boost.lambda.azm* psw(boost.tuples.bpc* arguments)
+    {
+        boost.lambda.azm* head = pts(arguments);
+        return head;
+    }
+
+    internal static unsafe char* psx(boost.lambda.azm* operand, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    {
+        char* result = ptt((boost.lambda.bqw*)operand, argument1, argument2, argument3, environment);
+        return result;
+    }
+
+    internal static unsafe char* psy(boost.tuples.bpc* arguments)
+    {
+        char* tail = ptu(arguments);
+        return tail;
+    }
+
+    internal static unsafe char* psz(char* constant, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    {
+        ptv(argument1, argument2, argument3, environment);
+        char* result = constant;
+        return result;
+    }
+
+    internal static unsafe void pta(std.gk* left, std.gk* right)
+    {
+        ptw(left, right);
+    }
+
+    internal static unsafe std.gk* ptb(std.bny* vector, std.gk* first, std.gk* last, std.gk* pointer)
+    {
+        std.gk* result = ptx(first, last, pointer, (std.boo*)((nint)vector + 8));
+        return result;
+    }
+
+    internal static unsafe void ptf(boost.bqc* functor)
+    {
+        ptj((boost.bqd*)functor);
+    }
+
+    internal static unsafe char* pth(std.bai* iterator)
+    {
+        char* current = *(char**)((nint)iterator + 4);
+        return current;
+    }
+
+    internal static unsafe void ptj(boost.bqd* functor)
+    {
+        ptn((boost.bqu*)functor);
+    }
+
+    internal static unsafe boost.algorithm.bqb* ptl(boost.bqd* functor)
+    {
+        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        return result;
+    }
+
+    internal static unsafe boost.bqg* ptm(boost.bqu* functor)
+    {
+        boost.bqg* range = pud(tgm(functor));
+        return range;
+    }
+
+    internal static unsafe boost.algorithm.bqb* ptn(boost.bqu* functor)
+    {
+        pue(pto(functor));
+        boost.algorithm.bqb* result = pto(functor);
+        return result;
+    }
+
+    internal static unsafe boost.algorithm.bqb* pto(boost.bqu* functor)
+    {
+        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        return result;
+    }
+
+    internal static unsafe boost.algorithm.bqb* tgm(boost.bqu* functor)
+    {
+        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        return result;
+    }
+
+    internal static unsafe std.bai* pjo(std.bai* iterator, std.gk* source)
+    {
+        pug(iterator, source);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe std.bai* pjq(std.bai* iterator, std.gk* source)
+    {
+        puh(iterator, source);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe bool ptq(boost.bqc* first, boost.bqc* second, boost.mpl.eh tag)
+    {
+        bool equal = puk((boost.bqd*)first, (boost.bqd*)second);
+        return equal;
+    }
+
+    internal static unsafe boost.lambda.azm* pts(boost.tuples.bpc* tuple)
+    {
+        boost.lambda.azm* head = (boost.lambda.azm*)tuple;
+        return head;
+    }
+
+    internal static unsafe char* ptt(boost.lambda.bqw* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    {
+        ptv(argument1, argument2, argument3, environment);
+        char* result = argument1;
+        return result;
+    }
+
+    internal static unsafe char* ptu(boost.tuples.bpc* tuple)
+    {
+        char* tail = pul((boost.tuples.bqm*)((nint)tuple + 2));
+        return tail;
+    }
+
+    internal static unsafe void ptv(char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    {
+    }
+
+    internal static unsafe void ptw(std.gk* left, std.gk* right)
+    {
+        tbp(left, right);
+    }
+
+    internal static unsafe void pty(std.gk* first, std.gk* last, std.gk* value)
+    {
+        while (first != last)
+        {
+            srs(first, value);
+            first = (std.gk*)((nint)first + 28);
+        }
+    }
+
+    internal static unsafe std._Swap_move_tag ptz(std.gk** iterator)
+    {
+        return default(std._Swap_move_tag);
+    }
+
+    internal static unsafe boost.bqg* pud(boost.algorithm.bqb* finder)
+    {
+        boost.bqg* range = puf(finder);
+        return range;
+    }
+
+    internal static unsafe void pue(boost.algorithm.bqb* finder)
+    {
+        plz(finder);
+    }
+
+    internal static unsafe boost.bqg* puf(boost.algorithm.bqb* finder)
+    {
+        boost.bqg* range = (boost.bqg*)((nint)finder + 32);
+        return range;
+    }
+
+    internal static unsafe std.bai* pug(std.bai* iterator, std.gk* container)
+    {
+        sru(container, iterator);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe std.bai* puh(std.bai* iterator, std.gk* container)
+    {
+        ssb(container, iterator);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe void ptp(boost.detail.function.bqi* function, boost.algorithm.detail.bpz* finder, boost.detail.function.function_obj_tag tag)
+    {
+        *(void**)((nint)function + 4) = fye;
+        *(void**)function = fyd;
+    }
+
+    internal static unsafe boost.algorithm.detail.bpz* pui(boost.algorithm.detail.bpz* finder)
+    {
+        boost.algorithm.detail.bpz* result = pur(finder, 0);
+        return result;
+    }
+
+    internal static unsafe bool puk(boost.bqd* left, boost.bqd* right)
+    {
+        bool equal = puu((boost.bqu*)left, (boost.bqu*)ptl(right));
+        return equal;
+    }
+
+    internal static unsafe char* pul(boost.tuples.bqm* tuple)
+    {
+        char* head = (char*)tuple;
+        return head;
+    }
+
+    internal static unsafe std.gk* pun(std.gk* first, std.gk* last, std.gk* destination, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+    {
+        while (first != last)
+        {
+            last = (std.gk*)((nint)last - 28);
+            destination = (std.gk*)((nint)destination - 28);
+            pta(destination, last);
+        }
+        std.gk* result = destination;
+        return result;
+    }
+
+    internal static unsafe std.bai* tgj(std.bai* iterator, boost.bqg* range)
+    {
+        puv(iterator, range);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe std.bai* tgi(std.bai* iterator, boost.bqg* range)
+    {
+        puw(iterator, range);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe boost.bqg* pup(boost.bqg* result, boost.detail.function.function_buffer* function_obj_ptr, std.bai a0, std.bai a1)
+    {
+        boost.algorithm.detail.bpz* finder = (boost.algorithm.detail.bpz*)function_obj_ptr;
+        pok(finder, result, a0, a1);
+        boost.bqg* found = result;
+        return found;
+    }
+
+    internal static unsafe boost.algorithm.detail.bpz* pur(boost.algorithm.detail.bpz* value, int tag)
+    {
+        boost.algorithm.detail.bpz* result = value;
+        return result;
+    }
+
+    internal static unsafe void pus(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.mpl.eh tag)
+    {
+        put(in_buffer, out_buffer, op);
+    }
+
+    internal static unsafe bool puu(boost.bqu* lhs, boost.bqu* rhs)
+    {
+        bool equal = puz((boost.algorithm.bqb*)lhs, (boost.algorithm.bqb*)rhs, default(boost.mpl.eh));
+        return equal;
+    }
+
+    internal static unsafe std.bai* puv(std.bai* iterator, boost.bqg* range)
+    {
+        pmc(range, iterator);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe std.bai* puw(std.bai* iterator, boost.bqg* range)
+    {
+        pmd(range, iterator);
+        std.bai* result = iterator;
+        return result;
+    }
+
+    internal static unsafe std.random_access_iterator_tag* pux(std.random_access_iterator_tag* result, std.bai* iterator)
+    {
+        std.random_access_iterator_tag* category = result;
+        return category;
+    }
+
+    internal static unsafe bool puz(boost.algorithm.bqb* first, boost.algorithm.bqb* second, boost.mpl.eh tag)
+    {
+        bool equal = pvb(first, second);
+        return equal;
+    }
+
+    internal static unsafe bool pvb(boost.algorithm.bqb* left, boost.algorithm.bqb* right)
+    {
+        bool equal;
+        bool leftEnded = pvc(left);
+        bool rightEnded = pvc(right);
+        if (!leftEnded && !rightEnded)
+        {
+            equal = pvf((boost.bqg*)((nint)left + 32), (boost.bqg*)((nint)right + 32))
+                && pwa((std.dc*)((nint)left + 48), (std.dc*)((nint)right + 48))
+                && pwa((std.dc*)((nint)left + 56), (std.dc*)((nint)right + 56));
+        }
+        else
+        {
+            equal = leftEnded == rightEnded;
+        }
+        return equal;
+    }
+
+    internal static unsafe bool pvc(boost.algorithm.bqb* finder)
+    {
+        bool ended = !(!pvd((boost.algorithm.detail.bqe*)finder) && *(byte*)((nint)finder + 64) == 0);
+        return ended;
+    }
+
+    internal static unsafe bool pvd(boost.algorithm.detail.bqe* finder)
+    {
+        bool empty = nuj((boost.function_base*)finder);
+        return empty;
+    }
+
+    internal static unsafe bool pvf(boost.bqg* left, boost.bqg* right)
+    {
+        bool equal = pvg(left, right);
+        return equal;
+    }
+
+    internal static unsafe std.random_access_iterator_tag* pvk(std.random_access_iterator_tag* result, std.bai* first, std.bai* second)
+    {
+        std.random_access_iterator_tag* category = result;
+        return category;
+    }
+
+    internal static unsafe bool pvn(char* first1, char* last1, char* first2, std.forward_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
+    {
+        while (first1 != last1)
+        {
+            if (*first1 != *first2)
+            {
+                return false;
+            }
+            first1 = (char*)((nint)first1 + 2);
+            first2 = (char*)((nint)first2 + 2);
+        }
+        return true;
+    }
+
+    internal static unsafe boost.detail.function.vtable_base* pvp(boost.detail.function.vtable_base* vtable)
+    {
+        *(int*)vtable = 0;
+        return vtable;
+    }
+
+    internal static uint pvt(int value)
+    {
+        uint raw = (uint)value;
+        int magnitude = value < 0 ? -(int)raw : (int)raw;
+        uint result = (uint)magnitude;
+        return result;
+    }
+
+    internal static unsafe std.bat* pvv(std.bat* iterator)
+    {
+        pxi((std._Iterator_base_secure*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.dc* pvw(std.dc* iterator)
+    {
+        pvv((std.bat*)iterator);
+        *(int*)((nint)iterator + 4) = 0;
+        return iterator;
+    }
+
+    internal static unsafe void pvx(std._Aux_cont** left, std._Aux_cont** right)
+    {
+        if (left != right)
+        {
+            std._Aux_cont* temporary = *left;
+            *left = *right;
+            *right = temporary;
+        }
+    }
+
+    internal static unsafe void pvz(std._Container_base_aux* container, std._Container_base_aux* right)
+    {
+        pvx((std._Aux_cont**)container, (std._Aux_cont**)right);
+        pvy(*(std._Container_proxy**)container, *(std._Container_proxy**)right);
+    }
+
+    internal static unsafe bool pwa(std.dc* iterator, std.dc* right)
+    {
+        if (*(int*)iterator != -4)
+        {
+            if (!nrv((std._Iterator_base_secure*)iterator) || !nrq((std._Iterator_base_secure*)iterator, (std._Iterator_base_secure*)right))
+            {
+                _invalid_parameter_noinfo();
+            }
+        }
+        bool equal = *(int*)((nint)iterator + 4) == *(int*)((nint)right + 4);
+        return equal;
+    }
+
+    internal static unsafe bool pwb(std.dc* iterator, std.dc* right)
+    {
+        bool different = !pwa(iterator, right);
+        return different;
+    }
+
+    internal static void pwd()
+    {
+    }
+
+    internal static unsafe boost.algorithm.detail.is_classifiedF* pfv(boost.algorithm.detail.is_classifiedF* classifier, short Type, std.locale* Loc)
+    {
+        *(short*)classifier = Type;
+        spi((std.locale*)((nint)classifier + 4), Loc);
+        return classifier;
+    }
+
+    internal static unsafe void pwe(boost.algorithm.detail.is_classifiedF* classifier)
+    {
+        sph((std.locale*)((nint)classifier + 4));
+    }
+
+    internal static unsafe void pwg(std.bau* allocator, byte* pointer, uint count)
+    {
+        delete((void*)pointer);
+    }
+
+    internal static unsafe void pwh(byte* first, byte* last, std.bau* allocator, std._Scalar_ptr_iterator_tag tag)
+    {
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag pwi(byte** first, byte** second)
+    {
+        return default(std._Scalar_ptr_iterator_tag);
+    }
+
+    internal static unsafe void pwj(std.adf* vector, byte* first, byte* last)
+    {
+        pwh(first, last, (std.bau*)((nint)vector + 8), default(std._Scalar_ptr_iterator_tag));
+    }
+
+    internal static unsafe byte* pwl(std.bau* allocator, uint count)
+    {
+        byte* memory = pwk(count, (byte*)null);
+        return memory;
+    }
+
+    internal static unsafe uint pwn(std.bau* allocator)
+    {
+        uint maxCount = uint.MaxValue;
+        uint result = 0u < maxCount ? maxCount : 1u;
+        return result;
+    }
+
+    internal static unsafe uint pwo(std.adf* vector)
+    {
+        uint maxSize = pwn((std.bau*)((nint)vector + 8));
+        return maxSize;
+    }
+
+    internal static unsafe bool pwp(byte* first1, byte* last1, byte* first2, byte* last2)
+    {
+        while (first1 != last1 && first2 != last2)
+        {
+            if (*first1 < *first2)
+            {
+                return true;
+            }
+            if (*first2 < *first1)
+            {
+                return false;
+            }
+            first1 = first1 + 1;
+            first2 = first2 + 1;
+        }
+        bool less = first1 == last1 && first2 != last2;
+        return less;
+    }
+
+    internal static unsafe byte* pwq(std.dd* iterator)
+    {
+        byte* current = *(byte**)((nint)iterator + 4);
+        return current;
+    }
+
+    internal static unsafe byte* pwr(std.dd* iterator, std._Different_checked_iterator_base_type_tag tag)
+    {
+        byte* current = pwq(iterator);
+        return current;
+    }
+
+    internal static unsafe byte* pws(std.dd* iterator)
+    {
+        byte* current = pwr(iterator, default(std._Different_checked_iterator_base_type_tag));
+        return current;
+    }
+
+    internal static unsafe std.dd* pwu(std.adf* vector, std.dd* result)
+    {
+        pwx(result, *(byte**)((nint)vector + 16), (std._Container_base_aux*)vector);
+        std.dd* end = result;
+        return end;
+    }
+
+    internal static unsafe std.bay* pwv(std.bay* iterator)
+    {
+        mxz((std._Iterator_base_aux*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.bax* pww(std.bax* iterator)
+    {
+        pwv((std.bay*)iterator);
+        return iterator;
+    }
+
+    internal static unsafe std.dd* pwx(std.dd* iterator, byte* pointer, std._Container_base_aux* vector)
+    {
+        pww((std.bax*)iterator);
+        if (vector == null || *(byte**)((nint)vector + 12) > pointer || !(pointer <= *(byte**)((nint)vector + 16)))
+        {
+            _invalid_parameter_noinfo();
+        }
+        mya((std._Iterator_base_aux*)iterator, vector);
+        *(byte**)((nint)iterator + 4) = pointer;
+        return iterator;
+    }
+
+    internal static unsafe std.dd* pwy(std.adf* vector, std.dd* result)
+    {
+        pwx(result, *(byte**)((nint)vector + 12), (std._Container_base_aux*)vector);
+        std.dd* begin = result;
+        return begin;
+    }
+
+    internal static unsafe bool pxa(ml.memory_stream* stream, ml.memory_stream* other)
+    {
+        bool equal = pwz((std.adf*)((nint)stream + 4), (std.adf*)((nint)other + 4));
+        return equal;
+    }
+
+    internal static unsafe ml.azr* pxb(ml.azr* color, float r, float g, float b, float a)
+    {
+        *(float*)color = r;
+        *(float*)((nint)color + 4) = g;
+        *(float*)((nint)color + 8) = b;
+        *(float*)((nint)color + 12) = a;
+        ml.azr* result = color;
+        return result;
+    }
+
+    internal static unsafe uint pxc(std.adf* vector)
+    {
+        uint size = (uint)(*(byte**)((nint)vector + 16) - *(byte**)((nint)vector + 12));
+        return size;
+    }
+
+    internal static unsafe int pxd(ml.memory_stream* stream)
+    {
+        int size = (int)pxc((std.adf*)((nint)stream + 4));
+        return size;
+    }
+
+    internal static unsafe ml.vector3d* pxf(ml.vector3d* vector)
+    {
+        pxe(vector);
+        return vector;
+    }
+
+    internal static unsafe bool pxg(bool* flag)
+    {
+        *flag = false;
+        bool result = false;
+        return result;
+    }
+
+    internal static unsafe bool pxh(boost.foreach_detail_.auto_any_base* value)
+    {
+        bool result = false;
+        return result;
+    }
+
+    internal static unsafe std._Iterator_base_secure* pxi(std._Iterator_base_secure* iterator)
+    {
+        *(int*)iterator = 0;
+        return iterator;
+    }
+}

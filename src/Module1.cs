@@ -1,0 +1,1303 @@
+internal partial class Module1 {
+    /// <summary>
+    /// Stores the result of srq in the shared field drr. odj and odk do the same for dpy and eid,
+    /// each with its own call to srq.
+    /// </summary>
+    internal static unsafe void odi() {
+        drr = srq();
+    }
+
+    internal static unsafe void odj() {
+        dpy = srq();
+    }
+
+    internal static unsafe void odk() {
+        eid = srq();
+    }
+
+    /// <summary>
+    /// Fills the shared field dtc from srl rather than srq.
+    /// </summary>
+    internal static unsafe void odl() {
+        dtc = srl();
+    }
+
+    /// <summary>
+    /// Derives eog as a quarter of epv, computing in double before narrowing to float; for example,
+    /// epv of 8 gives 2. Each setter here copies epv once, so it has to run after epv has its final
+    /// value, and a later change to epv leaves the derived fields as they were.
+    /// </summary>
+    internal static void odu() {
+        eog = (float)(epv / 4d);
+    }
+
+    /// <summary>
+    /// Sets epp to half of epv; for example, epv of 8 gives 4.
+    /// </summary>
+    internal static void odv() {
+        epp = (float)(epv / 2d);
+    }
+
+    /// <summary>
+    /// Copies epv into dtr unchanged, so dtr keeps the full base value alongside the fractions set
+    /// by the neighbouring setters.
+    /// </summary>
+    internal static void odw() {
+        dtr = epv;
+    }
+
+    /// <summary>
+    /// Sets duv to one and a half times epv; for example, epv of 8 gives 12.
+    /// </summary>
+    internal static void odx() {
+        duv = (float)(epv * 1.5);
+    }
+
+    /// <summary>
+    /// Takes dsd from epu, not epv, so it follows a different base value from the setters above it.
+    /// </summary>
+    internal static void ody() {
+        dsd = epu;
+    }
+
+    /// <summary>
+    /// Returns its argument unchanged and writes nothing into the pointed-to object. The identity
+    /// setups that follow behave the same way for their own types.
+    /// </summary>
+    internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a) {
+        return a;
+    }
+
+    internal static unsafe boost.lambda.azn* ofh(boost.lambda.azn* a) {
+        return a;
+    }
+
+    internal static unsafe boost.lambda.azo* ofi(boost.lambda.azo* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axf* oen(boost.axf* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axg* oeo(boost.axg* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axh* oep(boost.axh* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axi* oeq(boost.axi* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axj* oer(boost.axj* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axk* oes(boost.axk* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axl* oet(boost.axl* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axm* oeu(boost.axm* a) {
+        return a;
+    }
+
+    internal static unsafe boost.axn* oev(boost.axn* a) {
+        return a;
+    }
+
+    /// <summary>
+    /// Stores ch_ in the first byte of the object and returns the same pointer. Passing 'x', for
+    /// example, leaves 'x' at offset 0 and every other byte untouched.
+    /// </summary>
+    internal static unsafe boost.spirit.ayb* oew(boost.spirit.ayb* a, sbyte ch_) {
+        *((sbyte*)a) = ch_;
+
+        return a;
+    }
+
+    internal static unsafe boost.spirit.ayd* oex(boost.spirit.ayd* a) {
+        return a;
+    }
+
+    internal static unsafe boost.spirit.aye* oey(boost.spirit.aye* a) {
+        return a;
+    }
+
+    internal static unsafe boost.spirit.ayf* oez(boost.spirit.ayf* a) {
+        return a;
+    }
+
+    internal static unsafe boost.spirit.ayg* ofa(boost.spirit.ayg* a) {
+        return a;
+    }
+
+    /// <summary>
+    /// Ignores nested_ and returns a as given. ofc and ofd likewise ignore their nested_ argument.
+    /// </summary>
+    internal static unsafe boost.spirit.ayh* ofb(boost.spirit.ayh* a, boost.spirit.non_nested_refactoring* nested_) {
+        return a;
+    }
+
+    internal static unsafe boost.spirit.ayi* ofc(boost.spirit.ayi* a, boost.spirit.non_nested_refactoring* nested_) {
+        return a;
+    }
+
+    internal static unsafe boost.spirit.ayj* ofd(boost.spirit.ayj* a, boost.spirit.non_nested_refactoring* nested_) {
+        return a;
+    }
+
+    internal static unsafe phoenix.bbm* ofk(phoenix.bbm* a, phoenix.bbn* @base) {
+        return a;
+    }
+
+    internal static unsafe phoenix.bbp* ofl(phoenix.bbp* a, phoenix.bbq* @base) {
+        return a;
+    }
+
+    internal static unsafe phoenix.bbs* ofm(phoenix.bbs* a, phoenix.bbt* @base) {
+        return a;
+    }
+
+    /// <summary>
+    /// Reinterprets the bdk as an avo before calling nxx, which relies on the avo part starting at
+    /// offset 0 of the bdk.
+    /// </summary>
+    internal static unsafe void oha(boost.filesystem.bdk* a) {
+        nxx((boost.filesystem.avo*)a);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.filesystem.avo* nwe(boost.filesystem.avo* a, boost.filesystem.avo* b) {
+        sol((std.at*)a, (std.at*)b);
+
+        return a;
+    }
+
+    /// <summary>
+    /// Forwards to ohk, which hands the shared_count at offset 4 to nuc.
+    /// </summary>
+    internal static unsafe void ohb(boost.filesystem.bdl* a) {
+        ohk((boost.bdo*)a);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.filesystem.bdl* ohc(boost.filesystem.bdl* a, boost.filesystem.bdl* b) {
+        ohl((boost.bdo*)a, (boost.bdo*)b);
+
+        return a;
+    }
+
+    internal static unsafe void ohe(boost.filesystem.bdm* a) {
+        off((boost.filesystem.awr*)a);
+    }
+
+    internal static unsafe void ohf(boost.filesystem.bdn* a) {
+        ohm((boost.bdp*)a);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.filesystem.bdn* ohg(boost.filesystem.bdn* a, boost.filesystem.bdn* b) {
+        ohn((boost.bdp*)a, (boost.bdp*)b);
+
+        return a;
+    }
+
+    /// <summary>
+    /// Treats the awr as a std.gk and passes it to spp. ohe and ojq reach spp through this same
+    /// cast.
+    /// </summary>
+    internal static unsafe void off(boost.filesystem.awr* a) {
+        spp((std.gk*)a);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.filesystem.awr* ofw(boost.filesystem.awr* a, boost.filesystem.awr* b) {
+        spg((std.gk*)a, (std.gk*)b);
+
+        return a;
+    }
+
+    /// <summary>
+    /// Converts a to an anychar_parser view through ogb and hands it to ogc. Because ogn, at the
+    /// end of that chain, returns without writing anything, b comes back exactly as it was passed.
+    /// </summary>
+    internal static unsafe boost.spirit.bam* ofn(boost.spirit.bam* b, boost.spirit.bbv* a) {
+        ogc(b, ogb(a));
+
+        boost.spirit.bam* result = b;
+
+        return result;
+    }
+
+    /// <summary>
+    /// Only reinterprets the pointer, so the anychar_parser has to sit at offset 0 of the bbv.
+    /// </summary>
+    internal static unsafe boost.spirit.anychar_parser* ogb(boost.spirit.bbv* a) {
+        boost.spirit.anychar_parser* result = (boost.spirit.anychar_parser*)a;
+
+        return result;
+    }
+
+    internal static unsafe boost.spirit.bam* ogc(boost.spirit.bam* b, boost.spirit.anychar_parser* a) {
+        ogn((boost.spirit.bcx*)b, a);
+
+        return b;
+    }
+
+    /// <summary>
+    /// The "- 12 + 12" cancels, so the boost.exception view is a itself. The enclosing object
+    /// starts 12 bytes earlier; for example, if a is at address 112, nzf reads the bad_weak_ptr at
+    /// 100. Both results are then combined by ntd.
+    /// </summary>
+    internal static unsafe sbyte* oge(boost.exception_detail.bbx* a) {
+        sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), nzf((boost.bad_weak_ptr*)((nint)a - 12)));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Steps back 20 bytes from the bbw part to the start of the enclosing bbx before calling ogq.
+    /// For example, if a is at address 120, ogq receives 100.
+    /// </summary>
+    internal static unsafe boost.exception_detail.clone_base* ogf(boost.exception_detail.bbw* a) {
+        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bbx*)((nint)a - 20));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Same layout as oge: the exception view is a itself, and the illegal_backtracking object that
+    /// ocb reads begins 12 bytes earlier.
+    /// </summary>
+    internal static unsafe sbyte* ogh(boost.exception_detail.bbz* a) {
+        sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), ocb((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
+
+        return result;
+    }
+
+    internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.bby* a) {
+        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.bbz*)((nint)a - 20));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Reads the m_imp pointer held 76 bytes into the bcv. When it is null, the text from nys is
+    /// returned directly. Otherwise ogs also receives the m_imp's two awr members at offsets 0 and
+    /// 28 and the std.at at offset 56. Since ogs returns its first argument unchanged, both
+    /// branches yield the same nys text.
+    /// </summary>
+    internal static unsafe sbyte* ogk(boost.filesystem.bcv* a) {
+        sbyte* result;
+
+        if (ogp((boost.bcw*)((nint)a + 76)) == null) {
+            result = nys((boost.system.system_error*)a);
+        }
+        else {
+            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.awr*)ogo((boost.bcw*)((nint)a + 76)), (boost.filesystem.awr*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 28), (std.at*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 56));
+        }
+
+        return result;
+    }
+
+    /// <summary>
+    /// The shared_count sits 4 bytes after the stored m_imp pointer, and nuc receives that member.
+    /// </summary>
+    internal static unsafe void ogm(boost.bcw* a) {
+        nuc((boost.detail.shared_count*)((nint)a + 4));
+    }
+
+    internal static unsafe boost.spirit.bcx* ogn(boost.spirit.bcx* a, boost.spirit.anychar_parser* subj_) {
+        return a;
+    }
+
+    /// <summary>
+    /// Reads the m_imp pointer stored at offset 0. ogp performs the same read and is used for the
+    /// null test in ogk.
+    /// </summary>
+    internal static unsafe boost.filesystem.bcv.m_imp* ogo(boost.bcw* a) {
+        boost.filesystem.bcv.m_imp* result = *((boost.filesystem.bcv.m_imp**)a);
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.bcv.m_imp* ogp(boost.bcw* a) {
+        boost.filesystem.bcv.m_imp* result = *((boost.filesystem.bcv.m_imp**)a);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Returns sys_err_what and ignores the two paths and the string, so no path text is added to
+    /// the message.
+    /// </summary>
+    internal static unsafe sbyte* ogs(sbyte* sys_err_what, boost.filesystem.awr* __unnamed001, boost.filesystem.awr* __unnamed002, std.at* __unnamed003) {
+        sbyte* result = sys_err_what;
+
+        return result;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.bcw* ohj(boost.bcw* a, boost.bcw* b) {
+        *((boost.filesystem.bcv.m_imp**)a) = *((boost.filesystem.bcv.m_imp**)b);
+        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+
+        return a;
+    }
+
+    internal static unsafe void ohk(boost.bdo* a) {
+        nuc((boost.detail.shared_count*)((nint)a + 4));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.bdo* ohl(boost.bdo* a, boost.bdo* b) {
+        *((void**)a) = *((void**)b);
+        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+
+        return a;
+    }
+
+    internal static unsafe void ohm(boost.bdp* a) {
+        nuc((boost.detail.shared_count*)((nint)a + 4));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe boost.bdp* ohn(boost.bdp* a, boost.bdp* b) {
+        *((void**)a) = *((void**)b);
+        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+
+        return a;
+    }
+
+    /// <summary>
+    /// Again the offset arithmetic cancels for the exception view. ogk receives the bcv that starts
+    /// 84 bytes before a, so the message comes from the filesystem error part of the same object.
+    /// </summary>
+    internal static unsafe sbyte* ohp(boost.exception_detail.bdj* a) {
+        sbyte* result = ntd((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.bcv*)((nint)a - 84)));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Moves back 92 bytes to reach the enclosing bdj and calls oim. For example, a at address 192
+    /// gives 100.
+    /// </summary>
+    internal static unsafe boost.exception_detail.clone_base* ohq(boost.exception_detail.bdi* a) {
+        boost.exception_detail.clone_base* result = oim((boost.exception_detail.bdj*)((nint)a - 92));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Net offset is +4 (back 20, then forward 24), so nry receives the atomic_count 4 bytes past
+    /// a. ohw uses the same arithmetic.
+    /// </summary>
+    internal static unsafe void ohs(boost.exception_detail.bee* a) {
+        nry((boost.detail.atomic_count*)((nint)a - 20 + 24));
+    }
+
+    internal static unsafe void ohw(boost.exception_detail.bef* a) {
+        nry((boost.detail.atomic_count*)((nint)a - 20 + 24));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.beg* oid(std.beg* a, std.beg* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bek* oie(std.bek* a, std.bek* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.beo* oif(std.beo* a, std.beo* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bes* oig(std.bes* a, std.bes* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bew* oih(std.bew* a, std.bew* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bfa* oii(std.bfa* a, std.bfa* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bfe* oij(std.bfe* a, std.bfe* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bfi* oik(std.bfi* a, std.bfi* b) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.bfm* oil(std.bfm* a, std.bfm* b) {
+        return a;
+    }
+
+    /// <summary>
+    /// Back 92 and forward 96 again nets +4, so nry gets the atomic_count just past a.
+    /// </summary>
+    internal static unsafe void oir(boost.exception_detail.bgw* a) {
+        nry((boost.detail.atomic_count*)((nint)a - 92 + 96));
+    }
+
+    internal static unsafe void ojl(std.xt* a) {
+        ojn((std.gr*)a);
+    }
+
+    /// <summary>
+    /// Builds in b an iterator at the head node stored at offset 24 of the tree. The increment in
+    /// ola moves past the last element to that same head, so this is the one-past-the-last
+    /// position.
+    /// </summary>
+    internal static unsafe std.gr.iterator* ojo(std.gr* a, std.gr.iterator* b) {
+        ojz(b, *((std.zk._Node**)((nint)a + 24)), (std.gr*)a);
+
+        std.gr.iterator* result = b;
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ojp(std.gr.const_iterator* a, std.gr.const_iterator* _Right) {
+        if (!myc((std._Iterator_base_aux*)a) || !myb((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
+        {
+            _invalid_parameter_noinfo();
+        }
+
+        int same;
+
+        if (*((std.zk._Node**)((nint)a + 4)) == *((std.zk._Node**)((nint)_Right + 4))) {
+            same = 1;
+        }
+        else {
+            same = 0;
+        }
+
+        bool result = same != 0;
+
+        return result;
+    }
+
+    internal static unsafe void ojq(std.zh* a) {
+        spp((std.gk*)a);
+    }
+
+    /// <summary>
+    /// Each step in this chain (ojr, ojs, ojt, oju) only reinterprets the pointer, so ojx receives
+    /// the original object.
+    /// </summary>
+    internal static unsafe void ojr(std.zi* a) {
+        ojs((std.zj*)a);
+    }
+
+    internal static unsafe void ojs(std.zj* a) {
+        ojt((std.zk*)a);
+    }
+
+    internal static unsafe void ojt(std.zk* a) {
+        oju((std.zl*)a);
+    }
+
+    internal static unsafe void oju(std.zl* a) {
+        ojx((std.zm*)a);
+    }
+
+    internal static unsafe std.zt* ojy(std.zt* a) {
+        return a;
+    }
+
+    /// <summary>
+    /// Fills the iterator through okm and returns it, so callers get back the b they passed in.
+    /// </summary>
+    internal static unsafe std.gr.iterator* ojz(std.gr.iterator* a, std.zk._Node* _Pnode, std.gr* _Plist) {
+        okm((std.gr.const_iterator*)a, _Pnode, _Plist);
+
+        return a;
+    }
+
+    internal static unsafe std.zk._Node* oka(std.gr.const_iterator* a) {
+        std.zk._Node* result = *((std.zk._Node**)((nint)a + 4));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Flag byte at offset 45 of a node. It is nonzero only on the head node, which okh marks with
+    /// 1, and every loop below treats a set flag as the end of a link chain.
+    /// </summary>
+    internal static unsafe sbyte* okb(std.zk._Node* _Pnode) {
+        sbyte* result = (sbyte*)((nint)_Pnode + 45);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Node links by offset: 0 holds the left link, 4 the parent and 8 the right link, as the
+    /// rotations in oku and okw show. On the head node these slots hold the leftmost node, the root
+    /// and the rightmost node.
+    /// </summary>
+    internal static unsafe std.zk._Node** okc(std.zk._Node* _Pnode) {
+        std.zk._Node** result = (std.zk._Node**)_Pnode;
+
+        return result;
+    }
+
+    internal static unsafe std.zk._Node** okd(std.zk._Node* _Pnode) {
+        std.zk._Node** result = (std.zk._Node**)((nint)_Pnode + 4);
+
+        return result;
+    }
+
+    internal static unsafe std.zk._Node** oke(std.zk._Node* _Pnode) {
+        std.zk._Node** result = (std.zk._Node**)((nint)_Pnode + 8);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Starts an iterator at the head's offset-0 slot, which is the leftmost node. In an empty tree
+    /// that slot points back at the head, so this iterator equals the one from ojo.
+    /// </summary>
+    internal static unsafe std.gr.iterator* okf(std.gr* a, std.gr.iterator* b) {
+        ojz(b, *(okt((std.gr*)a)), (std.gr*)a);
+
+        std.gr.iterator* result = b;
+
+        return result;
+    }
+
+    /// <summary>
+    /// Puts the tree into its empty state. The head from okx is stored first, because okv, okt and
+    /// oki all read offset 24. Its flag is then set, all three links are pointed back at the head,
+    /// and the element count at offset 28 is reset to 0.
+    /// </summary>
+    internal static unsafe void okh(std.gr* a) {
+        *((std.zk._Node**)((nint)a + 24)) = okx((std.gr*)a);
+        *((sbyte*)okb(*((std.zk._Node**)((nint)a + 24))))  = 1;
+        *((std.zk._Node**)okv((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((std.zk._Node**)okt((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((std.zk._Node**)oki((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((nuint*)((nint)a + 28)) = 0;
+    }
+
+    internal static unsafe std.zk._Node** oki(std.gr* a) {
+        std.zk._Node** result = oke(*((std.zk._Node**)((nint)a + 24)));
+
+        return result;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.zt* ojy(std.zt* a, std.zt* b) {
+        return a;
+    }
+
+    /// <summary>
+    /// Frees the node memory only; the third argument is never read.
+    /// </summary>
+    internal static unsafe void okk(std.zp* a, std.zk._Node* _Ptr, uint __unnamed001) {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe void okl(std.zq* a, std.zk._Node** _Ptr) {
+        olk(_Ptr);
+    }
+
+    /// <summary>
+    /// Pre-increment: advances the iterator in place through ola and returns the same iterator.
+    /// </summary>
+    internal static unsafe std.gr.const_iterator* okn(std.gr.const_iterator* a) {
+        ola((std.gr.const_iterator*)a);
+
+        std.gr.const_iterator* result = a;
+
+        return result;
+    }
+
+    internal static unsafe std.gr.const_iterator* okm(std.gr.const_iterator* a, std.zk._Node* _Pnode, std.gr* _Plist) {
+        // Resets the iterator base through oko, then stores the node at offset 4. The null check
+        // on _Plist comes after that store, and mya then ties the iterator to the tree.
+        oko((std.zr*)a);
+        *((std.zk._Node**)((nint)a + 4)) = _Pnode;
+
+        if (_Plist == null) {
+            _invalid_parameter_noinfo();
+        }
+
+        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+
+        return a;
+    }
+
+    internal static unsafe std.zr* oko(std.zr* a) {
+        okp((std.zs*)a);
+
+        return a;
+    }
+
+    internal static unsafe std.zs* okp(std.zs* a) {
+        mxz((std._Iterator_base_aux*)a);
+
+        return a;
+    }
+
+    /// <summary>
+    /// Byte at offset 44, just before the flag byte. None of the tree code here reads or writes it.
+    /// </summary>
+    internal static unsafe sbyte* okq(std.zk._Node* _Pnode) {
+        sbyte* result = (sbyte*)((nint)_Pnode + 44);
+
+        return result;
+    }
+
+    internal static unsafe void oks(std.gr* a) {
+        // Clears the tree. olb first frees every node reachable from the root. The head is then
+        // relinked to itself and the count set to 0, giving the same state okh creates while
+        // keeping the existing head.
+        olb(a, *(okv((std.gr*)a)));
+        *((std.zk._Node**)okv((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((nuint*)((nint)a + 28)) = 0;
+        *((std.zk._Node**)okt((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((std.zk._Node**)oki((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+    }
+
+    internal static unsafe std.zk._Node** okt(std.gr* a) {
+        std.zk._Node** result = okc(*((std.zk._Node**)((nint)a + 24)));
+
+        return result;
+    }
+
+    internal static unsafe void oku(std.gr* a, std.zk._Node* _Wherenode) {
+        // Rotates the right child up around _Wherenode. With W at the bottom and B its right
+        // child, B's left subtree becomes W's right subtree, B takes W's parent, and W becomes B's
+        // left child. A parent pointer is fixed only when the moved subtree is not the head.
+        std.zk._Node* b = *(oke(_Wherenode));
+        *(oke(_Wherenode)) = *(okc(b));
+        if (*(okb(*(okc(b)))) == 0)
+        {
+            *(okd(*(okc(b)))) = (std.zk._Node*)_Wherenode;
+        }
+        *(okd(b)) = *(okd(_Wherenode));
+
+        // When W is the root (the head's parent slot), the head is updated to point at B.
+        // Otherwise the parent's left or right slot is replaced, depending on which side W hangs
+        // from.
+        if (_Wherenode != *(okv((std.gr*)a)))
+        {
+            if (_Wherenode != *(okc(*(okd(_Wherenode))))) 
+            {
+                *(oke(*(okd(_Wherenode)))) = b;
+            } 
+            else {
+                *(okc(*(okd(_Wherenode)))) = b;
+            }
+        }
+        else 
+        {
+            *(okv((std.gr*)a)) = b;
+        }
+
+        *(okc(b)) = (std.zk._Node*)_Wherenode;
+        *(okd(_Wherenode)) = b;
+    }
+
+    internal static unsafe std.zk._Node** okv(std.gr* a) {
+        std.zk._Node** result = okd(*((std.zk._Node**)((nint)a + 24)));
+
+        return result;
+    }
+
+    internal static unsafe void okw(std.gr* a, std.zk._Node* _Wherenode) {
+        // Mirror of oku: rotates the left child up around _Wherenode. Every left and right access
+        // is swapped, and the root handling is the same.
+        std.zk._Node* b = *(okc(_Wherenode));
+        *(okc(_Wherenode)) = *(oke(b));
+        if (*(okb(*(oke(b)))) == 0)
+        {
+            *(okd(*(oke(b)))) = (std.zk._Node*)_Wherenode;
+        }
+
+        *(okd(b)) = *(okd(_Wherenode));
+
+        if (_Wherenode != *(okv((std.gr*)a)))
+        {
+            if (_Wherenode != *(oke(*(okd(_Wherenode))))) 
+            {
+                *(okc(*(okd(_Wherenode)))) = b;
+            } 
+            else {
+                *(oke(*(okd(_Wherenode)))) = b;
+            }
+        }
+        else 
+        {
+            *(okv((std.gr*)a)) = b;
+        }
+
+        *(oke(b)) = (std.zk._Node*)_Wherenode;
+        *(okd(_Wherenode)) = b;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool okz(std.gr.const_iterator* a, std.gr.const_iterator* _Right) {
+        int different;
+
+        if (!ojp(a, _Right)) {
+            different = 1;
+        }
+        else {
+            different = 0;
+        }
+
+        bool result = different != 0;
+
+        return result;
+    }
+
+    internal static unsafe void ola(std.gr.const_iterator* a) {
+        // Advances to the next node in order and calls _invalid_parameter_noinfo when the iterator
+        // sits on the head. With root 5, left 3 and right 8, the steps run like this. From 3 it
+        // climbs to 5, because 3 is not 5's right child. From 5 it descends to the leftmost node
+        // under 8, which is 8. From 8 it climbs past 5, whose parent is the head, and so lands on
+        // the head.
+        if (!myc((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+
+        if (*(okb(*((std.zk._Node**)((nint)a + 4)))) != 0)
+        {
+            _invalid_parameter_noinfo();
+        }
+        else if (*(okb(*(oke(*((std.zk._Node**)((nint)a + 4)))))) == 0)
+        {
+            *((std.zk._Node**)((nint)a + 4)) = old(*(oke(*((std.zk._Node**)((nint)a + 4)))));
+        }
+        else 
+        {
+            std.zk._Node* b;
+            while (true) {
+                b = *(okd(*((std.zk._Node**)((nint)a + 4))));
+                if (*(okb(b)) != 0 || *((std.zk._Node**)((nint)a + 4)) != *(oke(b)))
+                {
+                    break;
+                }
+                *((std.zk._Node**)((nint)a + 4)) = b;
+            }
+            *((std.zk._Node**)((nint)a + 4)) = (std.zk._Node*)b;
+        }
+    }
+
+    /// <summary>
+    /// Frees a subtree. The right side is handled by recursion and the left side by the loop, so
+    /// recursion depth grows only along chains of right links. olg destroys the stored value and
+    /// okk then frees the memory. olg passes 0 to olr, so the node is freed just once.
+    /// </summary>
+    internal static unsafe void olb(std.gr* a, std.zk._Node* _Rootnode) {
+        std.zk._Node* b = (std.zk._Node*) _Rootnode;
+        while (*(okb(b)) == 0) 
+        {
+            olb(a, *(oke(b)));
+            b = *(okc(b));
+            olg((std.zp*)((nint)a + 12), _Rootnode);
+            okk((std.zp*)((nint)a + 12), _Rootnode, 1u);
+            _Rootnode = (std.zk._Node*) b;
+        }
+    }
+
+    /// <summary>
+    /// Follows right links until the next one is the head, which yields the largest node under
+    /// _Pnode. old does the same with left links to find the smallest.
+    /// </summary>
+    internal static unsafe std.zk._Node* olc(std.zk._Node* _Pnode) {
+        while (*(okb(*(oke(_Pnode)))) == 0)
+        {
+            _Pnode = *(oke(_Pnode));
+        }
+
+        std.zk._Node* result = _Pnode;
+
+        return result;
+    }
+
+    internal static unsafe std.zk._Node* old(std.zk._Node* _Pnode) {
+        while (*(okb(*(okc(_Pnode)))) == 0)
+        {
+            _Pnode = *(okc(_Pnode));
+        }
+
+        std.zk._Node* result = _Pnode;
+
+        return result;
+    }
+
+    internal static unsafe std.zk._Node* olf(std.zp* a, uint _Count) {
+        std.zk._Node* result = oln(_Count, 0);
+
+        return result;
+    }
+
+    internal static unsafe void olg(std.zp* a, std.zk._Node* _Ptr) {
+        olo(_Ptr);
+    }
+
+    internal static unsafe void olh(std.zq* a, std.zk._Node** _Ptr, std.zk._Node** _Val) {
+        olp(_Ptr, _Val);
+    }
+
+    internal static unsafe void olk(std.zk._Node** _Ptr) {
+    }
+
+    internal static unsafe std.zq* oll(std.zq* a, std.zt* b) {
+        return a;
+    }
+
+    internal static unsafe std.zp* olm(std.zp* a, std.zt* b) {
+        return a;
+    }
+
+    internal static unsafe void olo(std.zk._Node* _Ptr) {
+        olr(_Ptr, (uint)0u);
+    }
+
+    internal static unsafe void olp(std.zk._Node** _Ptr, std.zk._Node** _Val) {
+        void* memory = @new(4u, (void*)_Ptr);
+        std.zk._Node** result;
+
+        if (memory != null)
+        {
+            *((std.zk._Node**)memory) = *((std.zk._Node**)_Val);
+            result = (std.zk._Node**) memory;
+        }
+        else 
+        {
+            result = (std.zk._Node**) null;
+        }
+    }
+
+    internal static unsafe std.gh* olq(std.gh* a, std.zt* b) {
+        return a;
+    }
+
+    /// <summary>
+    /// Always destroys the value at offset 12 through ols, and frees the node itself only when bit
+    /// 0 of b is set. For example, b = 1 destroys and frees, while b = 0 only destroys.
+    /// </summary>
+    internal static unsafe void* olr(std.zk._Node* a, uint b) {
+        ols(a);
+        if ((b & 1u) != 0u) 
+        {
+            delete((void*)a);
+        }
+
+        void* result = (void*) a;
+
+        return result;
+    }
+
+    internal static unsafe void ols(std.zk._Node* a) {
+        ojq((std.zh*)((nint)a + 12));
+    }
+
+    /// <summary>
+    /// Returns the wide buffer length needed for _count bytes, counting one slot for the
+    /// terminator. Counts above INT_MAX are rejected because the API takes an int. A null
+    /// destination with size 0 asks MultiByteToWideChar only for the length. For example, 5
+    /// single-byte characters give 5, so the result is 6. An empty input returns 0 without an error
+    /// and yields 1.
+    /// </summary>
+    internal static unsafe uint olv(sbyte* _str, uint _count) {
+        uint _size = 0u;
+
+        if (_count > 2147483647u)
+        {
+            throw new System.ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+        }
+
+        _size = (uint)MultiByteToWideChar(3u, 0u, _str, (int)_count, null, 0);
+
+        if (_size == 0 && _count != 0u)
+        {
+            throw new System.ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
+        }
+
+        _size++;
+
+        uint result = _size;
+
+        return result;
+    }
+
+    /// <summary>
+    /// Fills _dest using the size from olv. A result equal to or above _size is rejected because it
+    /// leaves no room for the terminator. A zero result is accepted only when _size is 1. For
+    /// example, 5 bytes into a size of 6 write 5 characters and then a terminator at index 5. An
+    /// empty input into a size of 1 writes just the terminator.
+    /// </summary>
+    internal static unsafe void olw(char* _dest, uint _size, sbyte* _src, uint _count) {
+        if (_size > 2147483647u || _count > 2147483647u) // 0x7FFFFFFF
+        {
+            throw new System.ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+        }
+
+        uint _converted = (uint)MultiByteToWideChar(3u, 0u, _src, (int)_count, _dest, (int)_size);
+
+        // Verify that the conversion was successful (MultiByteToWideChar returns 0 in case of error)
+        if (_converted >= _size || (_converted == 0 && _size != 1))
+        {
+            throw new System.ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
+        }
+
+        _dest[_converted] = (char)0;
+    }
+
+    /// <summary>
+    /// Builds a managed string by passing olx the two values that son and sqd take from the std.at.
+    /// omb forwards to this.
+    /// </summary>
+    internal static unsafe string oly(std.at* _from_obj) {
+        string result = olx(son((std.at*)_from_obj), sqd((std.at*)_from_obj));
+
+        return result;
+    }
+
+    internal static unsafe string omb(std.at* s) {
+        string result = oly((std.at*)s);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Takes ownership of _Ptr by storing it at offset 0. omj deletes whatever pointer is stored
+    /// there, and omk reads it without changing ownership.
+    /// </summary>
+    internal static unsafe std.bll* omi(std.bll* a, char* _Ptr) {
+        *((char**)a) = (char*)_Ptr;
+
+        return a;
+    }
+
+    internal static unsafe void omj(std.bll* a) {
+        delete((void*)*((char**)a));
+    }
+
+    internal static unsafe char* omk(std.bll* a) {
+        char* result = *((char**)a);
+
+        return result;
+    }
+
+    internal static unsafe std.blm* oml(std.blm* a, sbyte* _Ptr) {
+        *((sbyte**)a) = (sbyte*)_Ptr;
+
+        return a;
+    }
+
+    internal static unsafe void omm(std.blm* a) {
+        delete((void*)*((sbyte**)a));
+    }
+
+    internal static unsafe sbyte* omn(std.blm* a) {
+        sbyte* result = *((sbyte**)a);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Hands the stored pointer back to the caller and nulls the slot, so a later omm passes null
+    /// rather than the released buffer.
+    /// </summary>
+    internal static unsafe sbyte* omo(std.blm* a) {
+        sbyte* result;
+        sbyte* _Tmp = *((sbyte**)a);
+        *((sbyte**)a) = (sbyte*)null;
+        result = _Tmp;
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.avo.iterator* omx(boost.bea* a) {
+        boost.filesystem.avo.iterator* result = (boost.filesystem.avo.iterator*)a;
+
+        return result;
+    }
+
+    /// <summary>
+    /// Steps the path iterator through onj, which goes via ono to onu, and returns the same
+    /// iterator. oms and omw follow the same pattern through their own chains.
+    /// </summary>
+    internal static unsafe boost.filesystem.avo.iterator* omt(boost.bea* a) {
+        onj(omx(a));
+
+        boost.filesystem.avo.iterator* result = omx(a);
+
+        return result;
+    }
+
+    /// <summary>
+    /// Passes tgg's result through ooj and then omy; omy returns its argument unchanged, so the
+    /// result is whatever ooj yields.
+    /// </summary>
+    internal static unsafe std.at* omr(boost.bea* a) {
+        std.at* result = omy(ooj((boost.bea*)tgg(a)));
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.avo.iterator* oms(boost.bea* a) {
+        onh(omx(a));
+
+        boost.filesystem.avo.iterator* result = omx(a);
+
+        return result;
+    }
+
+    internal static unsafe std.at* omy(std.at* x) {
+        std.at* result = onk((std.at*)x);
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.awr.iterator* omw(boost.beb* a) {
+        onl(omz(a));
+
+        boost.filesystem.awr.iterator* result = omz(a);
+
+        return result;
+    }
+
+    internal static unsafe std.gk* ona(std.gk* x) {
+        std.gk* result = onm((std.gk*)x);
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.awr.iterator* omz(boost.beb* a) {
+        boost.filesystem.awr.iterator* result = (boost.filesystem.awr.iterator*)a;
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.awr.iterator* omv(boost.beb* a) {
+        oni(omz(a));
+
+        boost.filesystem.awr.iterator* result = omz(a);
+
+        return result;
+    }
+
+    /// <summary>
+    /// tgh, ooc, oob and ooa are all pointer casts, and ona returns its argument unchanged, so this
+    /// yields a itself viewed as a std.gk. That needs the std.gk to sit at offset 0 of the
+    /// iterator.
+    /// </summary>
+    internal static unsafe std.gk* omu(boost.beb* a) {
+        std.gk* result = ona(ooc((boost.beb*)tgh(a)));
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool onc(boost.bea* lhs, boost.bea* rhs) {
+        bool result;
+
+        int different;
+
+        if (!onr((boost.filesystem.avo.iterator*)lhs, (boost.filesystem.avo.iterator*)rhs, default(boost.mpl.eh))) {
+            different = 1;
+        }
+        else {
+            different = 0;
+        }
+
+        result = different != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ond(boost.bea* lhs, boost.bea* rhs) {
+        bool result;
+
+        result = onr((boost.filesystem.avo.iterator*)lhs, (boost.filesystem.avo.iterator*)rhs, default(boost.mpl.eh));
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool onf(boost.beb* lhs, boost.beb* rhs) {
+        bool result;
+
+        int different;
+
+        if (!ons((boost.filesystem.awr.iterator*)lhs, (boost.filesystem.awr.iterator*)rhs, default(boost.mpl.eh))) {
+            different = 1;
+        }
+        else {
+            different = 0;
+        }
+
+        result = different != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ong(boost.beb* lhs, boost.beb* rhs) {
+        bool result;
+
+        result = ons((boost.filesystem.awr.iterator*)lhs, (boost.filesystem.awr.iterator*)rhs, default(boost.mpl.eh));
+
+        return result;
+    }
+
+    internal static unsafe void onh(boost.filesystem.avo.iterator* f) {
+        onn((boost.filesystem.avo.iterator*)f);
+    }
+
+    internal static unsafe void oni(boost.filesystem.awr.iterator* f) {
+        onp((boost.filesystem.awr.iterator*)f);
+    }
+
+    internal static unsafe void onj(boost.filesystem.avo.iterator* f) {
+        ono((boost.filesystem.avo.iterator*)f);
+    }
+
+    internal static unsafe std.at* onk(std.at* x) {
+        std.at* result = x;
+
+        return result;
+    }
+
+    internal static unsafe void onl(boost.filesystem.awr.iterator* f) {
+        onq((boost.filesystem.awr.iterator*)f);
+    }
+
+    internal static unsafe std.gk* onm(std.gk* x) {
+        std.gk* result = x;
+
+        return result;
+    }
+
+    internal static unsafe void onn(boost.filesystem.avo.iterator* a) {
+        ont((boost.filesystem.avo.iterator*)a);
+    }
+
+    internal static unsafe void ono(boost.filesystem.avo.iterator* a) {
+        onu((boost.filesystem.avo.iterator*)a);
+    }
+
+    internal static unsafe void onp(boost.filesystem.awr.iterator* a) {
+        onv((boost.filesystem.awr.iterator*)a);
+    }
+
+    internal static unsafe void onq(boost.filesystem.awr.iterator* a) {
+        onw((boost.filesystem.awr.iterator*)a);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool onr(boost.filesystem.avo.iterator* f1, boost.filesystem.avo.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = onx((boost.filesystem.avo.iterator*)f1, (boost.filesystem.avo.iterator*)f2);
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ons(boost.filesystem.awr.iterator* f1, boost.filesystem.awr.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = ony((boost.filesystem.awr.iterator*)f1, (boost.filesystem.awr.iterator*)f2);
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool onx(boost.filesystem.avo.iterator* a, boost.filesystem.avo.iterator* rhs) {
+        int same;
+
+        if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
+            same = 1;
+        }
+        else {
+            same = 0;
+        }
+
+        bool result = same != 0;
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool ony(boost.filesystem.awr.iterator* a, boost.filesystem.awr.iterator* rhs) {
+        int same;
+
+        if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
+            same = 1;
+        }
+        else {
+            same = 0;
+        }
+
+        bool result = same != 0;
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.awr* onz(boost.filesystem.awr* a) {
+        // The third argument is the int stored at msb, reinterpreted as unsigned, so a value of -1
+        // arrives as 4294967295. The other argument comes from ooy applied to the result of ssj.
+        srt((std.gk*)a, ooy((std.gk*)a, ssj((std.gk*)a)), (uint)(*((int*)msb)));
+
+        boost.filesystem.awr* result = a;
+
+        return result;
+    }
+
+    internal static unsafe std.gk* ooa(boost.filesystem.awr.iterator* a) {
+        std.gk* result = (std.gk*)a;
+
+        return result;
+    }
+
+    internal static unsafe std.gk* oob(boost.filesystem.awr.iterator* f) {
+        std.gk* result = ooa((boost.filesystem.awr.iterator*)f);
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.awr.iterator* tgh(boost.beb* a) {
+        boost.filesystem.awr.iterator* result = (boost.filesystem.awr.iterator*)a;
+
+        return result;
+    }
+
+    internal static unsafe std.gk* ooc(boost.beb* a) {
+        std.gk* result = oob(tgh(a));
+
+        return result;
+    }
+
+    /// <summary>
+    /// Passes the iterator to spg as a std.gk and returns the same pointer.
+    /// </summary>
+    internal static unsafe boost.filesystem.awr.iterator* oip(boost.filesystem.awr.iterator* a) {
+        spg((std.gk*)a);
+
+        return a;
+    }
+}
