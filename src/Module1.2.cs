@@ -12,21 +12,21 @@ using std;
 
 internal partial class Module1
 {
-    internal static unsafe void otm(Gap.me* a) => soz(*(int*)a);
+    internal static unsafe void otm(Gap.me* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Math.igVec3fList* otn(Gap.me* a)
     {
-        Gap.Math.igVec3fList* b = *(int*)a;
+        Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Math.igVec3fList* oto(Gap.me* a)
     {
-        Gap.Math.igVec3fList* b = *(int*)a;
+        Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otp(Gap.mu* a) => soz(*(int*)a);
+    internal static unsafe void otp(Gap.mu* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.mu* otq(Gap.mu* a, Gap.Attrs.igTextureAttr* ptr)
     {
@@ -38,123 +38,123 @@ internal partial class Module1
 
     internal static unsafe Gap.Attrs.igTextureAttr* otr(Gap.mu* a)
     {
-        Gap.Attrs.igTextureAttr* b = *(int*)a;
+        Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Attrs.igTextureAttr* ots(Gap.mu* a)
     {
-        Gap.Attrs.igTextureAttr* b = *(int*)a;
+        Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ott(Gap.qb* a) => soz(*(int*)a);
+    internal static unsafe void ott(Gap.qb* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igIntList* otu(Gap.qb* a)
     {
-        Gap.Core.igIntList* b = *(int*)a;
+        Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Core.igIntList* otv(Gap.qb* a)
     {
-        Gap.Core.igIntList* b = *(int*)a;
+        Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otw(Gap.wl* a) => soz(*(int*)a);
+    internal static unsafe void otw(Gap.wl* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igFloatList* otx(Gap.wl* a)
     {
-        Gap.Core.igFloatList* b = *(int*)a;
+        Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Core.igFloatList* oty(Gap.wl* a)
     {
-        Gap.Core.igFloatList* b = *(int*)a;
+        Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otz(Gap.wp* a) => soz(*(int*)a);
+    internal static unsafe void otz(Gap.wp* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Math.igVec2fList* oua(Gap.wp* a)
     {
-        Gap.Math.igVec2fList* b = *(int*)a;
+        Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Math.igVec2fList* oub(Gap.wp* a)
     {
-        Gap.Math.igVec2fList* b = *(int*)a;
+        Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouc(Gap.ws* a) => soz(*(int*)a);
+    internal static unsafe void ouc(Gap.ws* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Math.igVec3ucList* oud(Gap.ws* a)
     {
-        Gap.Math.igVec3ucList* b = *(int*)a;
+        Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Math.igVec3ucList* oue(Gap.ws* a)
     {
-        Gap.Math.igVec3ucList* b = *(int*)a;
+        Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouf(Gap.ww* a) => soz(*(int*)a);
+    internal static unsafe void ouf(Gap.ww* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameFloat* oug(Gap.ww* a)
     {
-        Gap.igBlendMagic3KeyFrameFloat* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameFloat* b = (Gap.igBlendMagic3KeyFrameFloat*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouh(Gap.wy* a) => soz(*(int*)a);
+    internal static unsafe void ouh(Gap.wy* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* oui(Gap.wy* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3f* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* ouj(Gap.wy* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3f* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouk(Gap.xb* a) => soz(*(int*)a);
+    internal static unsafe void ouk(Gap.xb* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameInt* oul(Gap.xb* a)
     {
-        Gap.igBlendMagic3KeyFrameInt* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameInt* b = (Gap.igBlendMagic3KeyFrameInt*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void oum(Gap.xd* a) => soz(*(int*)a);
+    internal static unsafe void oum(Gap.xd* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3TexturePatternAnimation* oun(Gap.xd* a)
     {
-        Gap.igBlendMagic3TexturePatternAnimation* b = *(int*)a;
+        Gap.igBlendMagic3TexturePatternAnimation* b = (Gap.igBlendMagic3TexturePatternAnimation*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouo(Gap.xf* a) => soz(*(int*)a);
+    internal static unsafe void ouo(Gap.xf* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3uc* oup(Gap.xf* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3uc* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameVec3uc* b = (Gap.igBlendMagic3KeyFrameVec3uc*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouq(Gap.xg* a) => soz(*(int*)a);
+    internal static unsafe void ouq(Gap.xg* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec2f* our(Gap.xg* a)
     {
-        Gap.igBlendMagic3KeyFrameVec2f* b = *(int*)a;
+        Gap.igBlendMagic3KeyFrameVec2f* b = (Gap.igBlendMagic3KeyFrameVec2f*)*(int*)a;
         return b;
     }
 
@@ -166,11 +166,11 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void ouu(Gap.bob* a) => soz(*(int*)a);
+    internal static unsafe void ouu(Gap.bob* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.bob* ouv(Gap.bob* a, Gap.Sg.igSceneInfo* ptr)
     {
-        *(int*)a = ptr;
+        *(int*)a = (int)ptr;
 
         spa(*(int*)a);
         return a;
@@ -178,113 +178,113 @@ internal partial class Module1
 
     internal static unsafe Gap.Sg.igSceneInfo* ouw(Gap.bob* a)
     {
-        Gap.Sg.igSceneInfo* b = *(int*)a;
+        Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.Sg.igSceneInfo* oux(Gap.bob* a)
     {
-        Gap.Sg.igSceneInfo* b = *(int*)a;
+        Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouy(Gap.boc* a) => soz(*(int*)a);
+    internal static unsafe void ouy(Gap.boc* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3Attr* ouz(Gap.boc* a)
     {
-        Gap.igBlendMagic3Attr* b = *(int*)a;
+        Gap.igBlendMagic3Attr* b = (Gap.igBlendMagic3Attr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ova(Gap.bod* a) => soz(*(int*)a);
+    internal static unsafe void ova(Gap.bod* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3QuadAttr* ovb(Gap.bod* a)
     {
-        Gap.igBlendMagic3QuadAttr* b = *(int*)a;
+        Gap.igBlendMagic3QuadAttr* b = (Gap.igBlendMagic3QuadAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovc(Gap.boe* a) => soz(*(int*)a);
+    internal static unsafe void ovc(Gap.boe* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3ParticleAttr* ovd(Gap.boe* a)
     {
-        Gap.igBlendMagic3ParticleAttr* b = *(int*)a;
+        Gap.igBlendMagic3ParticleAttr* b = (Gap.igBlendMagic3ParticleAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ove(Gap.bof* a) => soz(*(int*)a);
+    internal static unsafe void ove(Gap.bof* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3ModelAttr* ovf(Gap.bof* a)
     {
-        Gap.igBlendMagic3ModelAttr* b = *(int*)a;
+        Gap.igBlendMagic3ModelAttr* b = (Gap.igBlendMagic3ModelAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovg(Gap.bog* a) => soz(*(int*)a);
+    internal static unsafe void ovg(Gap.bog* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3StripeAttr* ovh(Gap.bog* a)
     {
-        Gap.igBlendMagic3StripeAttr* b = *(int*)a;
+        Gap.igBlendMagic3StripeAttr* b = (Gap.igBlendMagic3StripeAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovi(Gap.boh* a) => soz(*(int*)a);
+    internal static unsafe void ovi(Gap.boh* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldGravity* ovj(Gap.boh* a)
     {
-        Gap.igBlendMagic3FieldGravity* b = *(int*)a;
+        Gap.igBlendMagic3FieldGravity* b = (Gap.igBlendMagic3FieldGravity*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovk(Gap.boi* a) => soz(*(int*)a);
+    internal static unsafe void ovk(Gap.boi* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldRadialPower* ovl(Gap.boi* a)
     {
-        Gap.igBlendMagic3FieldRadialPower* b = *(int*)a;
+        Gap.igBlendMagic3FieldRadialPower* b = (Gap.igBlendMagic3FieldRadialPower*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovm(Gap.boj* a) => soz(*(int*)a);
+    internal static unsafe void ovm(Gap.boj* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldDeceleration* ovn(Gap.boj* a)
     {
-        Gap.igBlendMagic3FieldDeceleration* b = *(int*)a;
+        Gap.igBlendMagic3FieldDeceleration* b = (Gap.igBlendMagic3FieldDeceleration*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovo(Gap.bok* a) => soz(*(int*)a);
+    internal static unsafe void ovo(Gap.bok* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3* ovp(Gap.bok* a)
     {
-        Gap.igBlendMagic3* b = *(int*)a;
+        Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.igBlendMagic3* ovq(Gap.bok* a)
     {
-        Gap.igBlendMagic3* b = *(int*)a;
+        Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovr(Gap.bol* a) => soz(*(int*)a);
+    internal static unsafe void ovr(Gap.bol* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3Info* ovs(Gap.bol* a)
     {
-        Gap.igBlendMagic3Info* b = *(int*)a;
+        Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
         return b;
     }
 
     internal static unsafe Gap.igBlendMagic3Info* ovt(Gap.bol* a)
     {
-        Gap.igBlendMagic3Info* b = *(int*)a;
+        Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovu(Gap.bom* a) => soz(*(int*)a);
+    internal static unsafe void ovu(Gap.bom* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igIGBFile* ovv(Gap.bom* a)
     {
-        Gap.Core.igIGBFile* b = *(int*)a;
+        Gap.Core.igIGBFile* b = (Gap.Core.igIGBFile*)*(int*)a;
         return b;
     }
 
@@ -318,7 +318,7 @@ internal partial class Module1
     internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a, boost.lambda.azm* l) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool owg(std.zn* a, std.gk* _Left, std.gk* _Right)
+    internal static unsafe bool owg(std.zn* a, std.wide_string* _Left, std.wide_string* _Right)
     {
         bool b = tcc(_Left, _Right);
 
@@ -331,7 +331,7 @@ internal partial class Module1
     internal static unsafe std.boo* owh(std.boo* a, std.boo* b) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool owk(bm3.bnu* a, int element_no)
+    internal static unsafe bool float_keyframe_is_slope_split(bm3.FloatKeyframe* a, int element_no)
     {
         int c;
         if (*(int*)((nint)a + element_no * 12) == 3)
@@ -348,7 +348,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool owl(bm3.bnv* a, int element_no)
+    internal static unsafe bool vector3_keyframe_is_slope_split(bm3.Vector3Keyframe* a, int element_no)
     {
         int c;
         if (*(int*)((nint)a + element_no * 12) == 3)
@@ -365,7 +365,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool owm(bm3.bnw* a, int element_no)
+    internal static unsafe bool vector4_keyframe_is_slope_split(bm3.Vector4Keyframe* a, int element_no)
     {
         int c;
         if (*(int*)((nint)a + element_no * 12) == 3)
@@ -388,9 +388,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gk* owo(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string* owo(std.bpb._Node* _Pnode)
     {
-        std.gk* a = owx(oxt(_Pnode));
+        std.wide_string* a = owx(oxt(_Pnode));
 
         return a;
     }
@@ -409,7 +409,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.bna.iterator* ows(std.bna* a, std.bna.iterator* b, std.gk* _Keyval)
+    internal static unsafe std.bna.iterator* ows(std.bna* a, std.bna.iterator* b, std.wide_string* _Keyval)
     {
         owz(b, oxx(a, _Keyval), a);
 
@@ -419,21 +419,21 @@ internal partial class Module1
 
     internal static unsafe std.bpb._Node** owu(std.bna* a)
     {
-        std.bpb._Node** b = owp(*(int*)((nint)a + 24));
+        std.bpb._Node** b = owp((std.bpb._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
 
     internal static unsafe std.bpb._Node** owv(std.bna* a)
     {
-        std.bpb._Node** b = oxs(*(int*)((nint)a + 24));
+        std.bpb._Node** b = oxs((std.bpb._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
 
-    internal static unsafe std.gk* owx(std.gk* _Val)
+    internal static unsafe std.wide_string* owx(std.wide_string* _Val)
     {
-        std.gk* a = _Val;
+        std.wide_string* a = _Val;
         return a;
     }
 
@@ -451,9 +451,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gk* oxb(std.bna.const_iterator* a) 
+    internal static unsafe std.wide_string* oxb(std.bna.const_iterator* a) 
     {
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
@@ -461,7 +461,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.gk* b = oxt(*(int*)((nint)a + 4));
+        std.wide_string* b = oxt((std.bpb._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
@@ -475,7 +475,7 @@ internal partial class Module1
 
     internal static unsafe std.bpb._Node* oxd(std.bna.const_iterator* a) 
     {
-        std.bpb._Node* b = *(int*)((nint)a + 4);
+        std.bpb._Node* b = (std.bpb._Node*)*(int*)((nint)a + 4);
 
         return b;
     }
@@ -499,7 +499,7 @@ internal partial class Module1
             }
             else
             {
-                *(int*)((nint)a + 12) = oxm((std.boo*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 12) = (int)oxm((std.boo*)((nint)a + 8), _Capacity);
                 *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
                 *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 28;
             }
@@ -512,22 +512,22 @@ internal partial class Module1
     {
         if (*(int*)((nint)a + 12) != 0)
         {
-            oyk(a, *(int*)((nint)a + 12), *(int*)((nint)a + 16));
-            oxl((std.boo*)((nint)a + 8), *(int*)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 28));
+            oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
+            oxl((std.boo*)((nint)a + 8), (std.wide_string*)*(int*)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 28));
         }
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
         *(int*)((nint)a + 20) = 0;
     }
 
-    internal static unsafe std.gk* oxi(std.zk._Node* _Pnode)
+    internal static unsafe std.wide_string* oxi(std.zk._Node* _Pnode)
     {
-        std.gk* a = oyz(oyv(_Pnode));
+        std.wide_string* a = oyz(oyv(_Pnode));
 
         return a;
     }
 
-    internal static unsafe std.gr.iterator* oxk(std.gr* a, std.gr.iterator* b, std.gk* _Keyval)
+    internal static unsafe std.gr.iterator* oxk(std.gr* a, std.gr.iterator* b, std.wide_string* _Keyval)
     {
         ojz(b, oyy(a, _Keyval), a);
 
@@ -535,11 +535,11 @@ internal partial class Module1
         return c;
     }
 
-    internal static unsafe void oxl(std.boo* a, std.gk* _Ptr, uint __unnamed001) => delete(_Ptr);
+    internal static unsafe void oxl(std.boo* a, std.wide_string* _Ptr, uint __unnamed001) => delete(_Ptr);
 
-    internal static unsafe std.gk* oxm(std.boo* a, uint _Count)
+    internal static unsafe std.wide_string* oxm(std.boo* a, uint _Count)
     {
-        std.gk* b = pfj(_Count, 0);
+        std.wide_string* b = pfj(_Count, 0);
 
         return b;
     }
@@ -581,9 +581,9 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.gk* oxt(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string* oxt(std.bpb._Node* _Pnode)
     {
-        std.gk* a = (std.gk*)((nint)_Pnode + 12);
+        std.wide_string* a = (std.wide_string*)((nint)_Pnode + 12);
 
         return a;
     }
@@ -593,27 +593,27 @@ internal partial class Module1
     internal static unsafe void oxw(std.bna* a)
     {
         *(int*)((nint)a + 24) = oyb(a);
-        *own(*(int*)((nint)a + 24)) = 1;
+        *own((std.bpb._Node*)*(int*)((nint)a + 24)) = 1;
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)owu(a) = *(int*)((nint)a + 24);
         *(int*)oxz(a) = *(int*)((nint)a + 24);
         *(int*)((nint)a + 28) = 0;
     }
 
-    internal static unsafe std.bpb._Node* oxx(std.bna* a, std.gk* _Keyval) 
+    internal static unsafe std.bpb._Node* oxx(std.bna* a, std.wide_string* _Keyval) 
     {
-        std.bpb._Node* b = *(int*)owv(a);
-        std.bpb._Node* c = *(int*)((nint)a + 24);
+        std.bpb._Node* b = (std.bpb._Node*)*(int*)owv(a);
+        std.bpb._Node* c = (std.bpb._Node*)*(int*)((nint)a + 24);
         while (*own(b) == 0)
         {
             if (owg((std.zn*)((nint)a + 8), owo(b), _Keyval))
             {
-                b = *(int*)owq(b);
+                b = (std.bpb._Node*)*(int*)owq(b);
             }
             else
             {
                 c = b;
-                b = *(int*)owp(b);
+                b = (std.bpb._Node*)*(int*)owp(b);
             }
         }
         std.bpb._Node* e = c;
@@ -623,75 +623,75 @@ internal partial class Module1
 
     internal static unsafe void oxy(std.bna* a, std.bpb._Node* _Wherenode)
     {
-        std.bpb._Node* b = *(int*)owq(_Wherenode);
+        std.bpb._Node* b = (std.bpb._Node*)*(int*)owq(_Wherenode);
         *(int*)owq(_Wherenode) = *(int*)owp(b);
-        if (*own(*(int*)owp(b)) == 0)
+        if (*own((std.bpb._Node*)*(int*)owp(b)) == 0)
         {
-            *(int*)oxs(*(int*)owp(b)) = _Wherenode;
+            *(int*)oxs((std.bpb._Node*)*(int*)owp(b)) = (int)_Wherenode;
         }
         *(int*)oxs(b) = *(int*)oxs(_Wherenode);
         if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
         {
-            *(int*)owv(a) = b;
+            *(int*)owv(a) = (int)b;
         }
         else
         {
-            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owp(*(int*)oxs(_Wherenode)))))
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)))))
             {
-                *(int*)owp(*(int*)oxs(_Wherenode)) = b;
+                *(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
             else
             {
-                *(int*)owq(*(int*)oxs(_Wherenode)) = b;
+                *(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
         }
-        *(int*)owp(b) = _Wherenode;
-        *(int*)oxs(_Wherenode) = b;
+        *(int*)owp(b) = (int)_Wherenode;
+        *(int*)oxs(_Wherenode) = (int)b;
     }
 
     internal static unsafe std.bpb._Node** oxz(std.bna* a)
     {
-        std.bpb._Node** b = owq(*(int*)((nint)a + 24));
+        std.bpb._Node** b = owq((std.bpb._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
 
     internal static unsafe void oya(std.bna* a, std.bpb._Node* _Wherenode)
     {
-        std.bpb._Node* b = *(int*)owp(_Wherenode);
+        std.bpb._Node* b = (std.bpb._Node*)*(int*)owp(_Wherenode);
         *(int*)owp(_Wherenode) = *(int*)owq(b);
-        if (*own(*(int*)owq(b)) == 0)
+        if (*own((std.bpb._Node*)*(int*)owq(b)) == 0)
         {
-            *(int*)oxs(*(int*)owq(b)) = _Wherenode;
+            *(int*)oxs((std.bpb._Node*)*(int*)owq(b)) = (int)_Wherenode;
         }
         *(int*)oxs(b) = *(int*)oxs(_Wherenode);
         if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
         {
-            *(int*)owv(a) = b;
+            *(int*)owv(a) = (int)b;
         }
         else
         {
-            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owq(*(int*)oxs(_Wherenode)))))
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)))))
             {
-                *(int*)owq(*(int*)oxs(_Wherenode)) = b;
+                *(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
             else
             {
-                *(int*)owp(*(int*)oxs(_Wherenode)) = b;
+                *(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
         }
-        *(int*)owq(b) = _Wherenode;
-        *(int*)oxs(_Wherenode) = b;
+        *(int*)owq(b) = (int)_Wherenode;
+        *(int*)oxs(_Wherenode) = (int)b;
     }
 
     internal static unsafe void oye(std.bpf* a, std.bpb._Node* _Ptr, uint __unnamed001) => delete(_Ptr);
 
-    internal static unsafe void oyf(std.bpg* a, std.bpb._Node** _Ptr) => pfl(_Ptr);
+    internal static unsafe void oyf(std.bpg* a, std.bpb._Node** _Ptr) => DestroyNodePointer(_Ptr);
 
     internal static unsafe std.bna.const_iterator* oyg(std.bna.const_iterator* a, std.bpb._Node* _Pnode, std.bna* _Plist)
     {
         oyp((std.bph*)a);
-        *(int*)((nint)a + 4) = _Pnode;
+        *(int*)((nint)a + 4) = (int)_Pnode;
         if (_Plist == null)
         {
             _invalid_parameter_noinfo();
@@ -710,40 +710,40 @@ internal partial class Module1
 
     internal static unsafe void oyi(std.bna.const_iterator* a)
     {
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
-        if (*own(*(int*)((nint)a + 4)) != 0)
+        if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
         {
             _invalid_parameter_noinfo();
         }
         else
         {
-            if (*own(*(int*)owq(*(int*)((nint)a + 4))) == 0)
+            if (*own((std.bpb._Node*)*(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4))) == 0)
             {
-                *(int*)((nint)a + 4) = ozi(*(int*)owq(*(int*)((nint)a + 4)));
+                *(int*)((nint)a + 4) = (int)ozi((std.bpb._Node*)*(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4)));
             }
             else
             {
                 std.bpb._Node* b;
                 while (true)
                 {
-                    b = *(int*)oxs(*(int*)((nint)a + 4));
+                    b = (std.bpb._Node*)*(int*)oxs((std.bpb._Node*)*(int*)((nint)a + 4));
                     if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owq(b))
                     {
                         break;
                     }
-                    *(int*)((nint)a + 4) = b;
+                    *(int*)((nint)a + 4) = (int)b;
                 }
-                *(int*)((nint)a + 4) = b;
+                *(int*)((nint)a + 4) = (int)b;
             }
         }
     }
 
     internal static unsafe uint oyj(std.bny* a) => oza((std.boo*)((nint)a + 8));
 
-    internal static unsafe void oyk(std.bny* a, std.gk* _First, std.gk* _Last) => pfm(_First, _Last, (std.boo*)((nint)a + 8));
+    internal static unsafe void oyk(std.bny* a, std.wide_string* _First, std.wide_string* _Last) => DestroyRange(_First, _Last, (std.boo*)((nint)a + 8), default(std._Nonscalar_ptr_iterator_tag));
 
     internal static unsafe std.zh* oym(std.gr.iterator* a) => ozm((std.gr.const_iterator*)a);
 
@@ -772,20 +772,20 @@ internal partial class Module1
 
     internal static unsafe uint oyw(std.gr* a) => (uint)(*(int*)((nint)a + 28));
 
-    internal static unsafe std.zk._Node* oyy(std.gr* a, std.gk* _Keyval) 
+    internal static unsafe std.zk._Node* oyy(std.gr* a, std.wide_string* _Keyval) 
     {
-        std.zk._Node* b = *(int*)okv(a);
-        std.zk._Node* c = *(int*)((nint)a + 24);
+        std.zk._Node* b = (std.zk._Node*)*(int*)okv(a);
+        std.zk._Node* c = (std.zk._Node*)*(int*)((nint)a + 24);
         while (*okb(b) == 0)
         {
             if (owg((std.zn*)((nint)a + 8), oxi(b), _Keyval))
             {
-                b = *(int*)oke(b);
+                b = (std.zk._Node*)*(int*)oke(b);
             }
             else
             {
                 c = b;
-                b = *(int*)okc(b);
+                b = (std.zk._Node*)*(int*)okc(b);
             }
         }
         std.zk._Node* e = c;
@@ -793,9 +793,9 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe std.gk* oyz(std.zh* _Val)
+    internal static unsafe std.wide_string* oyz(std.zh* _Val)
     {
-        std.gk* a = (std.gk*)_Val;
+        std.wide_string* a = (std.wide_string*)_Val;
 
         return a;
     }
@@ -829,7 +829,7 @@ internal partial class Module1
     internal static unsafe std.ft._Node* oze(std.fn* a, ml.memory_stream* _Keyval) 
     {
         std.ft._Node* b = *(int*)mwn(a);
-        std.ft._Node* c = *(int*)((nint)a + 24);
+        std.ft._Node* c = (std.ft._Node*)*(int*)((nint)a + 24);
         while (*mwi(b) == 0)
         {
             if (oxq((std.fo*)((nint)a + 8), oxn(b), _Keyval))
@@ -856,7 +856,7 @@ internal partial class Module1
 
     internal static unsafe void ozh(std.bna* a)
     {
-        ozz(a, *(int*)owv(a));
+        ozz(a, (std.bpb._Node*)*(int*)owv(a));
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)((nint)a + 28) = 0;
         *(int*)owu(a) = *(int*)((nint)a + 24);
@@ -865,9 +865,9 @@ internal partial class Module1
 
     internal static unsafe std.bpb._Node* ozi(std.bpb._Node* _Pnode)
     {
-        while (*own(*(int*)owp(_Pnode)) == 0)
+        while (*own((std.bpb._Node*)*(int*)owp(_Pnode)) == 0)
         {
-            _Pnode = *(int*)owp(_Pnode);
+            _Pnode = (std.bpb._Node*)*(int*)owp(_Pnode);
         }
         std.bpb._Node* a = _Pnode;
 
@@ -883,42 +883,42 @@ internal partial class Module1
 
     internal static unsafe void ozl(std.bna.const_iterator* a)
     {
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
 
-        if (*own(*(int*)((nint)a + 4)) != 0)
+        if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
         {
-            *(int*)((nint)a + 4) = *(int*)owq(*(int*)((nint)a + 4));
-            if (*own(*(int*)((nint)a + 4)) != 0)
+            *(int*)((nint)a + 4) = *(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4));
+            if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
             {
                 _invalid_parameter_noinfo();
             }
         }
-        else if (*own(*(int*)owp(*(int*)((nint)a + 4))) == 0)
+        else if (*own((std.bpb._Node*)*(int*)owp((std.bpb._Node*)*(int*)((nint)a + 4))) == 0)
         {
-            *(int*)((nint)a + 4) = paa(*(int*)owp(*(int*)((nint)a + 4)));
+            *(int*)((nint)a + 4) = (int)paa((std.bpb._Node*)*(int*)owp((std.bpb._Node*)*(int*)((nint)a + 4)));
         }
         else
         {
             std.bpb._Node* b;
             while (true)
             {
-                b = *(int*)oxs(*(int*)((nint)a + 4));
+                b = (std.bpb._Node*)*(int*)oxs((std.bpb._Node*)*(int*)((nint)a + 4));
                 if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owp(b))
                 {
                     break;
                 }
-                *(int*)((nint)a + 4) = b;
+                *(int*)((nint)a + 4) = (int)b;
             }
-            if (*own(*(int*)((nint)a + 4)) != 0)
+            if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
             {
                 _invalid_parameter_noinfo();
             }
             else
             {
-                *(int*)((nint)a + 4) = b;
+                *(int*)((nint)a + 4) = (int)b;
             }
         }
     }
@@ -933,7 +933,7 @@ internal partial class Module1
 
     internal static unsafe std.zh* ozm(std.gr.const_iterator* a) 
     {
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
@@ -941,21 +941,21 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.zh* b = oyv(*(int*)((nint)a + 4));
+        std.zh* b = oyv((std.zk._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
 
     internal static unsafe std.gr.const_iterator* ozn(std.gr.const_iterator* a)
     {
-        paf(a);
+        ola(a);
 
         return a;
     }
 
     internal static unsafe std.gi* ozo(std.fn.const_iterator* a) 
     {
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
@@ -963,7 +963,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.gi* b = ozb(*(int*)((nint)a + 4));
+        std.gi* b = ozb((std.ft._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
@@ -1004,7 +1004,7 @@ internal partial class Module1
             }
             else
             {
-                *(int*)((nint)a + 12) = pwl((std.bau*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 12) = (int)pwl((std.bau*)((nint)a + 8), _Capacity);
                 *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
                 *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity;
             }
@@ -1017,8 +1017,8 @@ internal partial class Module1
     {
         if (*(int*)((nint)a + 12) != 0)
         {
-            pwj(a, *(int*)((nint)a + 12), *(int*)((nint)a + 16));
-            pwg((std.bau*)((nint)a + 8), *(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
+            pwj(a, (byte*)*(int*)((nint)a + 12), (byte*)*(int*)((nint)a + 16));
+            pwg((std.bau*)((nint)a + 8), (byte*)*(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
         }
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
@@ -1028,17 +1028,17 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.bau* ozw(std.bau* a, std.bau* b) => a;
 
-    internal static unsafe uint ozx(std.gr* a) => pal((std.zt*)((nint)a + 20));
+    internal static unsafe uint ozx(std.gr* a) => GetZtMaxSize((std.zt*)((nint)a + 20));
 
-    internal static unsafe uint ozy(std.fn* a) => pam((std.fv*)((nint)a + 20));
+    internal static unsafe uint ozy(std.fn* a) => GetFvMaxSize((std.fv*)((nint)a + 20));
 
     internal static unsafe void ozz(std.bna* a, std.bpb._Node* _Rootnode)
     {
         std.bpb._Node* b = _Rootnode;
         while (*own(b) == 0)
         {
-            ozz(a, *(int*)owq(b));
-            b = *(int*)owp(b);
+            ozz(a, (std.bpb._Node*)*(int*)owq(b));
+            b = (std.bpb._Node*)*(int*)owp(b);
             pac((std.bpf*)((nint)a + 12), _Rootnode);
             oye((std.bpf*)((nint)a + 12), _Rootnode, 1u);
             _Rootnode = b;
@@ -1047,14 +1047,14 @@ internal partial class Module1
 
     internal static unsafe std.bpb._Node* paa(std.bpb._Node* _Pnode)
     {
-        while (*own(*(int*)owq(_Pnode)) == 0)
+        while (*own((std.bpb._Node*)*(int*)owq(_Pnode)) == 0)
         {
-            _Pnode = *(int*)owq(_Pnode);
+            _Pnode = (std.bpb._Node*)*(int*)owq(_Pnode);
         }
         std.bpb._Node* a = _Pnode;
 
         return a;
     }
 
-    internal static unsafe void pac(std.bpf* a, std.bpb._Node* _Ptr) => pfr(_Ptr);
+    internal static unsafe void pac(std.bpf* a, std.bpb._Node* _Ptr) => DestroyNode(_Ptr);
 }

@@ -18,7 +18,7 @@ internal unsafe partial class Module1
 	internal static void IncrementGrConstIterator(std.gr.const_iterator* a)
 	{
 		std.zk._Node** node = (std.zk._Node**)((byte*)a + 4);
-		if (!Module1.myc((std._Iterator_base_aux*)a))
+		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
 	internal static void IncrementFnConstIterator(std.fn.const_iterator* a)
 	{
 		std.ft._Node** node = (std.ft._Node**)((byte*)a + 4);
-		if (!Module1.myc((std._Iterator_base_aux*)a))
+		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -167,17 +167,17 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static void WriteBniKeyframe(ml.memory_stream* a, bm3.embedded.bni.KeyframeWithFrame* t)
+	internal static void WriteBniKeyframe(ml.memory_stream* a, bm3.embedded.FloatCurve.KeyframeWithFrame* t)
 	{
 		Module1.tcb(a, (void*)t, 20);
 	}
 
-	internal static void WriteBnkKeyframe(ml.memory_stream* a, bm3.embedded.bnk.KeyframeWithFrame* t)
+	internal static void WriteBnkKeyframe(ml.memory_stream* a, bm3.embedded.Vector3Curve.KeyframeWithFrame* t)
 	{
 		Module1.tcb(a, (void*)t, 56);
 	}
 
-	internal static void WriteBnmKeyframe(ml.memory_stream* a, bm3.embedded.bnm.KeyframeWithFrame* t)
+	internal static void WriteBnmKeyframe(ml.memory_stream* a, bm3.embedded.Vector4Curve.KeyframeWithFrame* t)
 	{
 		Module1.tcb(a, (void*)t, 68);
 	}
@@ -272,9 +272,9 @@ internal unsafe partial class Module1
 		Module1.IncrementBqa(Module1.AutoAnyAsBqa(cur));
 	}
 
-	internal static std.gk* ForeachDeref(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
+	internal static std.wide_string* ForeachDeref(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
 	{
-		std.gk* result = Module1.DerefBqa(Module1.AutoAnyAsBqa(cur));
+		std.wide_string* result = Module1.DerefBqa(Module1.AutoAnyAsBqa(cur));
 		return result;
 	}
 
@@ -496,17 +496,17 @@ internal unsafe partial class Module1
 
 	internal static void AssignTextureCropAnimationType(bm3.TextureCropAnimationTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TextureCropAnimationTypeConst src)
 	{
-		*dst = Module1.php((bm3.TextureCropAnimationTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.TextureCropAnimationTypeConst)src);
 	}
 
 	internal static void AssignTransformType(bm3.TransformTypeConst* dst, Fenvarex.Bm3.SdkAdapter.TransformTypeConst src)
 	{
-		*dst = Module1.phq((bm3.TransformTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.TransformTypeConst)src);
 	}
 
 	internal static void AssignQuadType(bm3.QuadTypeConst* dst, Fenvarex.Bm3.SdkAdapter.QuadTypeConst src)
 	{
-		*dst = Module1.phr((bm3.QuadTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.QuadTypeConst)src);
 	}
 
 	internal static Gap.xf* InitXfConverter(Gap.xf* conv, Gap.adz* tag)
@@ -553,37 +553,37 @@ internal unsafe partial class Module1
 
 	internal static void AssignStripeType(bm3.StripeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.StripeTypeConst src)
 	{
-		*dst = Module1.phs((bm3.StripeTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.StripeTypeConst)src);
 	}
 
 	internal static void AssignFieldType(bm3.FieldTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldTypeConst src)
 	{
-		*dst = Module1.pht((bm3.FieldTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldTypeConst)src);
 	}
 
 	internal static void AssignFieldMagnitudeType(bm3.FieldMagnitudeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldMagnitudeTypeConst src)
 	{
-		*dst = Module1.phu((bm3.FieldMagnitudeTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldMagnitudeTypeConst)src);
 	}
 
 	internal static void AssignFieldDirectionType(bm3.FieldDirectionTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldDirectionTypeConst src)
 	{
-		*dst = Module1.phv((bm3.FieldDirectionTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldDirectionTypeConst)src);
 	}
 
 	internal static void AssignFieldAreaType(bm3.FieldAreaTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldAreaTypeConst src)
 	{
-		*dst = Module1.phw((bm3.FieldAreaTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldAreaTypeConst)src);
 	}
 
 	internal static void AssignFieldPositionType(bm3.FieldPositionTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldPositionTypeConst src)
 	{
-		*dst = Module1.phx((bm3.FieldPositionTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldPositionTypeConst)src);
 	}
 
 	internal static void AssignFieldInfluenceType(bm3.FieldInfluenceTypeConst* dst, Fenvarex.Bm3.SdkAdapter.FieldInfluenceTypeConst src)
 	{
-		*dst = Module1.phy((bm3.FieldInfluenceTypeConst)src);
+		*dst = Module1.ConvertEndian((bm3.FieldInfluenceTypeConst)src);
 	}
 
 	internal static void ClearEffectNull(bm3.fileformat.bmb.EffectNull* t)
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
 
 	internal static void DestroyNodeValue(std.bpb._Node* a)
 	{
-		Module1.spp((std.gk*)((byte*)a + 12));
+		Module1.wide_string_destroy((std.wide_string*)((byte*)a + 12));
 	}
 
 	internal static boost.lambda.bnq* AssignLambdaBnq(boost.lambda.bnq* a, boost.lambda.bov* t)
@@ -854,9 +854,9 @@ internal unsafe partial class Module1
 		return a;
 	}
 
-	internal static std.gk* DerefBqa(std.bqa* _Str)
+	internal static std.wide_string* DerefBqa(std.bqa* _Str)
 	{
-		std.gk* result = Module1.DerefBne((std.bne*)_Str);
+		std.wide_string* result = Module1.DerefBne((std.bne*)_Str);
 		return result;
 	}
 
@@ -870,7 +870,7 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool BneEquals(std.bne* _Left, std.bne* _Right)
 	{
-		if (!Module1.myc((std._Iterator_base_aux*)_Left) || !Module1.myb((std._Iterator_base_aux*)_Left, (std._Iterator_base_aux*)_Right))
+		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)_Left) || !Module1.iterator_base_same_container((std._Iterator_base_aux*)_Left, (std._Iterator_base_aux*)_Right))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -884,9 +884,9 @@ internal unsafe partial class Module1
 		return a;
 	}
 
-	internal static std.gk* DerefBne(std.bne* a)
+	internal static std.wide_string* DerefBne(std.bne* a)
 	{
-		if (!Module1.myc((std._Iterator_base_aux*)a))
+		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -894,13 +894,13 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		std.gk* result = *(std.gk**)((byte*)a + 4);
+		std.wide_string* result = *(std.wide_string**)((byte*)a + 4);
 		return result;
 	}
 
 	internal static std.bne* IncrementBne(std.bne* a)
 	{
-		if (!Module1.myc((std._Iterator_base_aux*)a))
+		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
 
 	internal static std.bny* FirstBnyElement(std.bny* v)
 	{
-		std.bny* result = Module1.pip(v, 0);
+		std.bny* result = Module1.PassThrough(v, 0);
 		return result;
 	}
 
@@ -933,14 +933,14 @@ internal unsafe partial class Module1
 
 	internal static std.bqa* BeginBqa(std.bqa* a, std.bny* r)
 	{
-		Module1.pkd(a, r);
+		Module1.AssignBegin(a, r);
 		std.bqa* result = a;
 		return result;
 	}
 
 	internal static std.bqa* EndBqa(std.bqa* a, std.bny* r)
 	{
-		Module1.pke(a, r);
+		Module1.AssignEnd(a, r);
 		std.bqa* result = a;
 		return result;
 	}

@@ -51,7 +51,7 @@ internal static partial class Module1
         *dst = value;
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag PointerCategory(std.gk** first, std.gk** last)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag PointerCategory(std.wide_string** first, std.wide_string** last)
     {
         std._Nonscalar_ptr_iterator_tag category;
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
@@ -59,9 +59,9 @@ internal static partial class Module1
         return category;
     }
 
-    internal unsafe static void DestroyRange(std.gk* _First, std.gk* _Last, std.boo* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyRange(std.wide_string* _First, std.wide_string* _Last, std.boo* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
-        for (; _First != _Last; _First = (std.gk*)((IntPtr)(void*)_First + 0x1C))
+        for (; _First != _Last; _First = (std.wide_string*)((IntPtr)(void*)_First + 0x1C))
         {
             DestroyElement(_Al, _First);
         }
@@ -85,7 +85,7 @@ internal static partial class Module1
         return target;
     }
 
-    internal unsafe static void DestroyElement(std.boo* allocator, std.gk* _Ptr) => DestroyObject(_Ptr);
+    internal unsafe static void DestroyElement(std.boo* allocator, std.wide_string* _Ptr) => DestroyObject(_Ptr);
 
     internal unsafe static boost.algorithm.detail.bpz* Construct(boost.algorithm.detail.bpz* finder, boost.lambda.bnq* Pred, boost.algorithm.token_compress_mode_type eCompress)
     {
@@ -98,7 +98,7 @@ internal static partial class Module1
 
     internal unsafe static std.bny* PassThrough(std.bny* v, int unused) => v;
 
-    internal unsafe static int Difference(std.dc* iterator, std.dc* _Right)
+    internal unsafe static int Difference(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* _Right)
     {
         if (*(int*)iterator != -4)
         {
@@ -112,15 +112,15 @@ internal static partial class Module1
         return difference;
     }
 
-    internal unsafe static std.bai* Construct(std.bai* iterator)
+    internal unsafe static std.wide_string_iterator* Construct(std.wide_string_iterator* iterator)
     {
-        pvw((std.dc*)(void*)iterator);
+        pvw((std.wide_string_const_iterator*)(void*)iterator);
         return iterator;
     }
 
     internal unsafe static std.bny* Assign(std.bny* target, std.bny* _Right)
     {
-        std.gk* middle;
+        std.wide_string* middle;
         if (target != _Right)
         {
             if (Size(_Right) == 0)
@@ -129,29 +129,29 @@ internal static partial class Module1
             }
             else if (Size(_Right) <= Size(target))
             {
-                std.gk* newLast = plv(
+                std.wide_string* newLast = plv(
                     *(int*)((IntPtr)(void*)_Right + 12),
                     *(int*)((IntPtr)(void*)_Right + 16),
                     *(int*)((IntPtr)(void*)target + 12));
-                oyk(target, newLast, *(int*)((IntPtr)(void*)target + 16));
+                oyk(target, newLast, (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
                 *(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)target + 12) + ((int)Size(_Right) * (4 + 4 + 4 + 4 + 4 + 4 + 4));
             }
             else if (Size(_Right) <= Capacity(target))
             {
-                middle = (std.gk*)(*(int*)((IntPtr)(void*)_Right + 12) + ((int)(Size(target) * (4 + 4 + 4 + 4 + 4 + 4 + 4))));
+                middle = (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 12) + ((int)(Size(target) * (4 + 4 + 4 + 4 + 4 + 4 + 4))));
                 plv(*(int*)((IntPtr)(void*)_Right + 12), middle, *(int*)((IntPtr)(void*)target + 12));
-                *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, middle, (std.gk*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.gk*)(*(int*)((IntPtr)(void*)target + 16)));
+                *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, middle, (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.wide_string*)(*(int*)((IntPtr)(void*)target + 16)));
             }
             else
             {
                 if (*(int*)((IntPtr)(void*)target + 12) != 0)
                 {
-                    oyk(target, *(int*)((IntPtr)(void*)target + 12), *(int*)((IntPtr)(void*)target + 16));
-                    oxl((std.boo*)((IntPtr)(void*)target + 8), *(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
+                    oyk(target, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
+                    oxl((std.boo*)((IntPtr)(void*)target + 8), (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
                 }
                 if (oxe(target, Size(_Right)))
                 {
-                    *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, (std.gk*)(*(int*)((IntPtr)(void*)_Right + 12)), (std.gk*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.gk*)(*(int*)((IntPtr)(void*)target + 12)));
+                    *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 12)), (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.wide_string*)(*(int*)((IntPtr)(void*)target + 12)));
                 }
             }
         }
@@ -160,8 +160,8 @@ internal static partial class Module1
 
     internal unsafe static boost.bqg* Construct(boost.bqg* range)
     {
-        Construct((std.bai*)(void*)range);
-        Construct((std.bai*)((IntPtr)(void*)range + 8));
+        Construct((std.wide_string_iterator*)(void*)range);
+        Construct((std.wide_string_iterator*)((IntPtr)(void*)range + 8));
         return range;
     }
 
@@ -197,13 +197,13 @@ internal static partial class Module1
 
     internal unsafe static std.bne* Begin(std.bny* vector, std.bne* result)
     {
-        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
+        Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
     internal unsafe static std.bne* End(std.bny* vector, std.bne* result)
     {
-        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
+        Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
@@ -237,17 +237,17 @@ internal static partial class Module1
 
     internal unsafe static std.bqa* Begin(std.bny* vector, std.bqa* result)
     {
-        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
+        Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
     internal unsafe static std.bqa* End(std.bny* vector, std.bqa* result)
     {
-        Construct(result, (std.gk*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
+        Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
-    internal unsafe static std.bne* Construct(std.bne* iterator, std.gk* _Ptr, std._Container_base_aux* _Pvector)
+    internal unsafe static std.bne* Construct(std.bne* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
     {
         Construct((std.bqj*)(void*)iterator);
         if (_Pvector == null || (uint)(*(int*)((IntPtr)(void*)_Pvector + 12)) > (uint)_Ptr ||
@@ -272,7 +272,7 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static std.bqa* Construct(std.bqa* iterator, std.gk* _Ptr, std._Container_base_aux* _Pvector)
+    internal unsafe static std.bqa* Construct(std.bqa* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
     {
         Construct((std.bne*)(void*)iterator, _Ptr, _Pvector);
         return iterator;
@@ -281,7 +281,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool NotEqual(std.bne* iterator, std.bne* _Right)
     {
-        bool notEqual = ((!pgc(iterator, _Right)) == false ? false : true);
+        bool notEqual = ((!BneEquals(iterator, _Right)) == false ? false : true);
         return notEqual;
     }
 
@@ -306,13 +306,13 @@ internal static partial class Module1
         *dst = value;
     }
 
-    internal unsafe static std.dc* AssignBegin(std.dc* iterator, std.gk* r)
+    internal unsafe static std.wide_string_const_iterator* AssignBegin(std.wide_string_const_iterator* iterator, std.wide_string* r)
     {
         AssignBeginCore(iterator, r);
         return iterator;
     }
 
-    internal unsafe static std.dc* AssignEnd(std.dc* iterator, std.gk* r)
+    internal unsafe static std.wide_string_const_iterator* AssignEnd(std.wide_string_const_iterator* iterator, std.wide_string* r)
     {
         AssignEndCore(iterator, r);
         return iterator;
@@ -350,13 +350,13 @@ internal static partial class Module1
     {
     }
 
-    internal unsafe static std.bai* AssignBegin(std.bai* iterator, boost.bqg* r)
+    internal unsafe static std.wide_string_iterator* AssignBegin(std.wide_string_iterator* iterator, boost.bqg* r)
     {
         AssignBeginCore(iterator, r);
         return iterator;
     }
 
-    internal unsafe static std.bai* AssignEnd(std.bai* iterator, boost.bqg* r)
+    internal unsafe static std.wide_string_iterator* AssignEnd(std.wide_string_iterator* iterator, boost.bqg* r)
     {
         AssignEndCore(iterator, r);
         return iterator;
@@ -431,7 +431,7 @@ internal static partial class Module1
         return tuple;
     }
 
-    internal unsafe static void DestroyObject(std.gk* _Ptr) => Destruct(_Ptr, 0);
+    internal unsafe static void DestroyObject(std.wide_string* _Ptr) => Destruct(_Ptr, 0);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool AllocatorsEqual(std.boo* left, std.boo* right)
@@ -440,31 +440,31 @@ internal static partial class Module1
         return equal;
     }
 
-    internal unsafe static void Swap(std.gk** _Left, std.gk** _Right)
+    internal unsafe static void Swap(std.wide_string** _Left, std.wide_string** _Right)
     {
         if (_Left != _Right)
         {
-            std.gk* temp = *_Left;
+            std.wide_string* temp = *_Left;
             *_Left = *_Right;
             *_Right = temp;
         }
     }
 
-    internal unsafe static std.gk* UninitializedCopy(std.bny* vector, std.bne _First, std.bne _Last, std.gk* _Ptr)
+    internal unsafe static std.wide_string* UninitializedCopy(std.bny* vector, std.bne _First, std.bne _Last, std.wide_string* _Ptr)
     {
         var result = pof(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
         return result;
     }
 
-    internal unsafe static std.gk* UninitializedCopy(std.bny* vector, std.gk* _First, std.gk* _Last, std.gk* _Ptr)
+    internal unsafe static std.wide_string* UninitializedCopy(std.bny* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
     {
-        var result = poj(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
+        var result = pqh(_First, _Last, _Ptr, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
         return result;
     }
 
-    internal unsafe static void* Destruct(std.gk* target, uint flags)
+    internal unsafe static void* Destruct(std.wide_string* target, uint flags)
     {
-        spp(target);
+        wide_string_destroy(target);
         if ((flags & 0x1) != 0)
         {
             delete(target);
@@ -484,7 +484,7 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static boost.bqg* Find(boost.algorithm.detail.bqe* finder, boost.bqg* result, std.bai Begin, std.bai End)
+    internal unsafe static boost.bqg* Find(boost.algorithm.detail.bqe* finder, boost.bqg* result, std.wide_string_iterator Begin, std.wide_string_iterator End)
     {
         if (!nuj((boost.function_base*)(void*)finder))
         {
@@ -503,13 +503,13 @@ internal static partial class Module1
         return result;
     }
 
-    internal unsafe static std.dc* AssignBeginCore(std.dc* iterator, std.gk* text)
+    internal unsafe static std.wide_string_const_iterator* AssignBeginCore(std.wide_string_const_iterator* iterator, std.wide_string* text)
     {
         sru(text, iterator);
         return iterator;
     }
 
-    internal unsafe static std.dc* AssignEndCore(std.dc* iterator, std.gk* text)
+    internal unsafe static std.wide_string_const_iterator* AssignEndCore(std.wide_string_const_iterator* iterator, std.wide_string* text)
     {
         ssb(text, iterator);
         return iterator;
@@ -535,19 +535,19 @@ internal static partial class Module1
         return matches;
     }
 
-    internal unsafe static boost.bqg* Construct(boost.bqg* range, std.gk* r, int unused)
+    internal unsafe static boost.bqg* Construct(boost.bqg* range, std.wide_string* r, int unused)
     {
         pow(range, r);
         return range;
     }
 
-    internal unsafe static std.bai* AssignBeginCore(std.bai* iterator, boost.bqg* range)
+    internal unsafe static std.wide_string_iterator* AssignBeginCore(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         pmd(range, iterator);
         return iterator;
     }
 
-    internal unsafe static std.bai* AssignEndCore(std.bai* iterator, boost.bqg* range)
+    internal unsafe static std.wide_string_iterator* AssignEndCore(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         pmc(range, iterator);
         return iterator;
@@ -985,21 +985,21 @@ internal static partial class Module1
         return result;
     }
 
-    internal unsafe static std.gk* CheckedBase(std.gk** _It)
+    internal unsafe static std.wide_string* CheckedBase(std.wide_string** _It)
     {
-        std.gk* result;
+        std.wide_string* result;
         std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
         result = pog(_It, tag);
         return result;
     }
 
-    internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* category, std.gk** first, std.gk** last)
+    internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* category, std.wide_string** first, std.wide_string** last)
     {
         std.random_access_iterator_tag* result = category;
         return result;
     }
 
-    internal unsafe static std.dc* Decrement(std.dc* iterator)
+    internal unsafe static std.wide_string_const_iterator* Decrement(std.wide_string_const_iterator* iterator)
     {
         if (*(int*)iterator != -4)
         {
@@ -1016,9 +1016,9 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static std.bai* Decrement(std.bai* iterator)
+    internal unsafe static std.wide_string_iterator* Decrement(std.wide_string_iterator* iterator)
     {
-        pvu((std.dc*)(void*)iterator);
+        Decrement((std.wide_string_const_iterator*)(void*)iterator);
         return iterator;
     }
 

@@ -168,32 +168,32 @@ internal partial class Module1
         return converted;
     }
 
-    internal static unsafe std.gk* pqe(std.bne* iterator)
+    internal static unsafe std.wide_string* pqe(std.bne* iterator)
     {
-        std.gk* current = psa(iterator, default(std._Different_checked_iterator_base_type_tag));
+        std.wide_string* current = psa(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.bne* iterator, std.gk** destination)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.bne* iterator, std.wide_string** destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe std.gk* pog(std.gk** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+    internal static unsafe std.wide_string* pog(std.wide_string** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
     {
-        std.gk* current = *iterator;
+        std.wide_string* current = *iterator;
         return current;
     }
 
-    internal static unsafe std.gk* pqh(std.gk* first, std.gk* last, std.gk* destination, std.forward_iterator_tag iteratorTag, std._Nonscalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe std.wide_string* pqh(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Nonscalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
     {
         while (first != last)
         {
             srs(destination, first);
-            destination = (std.gk*)((nint)destination + 28);
-            first = (std.gk*)((nint)first + 28);
+            destination = (std.wide_string*)((nint)destination + 28);
+            first = (std.wide_string*)((nint)first + 28);
         }
-        std.gk* result = destination;
+        std.wide_string* result = destination;
         return result;
     }
 
@@ -208,7 +208,7 @@ internal partial class Module1
         pqp((boost.bqn*)functor);
     }
 
-    internal static unsafe void pqn(std.boo* allocator, std.gk* pointer, std.gk* value)
+    internal static unsafe void pqn(std.boo* allocator, std.wide_string* pointer, std.wide_string* value)
     {
         psf(pointer, value);
     }
@@ -221,7 +221,7 @@ internal partial class Module1
 
     internal static unsafe void pqp(boost.bqn* iterator)
     {
-        pvu((std.dc*)iterator);
+        Decrement((std.wide_string_const_iterator*)iterator);
     }
 
     internal static unsafe char pqq(boost.algorithm.detail.bnb* converter, char ch)
@@ -230,9 +230,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.dc* pqr(boost.bqn* iterator)
+    internal static unsafe std.wide_string_const_iterator* pqr(boost.bqn* iterator)
     {
-        std.dc* baseIterator = (std.dc*)iterator;
+        std.wide_string_const_iterator* baseIterator = (std.wide_string_const_iterator*)iterator;
         return baseIterator;
     }
 
@@ -242,20 +242,20 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe boost.bqg* pqt(boost.bqg* range, std.gk* source, boost.iterator_range_detail.range_tag tag)
+    internal static unsafe boost.bqg* pqt(boost.bqg* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
     {
-        psq((std.bai*)range, source);
-        psr((std.bai*)((nint)range + 8), source);
+        psq((std.wide_string_iterator*)range, source);
+        psr((std.wide_string_iterator*)((nint)range + 8), source);
         return range;
     }
 
-    internal static unsafe std.gk* psa(std.bne* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe std.wide_string* psa(std.bne* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
-        std.gk* current = psk(iterator);
+        std.wide_string* current = psk(iterator);
         return current;
     }
 
-    internal static unsafe char* psb(std.bai* iterator)
+    internal static unsafe char* psb(std.wide_string_iterator* iterator)
     {
         char* current = psv(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
@@ -275,7 +275,7 @@ internal partial class Module1
         return found;
     }
 
-    internal static unsafe void psd(std.bai* destination, char** source)
+    internal static unsafe void psd(std.wide_string_iterator* destination, char** source)
     {
         psh(destination, *source);
     }
@@ -292,28 +292,28 @@ internal partial class Module1
         return converted;
     }
 
-    internal static unsafe void psh(std.bai* iterator, char* basePointer)
+    internal static unsafe void psh(std.wide_string_iterator* iterator, char* basePointer)
     {
         *(char**)((nint)iterator + 4) = basePointer;
     }
 
-    internal static unsafe void psi(std.bny* vector, std.gk* first, std.gk* last)
+    internal static unsafe void psi(std.bny* vector, std.wide_string* first, std.wide_string* last)
     {
         while (first != last)
         {
-            last = (std.gk*)((nint)last - 28);
+            last = (std.wide_string*)((nint)last - 28);
             if (first == last)
             {
                 break;
             }
             pta(first, last);
-            first = (std.gk*)((nint)first + 28);
+            first = (std.wide_string*)((nint)first + 28);
         }
     }
 
-    internal static unsafe std.gk* psk(std.bne* iterator)
+    internal static unsafe std.wide_string* psk(std.bne* iterator)
     {
-        std.gk* current = *(std.gk**)((nint)iterator + 4);
+        std.wide_string* current = *(std.wide_string**)((nint)iterator + 4);
         return current;
     }
 
@@ -324,10 +324,10 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.gk* psn(std.bny* vector, std.gk* pointer, uint count, std.gk* value)
+    internal static unsafe std.wide_string* psn(std.bny* vector, std.wide_string* pointer, uint count, std.wide_string* value)
     {
         ptg(pointer, count, value, (std.boo*)((nint)vector + 8));
-        std.gk* end = (std.gk*)((nint)pointer + (int)(count * 28u));
+        std.wide_string* end = (std.wide_string*)((nint)pointer + (int)(count * 28u));
         return end;
     }
 
@@ -345,7 +345,7 @@ internal partial class Module1
 
     internal static unsafe bool psp(boost.bqn* left, boost.bqn* right)
     {
-        bool equal = pwa((std.dc*)left, pqr(right));
+        bool equal = pwa((std.wide_string_const_iterator*)left, pqr(right));
         return equal;
     }
 
@@ -355,7 +355,7 @@ internal partial class Module1
         return different;
     }
 
-    internal static unsafe char* psv(std.bai* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe char* psv(std.wide_string_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
         char* current = pth(iterator);
         return current;
@@ -386,14 +386,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void pta(std.gk* left, std.gk* right)
+    internal static unsafe void pta(std.wide_string* left, std.wide_string* right)
     {
         ptw(left, right);
     }
 
-    internal static unsafe std.gk* ptb(std.bny* vector, std.gk* first, std.gk* last, std.gk* pointer)
+    internal static unsafe std.wide_string* ptb(std.bny* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
     {
-        std.gk* result = ptx(first, last, pointer, (std.boo*)((nint)vector + 8));
+        std.wide_string* result = pqh(first, last, pointer, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
         return result;
     }
 
@@ -402,7 +402,7 @@ internal partial class Module1
         ptj((boost.bqd*)functor);
     }
 
-    internal static unsafe char* pth(std.bai* iterator)
+    internal static unsafe char* pth(std.wide_string_iterator* iterator)
     {
         char* current = *(char**)((nint)iterator + 4);
         return current;
@@ -444,17 +444,17 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.bai* pjo(std.bai* iterator, std.gk* source)
+    internal static unsafe std.wide_string_iterator* pjo(std.wide_string_iterator* iterator, std.wide_string* source)
     {
         pug(iterator, source);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.bai* pjq(std.bai* iterator, std.gk* source)
+    internal static unsafe std.wide_string_iterator* pjq(std.wide_string_iterator* iterator, std.wide_string* source)
     {
         puh(iterator, source);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
@@ -487,21 +487,21 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ptw(std.gk* left, std.gk* right)
+    internal static unsafe void ptw(std.wide_string* left, std.wide_string* right)
     {
         tbp(left, right);
     }
 
-    internal static unsafe void pty(std.gk* first, std.gk* last, std.gk* value)
+    internal static unsafe void pty(std.wide_string* first, std.wide_string* last, std.wide_string* value)
     {
         while (first != last)
         {
             srs(first, value);
-            first = (std.gk*)((nint)first + 28);
+            first = (std.wide_string*)((nint)first + 28);
         }
     }
 
-    internal static unsafe std._Swap_move_tag ptz(std.gk** iterator)
+    internal static unsafe std._Swap_move_tag ptz(std.wide_string** iterator)
     {
         return default(std._Swap_move_tag);
     }
@@ -523,17 +523,17 @@ internal partial class Module1
         return range;
     }
 
-    internal static unsafe std.bai* pug(std.bai* iterator, std.gk* container)
+    internal static unsafe std.wide_string_iterator* pug(std.wide_string_iterator* iterator, std.wide_string* container)
     {
         sru(container, iterator);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.bai* puh(std.bai* iterator, std.gk* container)
+    internal static unsafe std.wide_string_iterator* puh(std.wide_string_iterator* iterator, std.wide_string* container)
     {
         ssb(container, iterator);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
@@ -561,33 +561,33 @@ internal partial class Module1
         return head;
     }
 
-    internal static unsafe std.gk* pun(std.gk* first, std.gk* last, std.gk* destination, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe std.wide_string* pun(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
     {
         while (first != last)
         {
-            last = (std.gk*)((nint)last - 28);
-            destination = (std.gk*)((nint)destination - 28);
+            last = (std.wide_string*)((nint)last - 28);
+            destination = (std.wide_string*)((nint)destination - 28);
             pta(destination, last);
         }
-        std.gk* result = destination;
+        std.wide_string* result = destination;
         return result;
     }
 
-    internal static unsafe std.bai* tgj(std.bai* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* tgj(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         puv(iterator, range);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.bai* tgi(std.bai* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* tgi(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         puw(iterator, range);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe boost.bqg* pup(boost.bqg* result, boost.detail.function.function_buffer* function_obj_ptr, std.bai a0, std.bai a1)
+    internal static unsafe boost.bqg* pup(boost.bqg* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
         boost.algorithm.detail.bpz* finder = (boost.algorithm.detail.bpz*)function_obj_ptr;
         pok(finder, result, a0, a1);
@@ -612,21 +612,21 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe std.bai* puv(std.bai* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* puv(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         pmc(range, iterator);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.bai* puw(std.bai* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* puw(std.wide_string_iterator* iterator, boost.bqg* range)
     {
         pmd(range, iterator);
-        std.bai* result = iterator;
+        std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.random_access_iterator_tag* pux(std.random_access_iterator_tag* result, std.bai* iterator)
+    internal static unsafe std.random_access_iterator_tag* pux(std.random_access_iterator_tag* result, std.wide_string_iterator* iterator)
     {
         std.random_access_iterator_tag* category = result;
         return category;
@@ -646,8 +646,8 @@ internal partial class Module1
         if (!leftEnded && !rightEnded)
         {
             equal = pvf((boost.bqg*)((nint)left + 32), (boost.bqg*)((nint)right + 32))
-                && pwa((std.dc*)((nint)left + 48), (std.dc*)((nint)right + 48))
-                && pwa((std.dc*)((nint)left + 56), (std.dc*)((nint)right + 56));
+                && pwa((std.wide_string_const_iterator*)((nint)left + 48), (std.wide_string_const_iterator*)((nint)right + 48))
+                && pwa((std.wide_string_const_iterator*)((nint)left + 56), (std.wide_string_const_iterator*)((nint)right + 56));
         }
         else
         {
@@ -674,7 +674,7 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe std.random_access_iterator_tag* pvk(std.random_access_iterator_tag* result, std.bai* first, std.bai* second)
+    internal static unsafe std.random_access_iterator_tag* pvk(std.random_access_iterator_tag* result, std.wide_string_iterator* first, std.wide_string_iterator* second)
     {
         std.random_access_iterator_tag* category = result;
         return category;
@@ -714,7 +714,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.dc* pvw(std.dc* iterator)
+    internal static unsafe std.wide_string_const_iterator* pvw(std.wide_string_const_iterator* iterator)
     {
         pvv((std.bat*)iterator);
         *(int*)((nint)iterator + 4) = 0;
@@ -737,7 +737,7 @@ internal partial class Module1
         pvy(*(std._Container_proxy**)container, *(std._Container_proxy**)right);
     }
 
-    internal static unsafe bool pwa(std.dc* iterator, std.dc* right)
+    internal static unsafe bool pwa(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
     {
         if (*(int*)iterator != -4)
         {
@@ -750,7 +750,7 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe bool pwb(std.dc* iterator, std.dc* right)
+    internal static unsafe bool pwb(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
     {
         bool different = !pwa(iterator, right);
         return different;
@@ -915,7 +915,7 @@ internal partial class Module1
 
     internal static unsafe ml.vector3d* pxf(ml.vector3d* vector)
     {
-        pxe(vector);
+        vector3d_construct(vector);
         return vector;
     }
 

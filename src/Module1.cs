@@ -1,3 +1,5 @@
+using static Fenvarex.Bm3.Converter.Module1;
+
 internal partial class Module1 {
     /// <summary>
     /// Stores the result of srq in the shared field drr. odj and odk do the same for dpy and eid,
@@ -170,12 +172,12 @@ internal partial class Module1 {
     /// offset 0 of the bdk.
     /// </summary>
     internal static unsafe void oha(boost.filesystem.bdk* a) {
-        nxx((boost.filesystem.avo*)a);
+        nxx((boost.filesystem.path*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.avo* nwe(boost.filesystem.avo* a, boost.filesystem.avo* b) {
-        sol((std.at*)a, (std.at*)b);
+    internal static unsafe boost.filesystem.path* nwe(boost.filesystem.path* a, boost.filesystem.path* b) {
+        sol((std.narrow_string*)a, (std.narrow_string*)b);
 
         return a;
     }
@@ -195,7 +197,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ohe(boost.filesystem.bdm* a) {
-        off((boost.filesystem.awr*)a);
+        off((boost.filesystem.wpath*)a);
     }
 
     internal static unsafe void ohf(boost.filesystem.bdn* a) {
@@ -210,16 +212,16 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Treats the awr as a std.gk and passes it to spp. ohe and ojq reach spp through this same
+    /// Treats the awr as a std.wide_string and passes it to spp. ohe and ojq reach spp through this same
     /// cast.
     /// </summary>
-    internal static unsafe void off(boost.filesystem.awr* a) {
-        spp((std.gk*)a);
+    internal static unsafe void off(boost.filesystem.wpath* a) {
+        wide_string_destroy((std.wide_string*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.awr* ofw(boost.filesystem.awr* a, boost.filesystem.awr* b) {
-        spg((std.gk*)a, (std.gk*)b);
+    internal static unsafe boost.filesystem.wpath* ofw(boost.filesystem.wpath* a, boost.filesystem.wpath* b) {
+        spg((std.wide_string*)a, (std.wide_string*)b);
 
         return a;
     }
@@ -291,7 +293,7 @@ internal partial class Module1 {
     /// <summary>
     /// Reads the m_imp pointer held 76 bytes into the bcv. When it is null, the text from nys is
     /// returned directly. Otherwise ogs also receives the m_imp's two awr members at offsets 0 and
-    /// 28 and the std.at at offset 56. Since ogs returns its first argument unchanged, both
+    /// 28 and the std.narrow_string at offset 56. Since ogs returns its first argument unchanged, both
     /// branches yield the same nys text.
     /// </summary>
     internal static unsafe sbyte* ogk(boost.filesystem.bcv* a) {
@@ -301,7 +303,7 @@ internal partial class Module1 {
             result = nys((boost.system.system_error*)a);
         }
         else {
-            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.awr*)ogo((boost.bcw*)((nint)a + 76)), (boost.filesystem.awr*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 28), (std.at*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 56));
+            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.bcw*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 56));
         }
 
         return result;
@@ -338,7 +340,7 @@ internal partial class Module1 {
     /// Returns sys_err_what and ignores the two paths and the string, so no path text is added to
     /// the message.
     /// </summary>
-    internal static unsafe sbyte* ogs(sbyte* sys_err_what, boost.filesystem.awr* __unnamed001, boost.filesystem.awr* __unnamed002, std.at* __unnamed003) {
+    internal static unsafe sbyte* ogs(sbyte* sys_err_what, boost.filesystem.wpath* __unnamed001, boost.filesystem.wpath* __unnamed002, std.narrow_string* __unnamed003) {
         sbyte* result = sys_err_what;
 
         return result;
@@ -479,7 +481,7 @@ internal partial class Module1 {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ojp(std.gr.const_iterator* a, std.gr.const_iterator* _Right) {
-        if (!myc((std._Iterator_base_aux*)a) || !myb((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a) || !iterator_base_same_container((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
         {
             _invalid_parameter_noinfo();
         }
@@ -499,7 +501,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ojq(std.zh* a) {
-        spp((std.gk*)a);
+        wide_string_destroy((std.wide_string*)a);
     }
 
     /// <summary>
@@ -779,7 +781,7 @@ internal partial class Module1 {
         // climbs to 5, because 3 is not 5's right child. From 5 it descends to the leftmost node
         // under 8, which is 8. From 8 it climbs past 5, whose parent is the head, and so lands on
         // the head.
-        if (!myc((std._Iterator_base_aux*)a))
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
@@ -971,17 +973,17 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Builds a managed string by passing olx the two values that son and sqd take from the std.at.
+    /// Builds a managed string by passing olx the two values that son and sqd take from the std.narrow_string.
     /// omb forwards to this.
     /// </summary>
-    internal static unsafe string oly(std.at* _from_obj) {
-        string result = olx(son((std.at*)_from_obj), sqd((std.at*)_from_obj));
+    internal static unsafe string oly(std.narrow_string* _from_obj) {
+        string result = olx(son((std.narrow_string*)_from_obj), sqd((std.narrow_string*)_from_obj));
 
         return result;
     }
 
-    internal static unsafe string omb(std.at* s) {
-        string result = oly((std.at*)s);
+    internal static unsafe string omb(std.narrow_string* s) {
+        string result = oly((std.narrow_string*)s);
 
         return result;
     }
@@ -1035,8 +1037,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.avo.iterator* omx(boost.bea* a) {
-        boost.filesystem.avo.iterator* result = (boost.filesystem.avo.iterator*)a;
+    internal static unsafe boost.filesystem.path.iterator* omx(boost.path_iterator_facade* a) {
+        boost.filesystem.path.iterator* result = (boost.filesystem.path.iterator*)a;
 
         return result;
     }
@@ -1045,10 +1047,10 @@ internal partial class Module1 {
     /// Steps the path iterator through onj, which goes via ono to onu, and returns the same
     /// iterator. oms and omw follow the same pattern through their own chains.
     /// </summary>
-    internal static unsafe boost.filesystem.avo.iterator* omt(boost.bea* a) {
+    internal static unsafe boost.filesystem.path.iterator* omt(boost.path_iterator_facade* a) {
         onj(omx(a));
 
-        boost.filesystem.avo.iterator* result = omx(a);
+        boost.filesystem.path.iterator* result = omx(a);
 
         return result;
     }
@@ -1057,72 +1059,72 @@ internal partial class Module1 {
     /// Passes tgg's result through ooj and then omy; omy returns its argument unchanged, so the
     /// result is whatever ooj yields.
     /// </summary>
-    internal static unsafe std.at* omr(boost.bea* a) {
-        std.at* result = omy(ooj((boost.bea*)tgg(a)));
+    internal static unsafe std.narrow_string* omr(boost.path_iterator_facade* a) {
+        std.narrow_string* result = omy(iterator_facade_dereference((boost.path_iterator_facade*)iterator_facade_derived(a)));
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.avo.iterator* oms(boost.bea* a) {
+    internal static unsafe boost.filesystem.path.iterator* oms(boost.path_iterator_facade* a) {
         onh(omx(a));
 
-        boost.filesystem.avo.iterator* result = omx(a);
+        boost.filesystem.path.iterator* result = omx(a);
 
         return result;
     }
 
-    internal static unsafe std.at* omy(std.at* x) {
-        std.at* result = onk((std.at*)x);
+    internal static unsafe std.narrow_string* omy(std.narrow_string* x) {
+        std.narrow_string* result = onk((std.narrow_string*)x);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.awr.iterator* omw(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* omw(boost.beb* a) {
         onl(omz(a));
 
-        boost.filesystem.awr.iterator* result = omz(a);
+        boost.filesystem.wpath.iterator* result = omz(a);
 
         return result;
     }
 
-    internal static unsafe std.gk* ona(std.gk* x) {
-        std.gk* result = onm((std.gk*)x);
+    internal static unsafe std.wide_string* ona(std.wide_string* x) {
+        std.wide_string* result = onm((std.wide_string*)x);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.awr.iterator* omz(boost.beb* a) {
-        boost.filesystem.awr.iterator* result = (boost.filesystem.awr.iterator*)a;
+    internal static unsafe boost.filesystem.wpath.iterator* omz(boost.beb* a) {
+        boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.awr.iterator* omv(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* omv(boost.beb* a) {
         oni(omz(a));
 
-        boost.filesystem.awr.iterator* result = omz(a);
+        boost.filesystem.wpath.iterator* result = omz(a);
 
         return result;
     }
 
     /// <summary>
     /// tgh, ooc, oob and ooa are all pointer casts, and ona returns its argument unchanged, so this
-    /// yields a itself viewed as a std.gk. That needs the std.gk to sit at offset 0 of the
+    /// yields a itself viewed as a std.wide_string. That needs the std.wide_string to sit at offset 0 of the
     /// iterator.
     /// </summary>
-    internal static unsafe std.gk* omu(boost.beb* a) {
-        std.gk* result = ona(ooc((boost.beb*)tgh(a)));
+    internal static unsafe std.wide_string* omu(boost.beb* a) {
+        std.wide_string* result = ona(ooc((boost.beb*)tgh(a)));
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onc(boost.bea* lhs, boost.bea* rhs) {
+    internal static unsafe bool onc(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
         bool result;
 
         int different;
 
-        if (!onr((boost.filesystem.avo.iterator*)lhs, (boost.filesystem.avo.iterator*)rhs, default(boost.mpl.eh))) {
+        if (!onr((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh))) {
             different = 1;
         }
         else {
@@ -1134,10 +1136,10 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ond(boost.bea* lhs, boost.bea* rhs) {
+    internal static unsafe bool ond(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
         bool result;
 
-        result = onr((boost.filesystem.avo.iterator*)lhs, (boost.filesystem.avo.iterator*)rhs, default(boost.mpl.eh));
+        result = onr((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh));
 
         return result;
     }
@@ -1148,7 +1150,7 @@ internal partial class Module1 {
 
         int different;
 
-        if (!ons((boost.filesystem.awr.iterator*)lhs, (boost.filesystem.awr.iterator*)rhs, default(boost.mpl.eh))) {
+        if (!ons((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh))) {
             different = 1;
         }
         else {
@@ -1163,71 +1165,71 @@ internal partial class Module1 {
     internal static unsafe bool ong(boost.beb* lhs, boost.beb* rhs) {
         bool result;
 
-        result = ons((boost.filesystem.awr.iterator*)lhs, (boost.filesystem.awr.iterator*)rhs, default(boost.mpl.eh));
+        result = ons((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh));
 
         return result;
     }
 
-    internal static unsafe void onh(boost.filesystem.avo.iterator* f) {
-        onn((boost.filesystem.avo.iterator*)f);
+    internal static unsafe void onh(boost.filesystem.path.iterator* f) {
+        onn((boost.filesystem.path.iterator*)f);
     }
 
-    internal static unsafe void oni(boost.filesystem.awr.iterator* f) {
-        onp((boost.filesystem.awr.iterator*)f);
+    internal static unsafe void oni(boost.filesystem.wpath.iterator* f) {
+        onp((boost.filesystem.wpath.iterator*)f);
     }
 
-    internal static unsafe void onj(boost.filesystem.avo.iterator* f) {
-        ono((boost.filesystem.avo.iterator*)f);
+    internal static unsafe void onj(boost.filesystem.path.iterator* f) {
+        ono((boost.filesystem.path.iterator*)f);
     }
 
-    internal static unsafe std.at* onk(std.at* x) {
-        std.at* result = x;
+    internal static unsafe std.narrow_string* onk(std.narrow_string* x) {
+        std.narrow_string* result = x;
 
         return result;
     }
 
-    internal static unsafe void onl(boost.filesystem.awr.iterator* f) {
-        onq((boost.filesystem.awr.iterator*)f);
+    internal static unsafe void onl(boost.filesystem.wpath.iterator* f) {
+        onq((boost.filesystem.wpath.iterator*)f);
     }
 
-    internal static unsafe std.gk* onm(std.gk* x) {
-        std.gk* result = x;
+    internal static unsafe std.wide_string* onm(std.wide_string* x) {
+        std.wide_string* result = x;
 
         return result;
     }
 
-    internal static unsafe void onn(boost.filesystem.avo.iterator* a) {
-        ont((boost.filesystem.avo.iterator*)a);
+    internal static unsafe void onn(boost.filesystem.path.iterator* a) {
+        ont((boost.filesystem.path.iterator*)a);
     }
 
-    internal static unsafe void ono(boost.filesystem.avo.iterator* a) {
-        onu((boost.filesystem.avo.iterator*)a);
+    internal static unsafe void ono(boost.filesystem.path.iterator* a) {
+        onu((boost.filesystem.path.iterator*)a);
     }
 
-    internal static unsafe void onp(boost.filesystem.awr.iterator* a) {
-        onv((boost.filesystem.awr.iterator*)a);
+    internal static unsafe void onp(boost.filesystem.wpath.iterator* a) {
+        onv((boost.filesystem.wpath.iterator*)a);
     }
 
-    internal static unsafe void onq(boost.filesystem.awr.iterator* a) {
-        onw((boost.filesystem.awr.iterator*)a);
+    internal static unsafe void onq(boost.filesystem.wpath.iterator* a) {
+        onw((boost.filesystem.wpath.iterator*)a);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onr(boost.filesystem.avo.iterator* f1, boost.filesystem.avo.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = onx((boost.filesystem.avo.iterator*)f1, (boost.filesystem.avo.iterator*)f2);
-
-        return result;
-    }
-
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ons(boost.filesystem.awr.iterator* f1, boost.filesystem.awr.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = ony((boost.filesystem.awr.iterator*)f1, (boost.filesystem.awr.iterator*)f2);
+    internal static unsafe bool onr(boost.filesystem.path.iterator* f1, boost.filesystem.path.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = onx((boost.filesystem.path.iterator*)f1, (boost.filesystem.path.iterator*)f2);
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onx(boost.filesystem.avo.iterator* a, boost.filesystem.avo.iterator* rhs) {
+    internal static unsafe bool ons(boost.filesystem.wpath.iterator* f1, boost.filesystem.wpath.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = ony((boost.filesystem.wpath.iterator*)f1, (boost.filesystem.wpath.iterator*)f2);
+
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool onx(boost.filesystem.path.iterator* a, boost.filesystem.path.iterator* rhs) {
         int same;
 
         if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
@@ -1243,7 +1245,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ony(boost.filesystem.awr.iterator* a, boost.filesystem.awr.iterator* rhs) {
+    internal static unsafe bool ony(boost.filesystem.wpath.iterator* a, boost.filesystem.wpath.iterator* rhs) {
         int same;
 
         if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
@@ -1258,45 +1260,45 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.awr* onz(boost.filesystem.awr* a) {
+    internal static unsafe boost.filesystem.wpath* onz(boost.filesystem.wpath* a) {
         // The third argument is the int stored at msb, reinterpreted as unsigned, so a value of -1
         // arrives as 4294967295. The other argument comes from ooy applied to the result of ssj.
-        srt((std.gk*)a, ooy((std.gk*)a, ssj((std.gk*)a)), (uint)(*((int*)msb)));
+        wide_string_erase((std.wide_string*)a, filename_pos((std.wide_string*)a, wide_string_size((std.wide_string*)a)), (uint)(*((int*)wide_string_npos)));
 
-        boost.filesystem.awr* result = a;
-
-        return result;
-    }
-
-    internal static unsafe std.gk* ooa(boost.filesystem.awr.iterator* a) {
-        std.gk* result = (std.gk*)a;
+        boost.filesystem.wpath* result = a;
 
         return result;
     }
 
-    internal static unsafe std.gk* oob(boost.filesystem.awr.iterator* f) {
-        std.gk* result = ooa((boost.filesystem.awr.iterator*)f);
+    internal static unsafe std.wide_string* ooa(boost.filesystem.wpath.iterator* a) {
+        std.wide_string* result = (std.wide_string*)a;
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.awr.iterator* tgh(boost.beb* a) {
-        boost.filesystem.awr.iterator* result = (boost.filesystem.awr.iterator*)a;
+    internal static unsafe std.wide_string* oob(boost.filesystem.wpath.iterator* f) {
+        std.wide_string* result = ooa((boost.filesystem.wpath.iterator*)f);
 
         return result;
     }
 
-    internal static unsafe std.gk* ooc(boost.beb* a) {
-        std.gk* result = oob(tgh(a));
+    internal static unsafe boost.filesystem.wpath.iterator* tgh(boost.beb* a) {
+        boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
+
+        return result;
+    }
+
+    internal static unsafe std.wide_string* ooc(boost.beb* a) {
+        std.wide_string* result = oob(tgh(a));
 
         return result;
     }
 
     /// <summary>
-    /// Passes the iterator to spg as a std.gk and returns the same pointer.
+    /// Passes the iterator to spg as a std.wide_string and returns the same pointer.
     /// </summary>
-    internal static unsafe boost.filesystem.awr.iterator* oip(boost.filesystem.awr.iterator* a) {
-        spg((std.gk*)a);
+    internal static unsafe boost.filesystem.wpath.iterator* oip(boost.filesystem.wpath.iterator* a) {
+        wide_string_construct((std.wide_string*)a);
 
         return a;
     }

@@ -11,9 +11,8 @@
  */
 using System;
 
-using Fenvarex.Bm3.General;
+using static Module1;
 using Fenvarex.Bm3.SdkAdapter;
-using Fenvarex.Bm3.Datanode;
 
 using System.Runtime.InteropServices;
 

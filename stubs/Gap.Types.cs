@@ -1,0 +1,116 @@
+// Plain stand-in for the scene-graph engine's types: engine objects are kept in 32-bit memory by
+// the stand-in in Gap.cs, holders (references) keep the object's address at 0, and the converter
+// tags carry nothing.
+using System.Runtime.InteropServices;
+
+namespace Gap
+{
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boa { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bob { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boc { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bod { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boe { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bof { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bog { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boh { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boi { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bok { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bol { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bom { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jv { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct me { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct mu { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct qb { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wl { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wp { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ws { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ww { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wy { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct xb { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct xd { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct xf { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct xg { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct xj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct igImageRef { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct igObjectListRef { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct igStringObjRef { }
+    internal struct adk { }
+    internal struct adl { }
+    internal struct ado { }
+    internal struct adp { }
+    internal struct adq { }
+    internal struct adr { }
+    internal struct adt { }
+    internal struct adu { }
+    internal struct adv { }
+    internal struct adw { }
+    internal struct ady { }
+    internal struct adz { }
+    internal struct aea { }
+    internal struct aeb { }
+    internal struct aec { }
+    internal struct aed { }
+    internal struct afm { }
+    internal struct afo { }
+    internal struct aft { }
+    internal struct aif { }
+    internal struct ajm { }
+    internal struct amg { }
+    internal struct aoq { }
+    internal struct ape { }
+    internal struct apq { }
+    internal struct igBlendMagic3 { }
+    internal struct igBlendMagic3Attr { }
+    internal struct igBlendMagic3FieldDeceleration { }
+    internal struct igBlendMagic3FieldGravity { }
+    internal struct igBlendMagic3FieldRadialPower { }
+    internal struct igBlendMagic3Info { }
+    internal struct igBlendMagic3KeyFrameFloat { }
+    internal struct igBlendMagic3KeyFrameInt { }
+    internal struct igBlendMagic3KeyFrameVec2f { }
+    internal struct igBlendMagic3KeyFrameVec3f { }
+    internal struct igBlendMagic3KeyFrameVec3uc { }
+    internal struct igBlendMagic3ModelAttr { }
+    internal struct igBlendMagic3ParticleAttr { }
+    internal struct igBlendMagic3QuadAttr { }
+    internal struct igBlendMagic3StripeAttr { }
+    internal struct igBlendMagic3TexturePatternAnimation { }
+
+    namespace Attrs
+    {
+        internal struct igGeometryAttr { }
+        internal struct igTextureAttr { }
+    }
+
+    namespace Core
+    {
+        internal struct igFloatList { }
+        internal struct igIGBFile { }
+        internal struct igIntList { }
+        internal struct igObject { }
+        internal struct igObjectList { }
+        internal struct igStringObj { }
+    }
+
+    namespace Gfx
+    {
+        internal struct igImage { }
+    }
+
+    namespace Math
+    {
+        internal struct igVec2fList { }
+        internal struct igVec3fList { }
+        internal struct igVec3ucList { }
+    }
+
+    namespace Sg
+    {
+        internal struct igAttrSet { }
+        internal struct igGeometry { }
+        internal struct igGroup { }
+        internal struct igNode { }
+        internal struct igSceneInfo { }
+    }
+}

@@ -1,0 +1,209 @@
+// Stand-in for the boost types that the module functions work on (filesystem paths and their
+// iterators, shared counts, exceptions, function, lambda and string algorithms), declared as
+// sized structs with the 32-bit layout that the code reads by offset.
+using System.Runtime.InteropServices;
+
+internal struct boost_foreach_argument_dependent_lookup_hack { }
+
+namespace boost
+{
+    internal struct axf { }
+    internal struct axg { }
+    internal struct axh { }
+    internal struct axi { }
+    internal struct axj { }
+    internal struct axk { }
+    internal struct axl { }
+    internal struct axm { }
+    internal struct axn { }
+    /// <summary>A std::exception: vtable, text pointer and ownership flag.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bad_weak_ptr { }
+    /// <summary>boost::exception: vtable, error info, throw function, file and line.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct exception { }
+    /// <summary>Pointer and shared count pairs (shared_ptr).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bcw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdo { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdp { }
+    /// <summary>Path iterator facades: element string at 0, path pointer at 28, position at 32.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct path_iterator_facade { }
+    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct beb { }
+    /// <summary>Case-converting iterator: string iterator at 0, converter at 8.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bnc { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bqr { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqn { }
+    internal struct bpm { }
+    internal struct bpw { }
+    /// <summary>Split iterators over a wide string, laid out as boost.algorithm.bqb.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqc { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqd { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqs { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqu { }
+    /// <summary>Range of two wide string iterators.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct bqg { }
+    /// <summary>boost::function: vtable pointer at 0, function buffer at 8.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bqh { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct function_base { }
+
+    namespace algorithm
+    {
+        /// <summary>Split iterator: finder at 0, match at 32, next at 48, end at 56, end flag at 64.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqb { }
+        internal struct bql { }
+        internal enum token_compress_mode_type { }
+
+        namespace detail
+        {
+            /// <summary>Case converter: the locale pointer at 0.</summary>
+            [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bnb { }
+            internal struct bnd { }
+            /// <summary>Token finder: predicate at 0, compress mode at 4.</summary>
+            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bpz { }
+            [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bqe { }
+            /// <summary>Classifier: the type mask at 0, the locale at 4.</summary>
+            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct is_classifiedF { }
+        }
+    }
+
+    namespace detail
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct atomic_count { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct shared_count { }
+
+        namespace function
+        {
+            /// <summary>vtable: manager at 0, invoker at 4.</summary>
+            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqi { }
+            [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct function_buffer { }
+            internal struct function_obj_tag { }
+            internal enum functor_manager_operation_type { }
+            [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vtable_base { }
+        }
+    }
+
+    namespace exception_detail
+    {
+        internal struct bbw { }
+        internal struct bbx { }
+        internal struct bby { }
+        internal struct bbz { }
+        internal struct bdi { }
+        internal struct bdj { }
+        internal struct bee { }
+        internal struct bef { }
+        internal struct bgw { }
+        internal struct clone_base { }
+    }
+
+    namespace filesystem
+    {
+        /// <summary>Paths hold their string at 0; their iterators add the path pointer at 28 and the position at 32.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct path
+        {
+            [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct iterator { }
+        }
+        [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct wpath
+        {
+            [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct iterator { }
+        }
+        /// <summary>filesystem_error: a system_error, then its m_imp pointer and count at 76.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 84)] internal struct bcv
+        {
+            /// <summary>Two wide paths at 0 and 28, a narrow string at 56.</summary>
+            [StructLayout(LayoutKind.Sequential, Size = 84)] internal struct m_imp { }
+        }
+        [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct bdk { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdl { }
+        [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct bdm { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdn { }
+    }
+
+    namespace system
+    {
+        /// <summary>runtime_error text at 12, error value at 40, category at 44, what text at 48.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct system_error { }
+        internal struct error_category { }
+    }
+
+    namespace foreach_detail_
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct auto_any { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct auto_any_base { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpv { }
+        internal struct bpx { }
+    }
+
+    namespace @foreach
+    {
+        internal struct bpq { }
+        internal struct bps { }
+    }
+
+    namespace iterator_range_detail
+    {
+        internal struct range_tag { }
+    }
+
+    namespace lambda
+    {
+        internal struct azm { }
+        internal struct azn { }
+        internal struct azo { }
+        /// <summary>The lambda _1 == c: the compared character at 2.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bnq { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bov { }
+        internal struct bqw { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lambda_functor { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lambda_functor_base { }
+    }
+
+    namespace mpl
+    {
+        internal struct bpn { }
+        internal struct bpo { }
+        internal struct bpp { }
+        internal struct bpr { }
+        internal struct bpt { }
+        internal struct bpu { }
+        internal struct eh { }
+    }
+
+    namespace spirit
+    {
+        internal struct anychar_parser { }
+        internal struct ayb { }
+        internal struct ayd { }
+        internal struct aye { }
+        internal struct ayf { }
+        internal struct ayg { }
+        internal struct ayh { }
+        internal struct ayi { }
+        internal struct ayj { }
+        internal struct bam { }
+        internal struct bbv { }
+        internal struct bcx { }
+        internal struct non_nested_refactoring { }
+
+        namespace multi_pass_policies
+        {
+            [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct illegal_backtracking { }
+        }
+    }
+
+    namespace tuples
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpa { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpc { }
+        [StructLayout(LayoutKind.Sequential, Size = 2)] internal struct bqm { }
+        internal struct null_type { }
+    }
+}
+
+namespace phoenix
+{
+    internal struct bbm { }
+    internal struct bbn { }
+    internal struct bbp { }
+    internal struct bbq { }
+    internal struct bbs { }
+    internal struct bbt { }
+}

@@ -1,0 +1,134 @@
+// Stand-in for the C++ standard library types that the module functions work on: each is
+// declared as a sized struct with the 32-bit layout that the code reads by offset (a string is
+// 28 bytes, a vector 24 with its first, last and end pointers at 12, 16 and 20, a tree 32 with
+// its head node at 24 and its size at 28, a checked iterator 8 with its container at 0).
+using System.Runtime.InteropServices;
+
+namespace std
+{
+    /// <summary>basic_string of wchar_t: buffer pointer at 0, size at 4, capacity at 8.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct wide_string { }
+    /// <summary>basic_string of char, laid out like wide_string.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct narrow_string { }
+    /// <summary>Checked string iterators: container at 0 (-4 means none), character pointer at 4.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_iterator { }
+    /// <summary>list of wide strings: head node at 24, size at 28.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_list
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
+    }
+    /// <summary>List node: next at 0, previous at 4, the string at 8.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct wide_string_list_node { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_list_val { }
+
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Aux_cont { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Container_base_aux { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Container_proxy { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base_aux { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base_secure { }
+    internal struct _Different_checked_iterator_base_type_tag { }
+    internal struct _Nonscalar_ptr_iterator_tag { }
+    internal struct _Range_checked_iterator_tag { }
+    internal struct _Scalar_ptr_iterator_tag { }
+    internal struct _Swap_move_tag { }
+    internal struct _Unchanged_checked_iterator_base_type_tag { }
+    internal struct forward_iterator_tag { }
+    internal struct random_access_iterator_tag { }
+
+    /// <summary>vector of bytes and its checked iterator.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct adf { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dd { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bat { }
+    internal struct bau { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bax { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bay { }
+
+    /// <summary>vector of wide strings and its checked iterators.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bny { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bne { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqa { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bqj { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bqk { }
+    internal struct boo { }
+    internal struct foreach_container { }
+
+    /// <summary>Tree of wide strings with a value (node: links at 0, 4, 8, value at 12, flags at 44 and 45).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gr
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zh { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct xt { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zi { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zj { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zk
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct _Node { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zl { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zm { }
+    internal struct zn { }
+    internal struct zp { }
+    internal struct zq { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zr { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zs { }
+    internal struct zt { }
+
+    /// <summary>Tree of wide strings (node: links at 0, 4, 8, the string at 12, flags at 40 and 41).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bna
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpb
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct _Node { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bon { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bou { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct boz { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpd { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpe { }
+    internal struct bpf { }
+    internal struct bpg { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bph { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpi { }
+
+    /// <summary>Tree of memory streams (node: links at 0, 4, 8, the stream at 12, flags at 40 and 41).</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fn
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
+        [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ft
+    {
+        [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct _Node { }
+    }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct gi { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gf { }
+    internal struct fo { }
+    internal struct fv { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpk { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpl { }
+
+    internal struct gh { }
+    internal struct ayd { }
+    internal struct bbd { }
+    internal struct beg { }
+    internal struct bek { }
+    internal struct beo { }
+    internal struct bes { }
+    internal struct bew { }
+    internal struct bfa { }
+    internal struct bfe { }
+    internal struct bfi { }
+    internal struct bfm { }
+    /// <summary>Owning buffers: the pointer at 0.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bll { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct blm { }
+    /// <summary>locale: a pointer to its implementation.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct locale { }
+}
