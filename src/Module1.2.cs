@@ -592,7 +592,7 @@ internal partial class Module1
 
     internal static unsafe void oxw(std.bna* a)
     {
-        *(int*)((nint)a + 24) = oyb(a);
+        *(int*)((nint)a + 24) = (int)oyb(a);
         *own((std.bpb._Node*)*(int*)((nint)a + 24)) = 1;
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)owu(a) = *(int*)((nint)a + 24);
@@ -828,18 +828,18 @@ internal partial class Module1
 
     internal static unsafe std.ft._Node* oze(std.fn* a, ml.memory_stream* _Keyval) 
     {
-        std.ft._Node* b = *(int*)mwn(a);
+        std.ft._Node* b = (std.ft._Node*)*(int*)mwn(a);
         std.ft._Node* c = (std.ft._Node*)*(int*)((nint)a + 24);
         while (*mwi(b) == 0)
         {
             if (oxq((std.fo*)((nint)a + 8), oxn(b), _Keyval))
             {
-                b = *(int*)mwa(b);
+                b = (std.ft._Node*)*(int*)mwa(b);
             }
             else
             {
                 c = b;
-                b = *(int*)mvy(b);
+                b = (std.ft._Node*)*(int*)mvy(b);
             }
         }
         std.ft._Node* e = c;
@@ -970,7 +970,7 @@ internal partial class Module1
 
     internal static unsafe std.fn.const_iterator* mxe(std.fn.const_iterator* a)
     {
-        mxg((std.gf*)a);
+        mxz((std._Iterator_base_aux*)a);
         *(int*)((nint)a + 4) = 0;
 
         return a;
@@ -1000,7 +1000,7 @@ internal partial class Module1
         {
             if (pwo(a) < _Capacity)
             {
-                pwm();
+                oyl();
             }
             else
             {

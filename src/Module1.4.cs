@@ -130,16 +130,16 @@ internal static partial class Module1
             else if (Size(_Right) <= Size(target))
             {
                 std.wide_string* newLast = plv(
-                    *(int*)((IntPtr)(void*)_Right + 12),
-                    *(int*)((IntPtr)(void*)_Right + 16),
-                    *(int*)((IntPtr)(void*)target + 12));
+                    (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12),
+                    (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 16),
+                    (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
                 oyk(target, newLast, (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
                 *(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)target + 12) + ((int)Size(_Right) * (4 + 4 + 4 + 4 + 4 + 4 + 4));
             }
             else if (Size(_Right) <= Capacity(target))
             {
                 middle = (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 12) + ((int)(Size(target) * (4 + 4 + 4 + 4 + 4 + 4 + 4))));
-                plv(*(int*)((IntPtr)(void*)_Right + 12), middle, *(int*)((IntPtr)(void*)target + 12));
+                plv((std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12), middle, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
                 *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, middle, (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.wide_string*)(*(int*)((IntPtr)(void*)target + 16)));
             }
             else
@@ -230,7 +230,7 @@ internal static partial class Module1
     {
         if (*(int*)function != 0)
         {
-            pjg(*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
+            pjg((boost.detail.function.bqi*)*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
             *(int*)function = 0;
         }
     }
@@ -1007,7 +1007,7 @@ internal static partial class Module1
             {
                 _invalid_parameter_noinfo();
             }
-            if (!((uint)(*(int*)((IntPtr)(void*)iterator + 4)) > (uint)ssk(*(int*)iterator)))
+            if (!((uint)(*(int*)((IntPtr)(void*)iterator + 4)) > (uint)wide_string_c_str((std.wide_string*)*(int*)iterator)))
             {
                 _invalid_parameter_noinfo();
             }

@@ -210,12 +210,12 @@ internal partial class Module1
 
     internal static unsafe void pqn(std.boo* allocator, std.wide_string* pointer, std.wide_string* value)
     {
-        psf(pointer, value);
+        srs(pointer, value);
     }
 
     internal static unsafe char pqo(boost.bnc* functor)
     {
-        char result = pqq((boost.algorithm.detail.bnb*)((nint)functor + 8), (char)(*(ushort*)opa(pqr((boost.bqn*)functor))));
+        char result = pqq((boost.algorithm.detail.bnb*)((nint)functor + 8), (char)(*(ushort*)wide_string_const_iterator_dereference(pqr((boost.bqn*)functor))));
         return result;
     }
 
@@ -244,8 +244,8 @@ internal partial class Module1
 
     internal static unsafe boost.bqg* pqt(boost.bqg* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
     {
-        psq((std.wide_string_iterator*)range, source);
-        psr((std.wide_string_iterator*)((nint)range + 8), source);
+        pjo((std.wide_string_iterator*)range, source);
+        pjq((std.wide_string_iterator*)((nint)range + 8), source);
         return range;
     }
 

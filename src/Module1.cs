@@ -285,7 +285,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.bby* a) {
-        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.bbz*)((nint)a - 20));
+        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bbx*)((nint)a - 20));
 
         return result;
     }
@@ -521,7 +521,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void oju(std.zl* a) {
-        ojx((std.zm*)a);
+        ojn((std.gr*)a);
     }
 
     internal static unsafe std.zt* ojy(std.zt* a) {
@@ -973,11 +973,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Builds a managed string by passing olx the two values that son and sqd take from the std.narrow_string.
+    /// Builds a managed string by passing olx the C string and the size of the std.narrow_string.
     /// omb forwards to this.
     /// </summary>
     internal static unsafe string oly(std.narrow_string* _from_obj) {
-        string result = olx(son((std.narrow_string*)_from_obj), sqd((std.narrow_string*)_from_obj));
+        string result = olx(narrow_string_c_str(_from_obj), narrow_string_size(_from_obj));
 
         return result;
     }

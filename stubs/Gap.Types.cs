@@ -1,6 +1,6 @@
 // Plain stand-in for the scene-graph engine's types: engine objects are kept in 32-bit memory by
-// the stand-in in Gap.cs, holders (references) keep the object's address at 0, and the converter
-// tags carry nothing.
+// the stand-in in Gap.cs (layouts there; a type's meta is an igMetaObject), holders (references)
+// keep the object's address at 0, and the converter tags carry nothing.
 using System.Runtime.InteropServices;
 
 namespace Gap
@@ -88,6 +88,7 @@ namespace Gap
         internal struct igFloatList { }
         internal struct igIGBFile { }
         internal struct igIntList { }
+        internal struct igMetaObject { }
         internal struct igObject { }
         internal struct igObjectList { }
         internal struct igStringObj { }

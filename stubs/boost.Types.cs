@@ -49,7 +49,7 @@ namespace boost
         /// <summary>Split iterator: finder at 0, match at 32, next at 48, end at 56, end flag at 64.</summary>
         [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqb { }
         internal struct bql { }
-        internal enum token_compress_mode_type { }
+        internal enum token_compress_mode_type { token_compress_on, token_compress_off }
 
         namespace detail
         {
@@ -67,7 +67,13 @@ namespace boost
     namespace detail
     {
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct atomic_count { }
+        /// <summary>A pointer to its sp_counted_base (null when empty).</summary>
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct shared_count { }
+        /// <summary>
+        /// The counted object of a shared count: use count at 0, weak count at 4, the owned pointer at
+        /// 8 and its deleter at 12 (a function pointer taking the owned pointer; null: delete).
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct sp_counted_base { }
 
         namespace function
         {
@@ -75,7 +81,7 @@ namespace boost
             [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqi { }
             [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct function_buffer { }
             internal struct function_obj_tag { }
-            internal enum functor_manager_operation_type { }
+            internal enum functor_manager_operation_type { clone_functor_tag, destroy_functor_tag }
             [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vtable_base { }
         }
     }
@@ -121,7 +127,8 @@ namespace boost
     {
         /// <summary>runtime_error text at 12, error value at 40, category at 44, what text at 48.</summary>
         [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct system_error { }
-        internal struct error_category { }
+        /// <summary>Which category it is at 0: 0 the generic (errno) one, 1 the system one.</summary>
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct error_category { }
     }
 
     namespace foreach_detail_
@@ -206,4 +213,13 @@ namespace phoenix
     internal struct bbq { }
     internal struct bbs { }
     internal struct bbt { }
+}
+
+namespace std
+{
+    /// <summary>
+    /// The ctype facet of wide characters that a locale gives (use_facet); it holds nothing, the
+    /// classification and case mapping are the classic ones.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ctype { }
 }

@@ -25,7 +25,8 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Aux_cont { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Container_base_aux { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Container_proxy { }
+    /// <summary>The aux object a container owns (the same object as _Aux_cont): its container's address at 0.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Container_proxy { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base_aux { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Iterator_base_secure { }
     internal struct _Different_checked_iterator_base_type_tag { }

@@ -1081,7 +1081,7 @@ namespace Fenvarex.Bm3.Converter
         /// </summary>
         internal unsafe static boost.lambda.lambda_functor* lambda_functor_assign(boost.lambda.lambda_functor* a, boost.lambda.lambda_functor* l)
         {
-            lambda_functor_base_assign((boost.lambda.lambda_functor_base*)a, (boost.lambda.lambda_functor_base*)l);
+            ovy((boost.lambda.bov*)a, (boost.lambda.bov*)l);
             return a;
         }
 

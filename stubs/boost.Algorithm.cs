@@ -1,0 +1,232 @@
+// Stand-in for the boost string algorithm parts over wide strings: the split iterator and its token
+// finder, the `_1 == c` lambda it finds with (4 bytes: the placeholder at 0, the character at 2)
+// and its tuple, iterator ranges (begin at 0, end at 8), and, for the classification and case
+// mapping, the std::locale (a pointer to its ctype facet; null stands for the classic locale) and
+// its wide ctype facet. A split iterator holds its finder function at 0, its match range at 32,
+// the next position at 48, the end at 56 and its end flag at 64.
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    private static unsafe std.ctype* classic_ctype_facet;
+
+    /// <summary>Copy-constructs the `_1 == c` lambda.</summary>
+    internal static unsafe boost.lambda.bnq* ote(boost.lambda.bnq* a, boost.lambda.bnq* other)
+    {
+        *(ushort*)((nint)a + 2) = *(ushort*)((nint)other + 2);
+        return a;
+    }
+
+    /// <summary>Assigns the lambda's tuple (placeholder, character): only the character holds a value.</summary>
+    internal static unsafe boost.tuples.bpc* owc(boost.tuples.bpc* a, boost.tuples.bpc* b)
+    {
+        *(ushort*)((nint)a + 2) = *(ushort*)((nint)b + 2);
+        return a;
+    }
+
+    /// <summary>Calls the `_1 == c` lambda on the character at first.</summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool pqk(boost.lambda.bnq* predicate, char* first)
+    {
+        return pse((boost.lambda.bov*)predicate, first, null, null, null);
+    }
+
+    /// <summary>
+    /// The token finder: the range of the first character in [a0, a1) that the predicate accepts,
+    /// stretched over the accepted characters after it when compression is on; (a1, a1) when none.
+    /// </summary>
+    internal static unsafe boost.bqg* pok(boost.algorithm.detail.bpz* finder, boost.bqg* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    {
+        boost.lambda.bnq* predicate = (boost.lambda.bnq*)finder;
+        char* last = *(char**)((nint)(&a1) + 4);
+        char* found = psc(*(char**)((nint)(&a0) + 4), last, predicate);
+        if (found == last)
+        {
+            pmt(result, a1, a1);
+            return result;
+        }
+
+        char* after = found;
+        if ((boost.algorithm.token_compress_mode_type)(*(int*)((nint)finder + 4)) == boost.algorithm.token_compress_mode_type.token_compress_on)
+        {
+            while (after != last && pqk(predicate, after))
+            {
+                after++;
+            }
+        }
+        else
+        {
+            after++;
+        }
+
+        std.wide_string_iterator begin = a0;
+        std.wide_string_iterator end = a0;
+        psh(&begin, found);
+        psh(&end, after);
+        pmt(result, begin, end);
+        return result;
+    }
+
+    /// <summary>Makes the range (Begin, End).</summary>
+    internal static unsafe boost.bqg* pmt(boost.bqg* range, std.wide_string_iterator Begin, std.wide_string_iterator End)
+    {
+        *(std.wide_string_iterator*)range = Begin;
+        *(std.wide_string_iterator*)((nint)range + 8) = End;
+        return range;
+    }
+
+    /// <summary>The range's begin, into iterator.</summary>
+    internal static unsafe std.wide_string_iterator* pmd(boost.bqg* range, std.wide_string_iterator* iterator)
+    {
+        *iterator = *(std.wide_string_iterator*)range;
+        return iterator;
+    }
+
+    /// <summary>The range's end, into iterator.</summary>
+    internal static unsafe std.wide_string_iterator* pmc(boost.bqg* range, std.wide_string_iterator* iterator)
+    {
+        *iterator = *(std.wide_string_iterator*)((nint)range + 8);
+        return iterator;
+    }
+
+    /// <summary>Makes the range over the whole string r.</summary>
+    internal static unsafe boost.bqg* pow(boost.bqg* range, std.wide_string* r)
+    {
+        return pqt(range, r, default(boost.iterator_range_detail.range_tag));
+    }
+
+    /// <summary>Range equality: the same number of characters, and the same characters.</summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool pvg(boost.bqg* left, boost.bqg* right)
+    {
+        char* leftBegin = *(char**)((nint)left + 4);
+        char* leftEnd = *(char**)((nint)left + 12);
+        char* rightBegin = *(char**)((nint)right + 4);
+        char* rightEnd = *(char**)((nint)right + 12);
+        if (leftEnd - leftBegin != rightEnd - rightBegin)
+        {
+            return false;
+        }
+        return pvn(leftBegin, leftEnd, rightBegin, default(std.forward_iterator_tag), default(std._Range_checked_iterator_tag));
+    }
+
+    /// <summary>Copy-constructs a split iterator: its finder function, match, next, end and end flag.</summary>
+    internal static unsafe boost.algorithm.bqb* pin(boost.algorithm.bqb* a, boost.algorithm.bqb* other)
+    {
+        Construct((boost.algorithm.detail.bqe*)a, (boost.algorithm.detail.bqe*)other);
+        Buffer.MemoryCopy((byte*)other + 32, (byte*)a + 32, 33, 33);
+        return a;
+    }
+
+    /// <summary>
+    /// Steps a split iterator: the next match is the text from next up to the next token, and next
+    /// moves past that token; with no token left the match runs to the end, and once a match has
+    /// ended at the end the iterator is at its end.
+    /// </summary>
+    internal static unsafe void plz(boost.algorithm.bqb* a)
+    {
+        std.wide_string_iterator* next = (std.wide_string_iterator*)((nint)a + 48);
+        std.wide_string_iterator* end = (std.wide_string_iterator*)((nint)a + 56);
+        boost.bqg* match = (boost.bqg*)((nint)a + 32);
+
+        boost.bqg found;
+        Find((boost.algorithm.detail.bqe*)a, &found, *next, *end);
+
+        std.wide_string_const_iterator* foundBegin = (std.wide_string_const_iterator*)&found;
+        std.wide_string_const_iterator* foundEnd = (std.wide_string_const_iterator*)((nint)(&found) + 8);
+        if (pwa(foundBegin, (std.wide_string_const_iterator*)end) && pwa(foundEnd, (std.wide_string_const_iterator*)end))
+        {
+            if (pwa((std.wide_string_const_iterator*)((nint)match + 8), (std.wide_string_const_iterator*)end))
+            {
+                *(byte*)((nint)a + 64) = 1;
+            }
+        }
+
+        pmt(match, *next, *(std.wide_string_iterator*)foundBegin);
+        *next = *(std.wide_string_iterator*)foundEnd;
+    }
+
+    /// <summary>The locale's ctype facet (use_facet).</summary>
+    internal static unsafe std.ctype* pvs(std.locale* locale)
+    {
+        std.ctype* facet = *(std.ctype**)locale;
+        if (facet != null)
+        {
+            return facet;
+        }
+        if (classic_ctype_facet == null)
+        {
+            classic_ctype_facet = (std.ctype*)Marshal.AllocHGlobal(4);
+            *(int*)classic_ctype_facet = 0;
+        }
+        return classic_ctype_facet;
+    }
+
+    /// <summary>
+    /// ctype::is: whether ch has any of the classes in mask. The mask bits: upper 0x1, lower 0x2,
+    /// digit 0x4, space 0x8, punct 0x10, cntrl 0x20, blank 0x40, xdigit 0x80, and 0x100 for every
+    /// letter, so alpha is 0x103, alnum 0x107 and graph 0x117.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool tby(std.ctype* facet, short mask, char ch)
+    {
+        int classes = 0;
+        if (char.IsUpper(ch))
+        {
+            classes |= 0x1;
+        }
+        if (char.IsLower(ch))
+        {
+            classes |= 0x2;
+        }
+        if (ch >= '0' && ch <= '9')
+        {
+            classes |= 0x4;
+        }
+        if (char.IsWhiteSpace(ch))
+        {
+            classes |= 0x8;
+        }
+        if (char.IsPunctuation(ch) || char.IsSymbol(ch))
+        {
+            classes |= 0x10;
+        }
+        if (char.IsControl(ch))
+        {
+            classes |= 0x20;
+        }
+        if (ch == ' ' || ch == '\t')
+        {
+            classes |= 0x40;
+        }
+        if (Uri.IsHexDigit(ch))
+        {
+            classes |= 0x80;
+        }
+        if (char.IsLetter(ch))
+        {
+            classes |= 0x100;
+        }
+        return (classes & mask) != 0;
+    }
+
+    /// <summary>ctype::tolower.</summary>
+    internal static unsafe char tbs(std.ctype* facet, char ch)
+    {
+        return char.ToLowerInvariant(ch);
+    }
+
+    /// <summary>Copy-constructs or assigns a locale: both then name the same facet.</summary>
+    internal static unsafe std.locale* spi(std.locale* a, std.locale* other)
+    {
+        *(std.ctype**)a = *(std.ctype**)other;
+        return a;
+    }
+
+    /// <summary>Destroys a locale (it owns nothing).</summary>
+    internal static unsafe void sph(std.locale* a)
+    {
+        *(std.ctype**)a = null;
+    }
+}

@@ -1,0 +1,81 @@
+// Stand-in for boost::function as the string algorithms use it (the finder of a split iterator).
+// A function object holds its vtable pointer at 0 (null: empty) and its function buffer at 8; the
+// vtable holds the manager at 0 (clone into, or destroy, a buffer) and the invoker at 4. For the
+// token finder stored in the buffer, ptp stores fyd (the manager) and fye (the invoker, pup).
+using FunctionBuffer = boost.detail.function.function_buffer;
+using ManagerOperation = boost.detail.function.functor_manager_operation_type;
+
+internal partial class Module1
+{
+    /// <summary>The token finder's manager, as a function pointer.</summary>
+    internal static unsafe void* fyd => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
+
+    /// <summary>The token finder's invoker (pup), as a function pointer.</summary>
+    internal static unsafe void* fye => (void*)(delegate*<boost.bqg*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.bqg*>)&pup;
+
+    private static unsafe void token_finder_manage(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
+    {
+        pus(in_buffer, out_buffer, op, default(boost.mpl.eh));
+    }
+
+    /// <summary>Constructs an empty function.</summary>
+    internal static unsafe void nur(boost.function_base* a)
+    {
+        *(int*)a = 0;
+        *(int*)((nint)a + 8) = 0;
+    }
+
+    /// <summary>Whether the function is empty (has no vtable).</summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool nuj(boost.function_base* a)
+    {
+        return *(int*)a == 0;
+    }
+
+    /// <summary>Copies f into the empty function a: the same vtable, the functor cloned by f's manager.</summary>
+    internal static unsafe void pjf(boost.bqh* a, boost.bqh* f)
+    {
+        if (!nuj((boost.function_base*)f))
+        {
+            *(int*)a = *(int*)f;
+            function_manager(*(boost.detail.function.bqi**)f)(
+                (FunctionBuffer*)((nint)f + 8), (FunctionBuffer*)((nint)a + 8), ManagerOperation.clone_functor_tag);
+        }
+    }
+
+    /// <summary>Destroys the functor in the buffer through the vtable's manager.</summary>
+    internal static unsafe void pjg(boost.detail.function.bqi* vtable, FunctionBuffer* functor)
+    {
+        var manager = function_manager(vtable);
+        if (manager != null)
+        {
+            manager(functor, functor, ManagerOperation.destroy_functor_tag);
+        }
+    }
+
+    private static unsafe delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void> function_manager(boost.detail.function.bqi* vtable)
+    {
+        return (delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)*(void**)vtable;
+    }
+
+    /// <summary>Calls the function through the vtable's invoker; the found range goes to result.</summary>
+    internal static unsafe boost.bqg* pol(boost.bqh* a, boost.bqg* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    {
+        var invoker = (delegate*<boost.bqg*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.bqg*>)
+            *(void**)(*(byte**)a + 4);
+        return invoker(result, (FunctionBuffer*)((nint)a + 8), a0, a1);
+    }
+
+    /// <summary>
+    /// The token finder's manager for a functor kept in the buffer: clone copy-constructs it into
+    /// out_buffer; destroy has nothing to free.
+    /// </summary>
+    internal static unsafe void put(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
+    {
+        if (op == ManagerOperation.clone_functor_tag)
+        {
+            Construct((boost.algorithm.detail.bpz*)out_buffer, (boost.lambda.bnq*)in_buffer,
+                (boost.algorithm.token_compress_mode_type)(*(int*)((nint)in_buffer + 4)));
+        }
+    }
+}

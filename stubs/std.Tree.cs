@@ -1,0 +1,196 @@
+// Stand-in for the C++ standard library's red-black tree (the map and set of wide strings and the
+// set of memory streams): head and node allocation, destruction, and the node accessors and
+// iterators of the memory-stream tree std.fn. A tree keeps its head node at 24 and its size at 28.
+// A node links left at 0, parent at 4 and right at 8; its value starts at 12. The head links to
+// the leftmost node, the root and the rightmost node, and is the only node with the nil flag set.
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    // std.gr: value std.zh (a wide string and 4 bytes), colour at 44, nil flag at 45.
+
+    internal static unsafe std.zk._Node* oln(uint _Count, int unused)
+    {
+        std.zk._Node* a = (std.zk._Node*)container_allocate(_Count, 48u);
+
+        return a;
+    }
+
+    /// <summary>Makes the head node: linked to itself, black, nil flag set, no value.</summary>
+    internal static unsafe std.zk._Node* okx(std.gr* a)
+    {
+        std.zk._Node* b = olf((std.zp*)((nint)a + 12), 1u);
+        *okc(b) = b;
+        *okd(b) = b;
+        *oke(b) = b;
+        *okq(b) = 1;
+        *okb(b) = 1;
+
+        return b;
+    }
+
+    /// <summary>Destroys the tree: erases every node, then frees the head.</summary>
+    internal static unsafe void ojn(std.gr* a)
+    {
+        olb(a, *okv(a));
+        okk((std.zp*)((nint)a + 12), *(std.zk._Node**)((nint)a + 24), 1u);
+        *(std.zk._Node**)((nint)a + 24) = null;
+        *(uint*)((nint)a + 28) = 0;
+    }
+
+    // std.bna: value a wide string, colour at 40, nil flag at 41.
+
+    internal static unsafe std.bpb._Node* pfp(uint _Count, int unused)
+    {
+        std.bpb._Node* a = (std.bpb._Node*)container_allocate(_Count, 44u);
+
+        return a;
+    }
+
+    internal static unsafe std.bpb._Node* oyb(std.bna* a)
+    {
+        std.bpb._Node* b = ozk((std.bpf*)((nint)a + 12), 1u);
+        *owp(b) = b;
+        *oxs(b) = b;
+        *owq(b) = b;
+        *oxr(b) = 1;
+        *own(b) = 1;
+
+        return b;
+    }
+
+    internal static unsafe void owy(std.bpe* a)
+    {
+        std.bna* tree = (std.bna*)a;
+        ozz(tree, *owv(tree));
+        oye((std.bpf*)((nint)a + 12), *(std.bpb._Node**)((nint)a + 24), 1u);
+        *(std.bpb._Node**)((nint)a + 24) = null;
+        *(uint*)((nint)a + 28) = 0;
+    }
+
+    // std.fn: value an ml.memory_stream (28 bytes, its byte vector at 4), colour at 40, nil flag at 41.
+
+    internal static unsafe std.ft._Node** mvy(std.ft._Node* _Pnode)
+    {
+        std.ft._Node** a = (std.ft._Node**)_Pnode;
+
+        return a;
+    }
+
+    internal static unsafe std.ft._Node** mvz(std.ft._Node* _Pnode)
+    {
+        std.ft._Node** a = (std.ft._Node**)((nint)_Pnode + 4);
+
+        return a;
+    }
+
+    internal static unsafe std.ft._Node** mwa(std.ft._Node* _Pnode)
+    {
+        std.ft._Node** a = (std.ft._Node**)((nint)_Pnode + 8);
+
+        return a;
+    }
+
+    internal static unsafe sbyte* mwi(std.ft._Node* _Pnode)
+    {
+        sbyte* a = (sbyte*)((nint)_Pnode + 41);
+
+        return a;
+    }
+
+    /// <summary>The root slot: the head's parent link.</summary>
+    internal static unsafe std.ft._Node** mwn(std.fn* a)
+    {
+        std.ft._Node** b = mvz(*(std.ft._Node**)((nint)a + 24));
+
+        return b;
+    }
+
+    /// <summary>Follows right links to the largest node under _Pnode.</summary>
+    internal static unsafe std.ft._Node* mwx(std.ft._Node* _Pnode)
+    {
+        while (*mwi(*mwa(_Pnode)) == 0)
+        {
+            _Pnode = *mwa(_Pnode);
+        }
+        std.ft._Node* a = _Pnode;
+
+        return a;
+    }
+
+    internal static unsafe std.fn.iterator* mwq(std.fn.iterator* a, std.ft._Node* _Pnode, std.fn* _Plist)
+    {
+        mxz((std._Iterator_base_aux*)a);
+        *(std.ft._Node**)((nint)a + 4) = _Pnode;
+        if (_Plist == null)
+        {
+            _invalid_parameter_noinfo();
+        }
+        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+
+        return a;
+    }
+
+    /// <summary>
+    /// Steps to the next node in order: the smallest node of the right subtree, or else the first
+    /// ancestor reached from its left side (the head after the largest node). On the head it calls
+    /// _invalid_parameter_noinfo.
+    /// </summary>
+    internal static unsafe void pah(std.fn.const_iterator* a)
+    {
+        std.ft._Node** node = (std.ft._Node**)((nint)a + 4);
+        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
+        {
+            _invalid_parameter_noinfo();
+        }
+
+        if (*mwi(*node) != 0)
+        {
+            _invalid_parameter_noinfo();
+        }
+        else if (*mwi(*mwa(*node)) == 0)
+        {
+            std.ft._Node* b = *mwa(*node);
+            while (*mwi(*mvy(b)) == 0)
+            {
+                b = *mvy(b);
+            }
+            *node = b;
+        }
+        else
+        {
+            std.ft._Node* b;
+            while (true)
+            {
+                b = *mvz(*node);
+                if (*mwi(b) != 0 || *node != *mwa(b))
+                {
+                    break;
+                }
+                *node = b;
+            }
+            *node = b;
+        }
+    }
+
+    /// <summary>Destroys the tree: tidies each stream's bytes, frees every node, then the head.</summary>
+    internal static unsafe void ozv(std.bpl* a)
+    {
+        static void erase(std.ft._Node* _Rootnode)
+        {
+            while (*mwi(_Rootnode) == 0)
+            {
+                erase(*mwa(_Rootnode));
+                std.ft._Node* b = *mvy(_Rootnode);
+                ozt((std.adf*)((nint)_Rootnode + 12 + 4));
+                delete(_Rootnode);
+                _Rootnode = b;
+            }
+        }
+
+        erase(*mwn((std.fn*)a));
+        delete(*(std.ft._Node**)((nint)a + 24));
+        *(std.ft._Node**)((nint)a + 24) = null;
+        *(uint*)((nint)a + 28) = 0;
+    }
+}

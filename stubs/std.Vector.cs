@@ -1,0 +1,83 @@
+// Stand-in for the C++ standard library's vector (of wide strings and of bytes) and the
+// uninitialised-memory algorithms it uses. A vector is 24 bytes: its first, last and end pointers
+// at 12, 16 and 20. A wide-string element is 28 bytes.
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    internal static unsafe std.wide_string* pfj(uint _Count, int unused)
+    {
+        std.wide_string* a = (std.wide_string*)container_allocate(_Count, 28u);
+
+        return a;
+    }
+
+    internal static unsafe byte* pwk(uint _Count, byte* unused)
+    {
+        byte* a = (byte*)container_allocate(_Count, 1u);
+
+        return a;
+    }
+
+    /// <summary>The vector's length error: more elements asked for than it can ever hold.</summary>
+    internal static void oyl()
+    {
+        throw new InvalidOperationException("vector<T> too long");
+    }
+
+    /// <summary>Assigns [_First, _Last) over the live strings from _Dest on; returns the end written.</summary>
+    internal static unsafe std.wide_string* plv(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest)
+    {
+        for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
+        {
+            spg(_Dest, _First);
+            _Dest = (std.wide_string*)((nint)_Dest + 28);
+        }
+        std.wide_string* a = _Dest;
+
+        return a;
+    }
+
+    /// <summary>Destroys every element and keeps the storage.</summary>
+    internal static unsafe void pja(std.bny* a)
+    {
+        oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
+        *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
+    }
+
+    /// <summary>Copy-constructs the range of two checked iterators into raw memory at _Dest.</summary>
+    internal static unsafe std.wide_string* pof(std.bne _First, std.bne _Last, std.wide_string* _Dest, std.boo* _Al)
+    {
+        std.wide_string* a = pqh(pqe(&_First), pqe(&_Last), _Dest, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+
+        return a;
+    }
+
+    /// <summary>Copy-constructs _Count copies of _Val into raw memory at _First.</summary>
+    internal static unsafe void ptg(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.boo* _Al)
+    {
+        for (; _Count > 0u; _Count--)
+        {
+            srs(_First, _Val);
+            _First = (std.wide_string*)((nint)_First + 28);
+        }
+    }
+
+    /// <summary>Copies the bytes between two checked iterators to _Dest; returns the end written.</summary>
+    internal static unsafe byte* pie(std.dd _First, std.dd _Last, byte* _Dest, std.bau* _Al)
+    {
+        byte* a = CopyBytes(pws(&_First), pws(&_Last), _Dest, _Al, default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+
+        return a;
+    }
+
+    /// <summary>Byte vector less-than: lexicographic over the two vectors' bytes.</summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool pwz(std.adf* _Left, std.adf* _Right)
+    {
+        bool a = pwp(*(byte**)((nint)_Left + 12), *(byte**)((nint)_Left + 16), *(byte**)((nint)_Right + 12), *(byte**)((nint)_Right + 16));
+
+        return a;
+    }
+}
