@@ -1,0 +1,113 @@
+using System;
+using Xunit;
+using static Module1;
+using static Fenvarex.Bm3.Converter.Module1;
+using Gap.Sg;
+using Gap.Core;
+
+public unsafe class SceneGraphTests
+{
+    static igGroup* Group(params void*[] children)
+    {
+        var g = object_create<igGroup>();
+        foreach (var c in children) group_append_child(g, (igNode*)c);
+        return g;
+    }
+
+    static igGeometry* Geometry(params void*[] attrs)
+    {
+        var g = object_create<igGeometry>();
+        foreach (var a in attrs) attr_set_append_attr((igAttrSet*)g, (igObject*)a);
+        return g;
+    }
+
+    static int Count(void* obj) => ((int*)obj)[1];
+
+    [Fact]
+    public void GetGeometryAttrFindsFirstAttributeDepthFirst()
+    {
+        var a = object_create<Gap.Attrs.igGeometryAttr>();
+        var b = object_create<Gap.Attrs.igGeometryAttr>();
+        Assert.True(getGeometryAttr((igNode*)Group(Group(), Geometry(a, b))) == a);
+        Assert.True(getGeometryAttr((igNode*)Group(Group(), Group())) == null);
+    }
+
+    [Fact]
+    public void GetGeometryAttrSkipsEmptyAnswersButNotIntoGeometry()
+    {
+        var a = object_create<Gap.Attrs.igGeometryAttr>();
+        var c = object_create<Gap.Attrs.igGeometryAttr>();
+        var leaf = object_create<igNode>();
+        Assert.True(getGeometryAttr((igNode*)Group(leaf, Geometry(), Group(Geometry(a)))) == a);
+        var empty = Geometry();
+        group_append_child((igGroup*)empty, (igNode*)Geometry(c));
+        Assert.True(getGeometryAttr((igNode*)empty) == null);
+        Assert.True(getGeometryAttr(leaf) == null);
+    }
+
+    [Fact]
+    public void HolderFromRawPointerAddsAndReleasesOneReference()
+    {
+        var info = object_create<igSceneInfo>();
+        var holder = ouv(Native.New<Gap.bob>(), info);
+        Assert.True(ouw(holder) == info);
+        Assert.Equal(2, Count(info));
+        ouu(holder);
+        Assert.Equal(1, Count(info));
+    }
+
+    [Fact]
+    public void HolderAssignMovesTheReference()
+    {
+        var x = object_create<Gap.Attrs.igTextureAttr>();
+        var holder = otq(Native.New<Gap.mu>(), x);
+        var leaf = object_create<igNode>();
+        // a group releases its child when freed, so the child's count shows a wrongful free
+        var y = (Gap.Attrs.igTextureAttr*)Group(leaf);
+        otq(holder, y);
+        Assert.Equal(1, Count(x));
+        object_release((igObject*)y);
+        otq(holder, y);
+        Assert.True(otr(holder) == y);
+        Assert.Equal(2, Count(leaf));
+    }
+
+    [Fact]
+    public void InitConvertersStoreNewObjectOfGetterType()
+    {
+        var cases = new (Func<IntPtr> made, IntPtr meta)[]
+        {
+            (() => (IntPtr)otx(InitWlConverter(Native.New<Gap.wl>(), null)), (IntPtr)object_meta<igFloatList>()),
+            (() => (IntPtr)oud(InitWsConverter(Native.New<Gap.ws>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
+            (() => (IntPtr)otr(InitMuConverter(Native.New<Gap.mu>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
+            (() => (IntPtr)oun(InitXdConverter(Native.New<Gap.xd>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
+            (() => (IntPtr)ovp(InitBokConverter(Native.New<Gap.bok>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
+            (() => (IntPtr)ovv(InitBomConverter(Native.New<Gap.bom>(), null)), (IntPtr)object_meta<igIGBFile>()),
+            (() => (IntPtr)image_ref_get((Gap.igImageRef*)InitJvConverter(Native.New<Gap.jv>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
+        };
+        foreach (var (made, meta) in cases)
+        {
+            IntPtr first = made(), second = made();
+            Assert.True(is_of_type((igObject*)first, (igMetaObject*)meta));
+            Assert.NotEqual(first, second);
+            Assert.Equal(1, Count((void*)first));
+        }
+    }
+
+    [Fact]
+    public void ReferenceReleaseDropsOneUseAndKeepsThePointer()
+    {
+        var text = object_create<igStringObj>();
+        var image = object_create<Gap.Gfx.igImage>();
+        var textRef = (Gap.igStringObjRef*)Native.New<Gap.jv>();
+        var imageRef = (Gap.igImageRef*)Native.New<Gap.jv>();
+        tcd((igObject**)textRef, (igObject*)text);
+        tcd((igObject**)imageRef, (igObject*)image);
+        string_obj_ref_release(textRef);
+        image_ref_release(imageRef);
+        Assert.Equal(1, Count(text));
+        Assert.Equal(1, Count(image));
+        Assert.True(string_obj_ref_get(textRef) == text);
+        Assert.True(image_ref_pointer(imageRef) == image);
+    }
+}

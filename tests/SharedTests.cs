@@ -1,0 +1,144 @@
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+using static Module1;
+using boost.exception_detail;
+
+public unsafe class SharedTests
+{
+    [StructLayout(LayoutKind.Sequential, Size = 112)] struct Error { }
+
+    static int disposed;
+
+    static void Dispose(void* owned) => disposed++;
+
+    // A counted object with one use, owning a byte and disposing it through Dispose.
+    static boost.bcw* Shared()
+    {
+        var counted = (int*)Native.New<boost.detail.sp_counted_base>();
+        counted[0] = counted[1] = 1;
+        counted[3] = (int)(void*)(delegate*<void*, void>)&Dispose;
+        var p = Native.New<boost.bcw>();
+        *(int*)p = (int)Native.New<byte>();
+        ((int*)p)[1] = (int)counted;
+        return p;
+    }
+
+    static int Uses(boost.bcw* p) => *(int*)((int*)p)[1];
+
+    [Fact]
+    public void SharedCountAssignedAndReleasedTwiceDisposesOnce()
+    {
+        var pairs = new (Action<IntPtr, IntPtr> assign, Action<IntPtr> release)[]
+        {
+            ((a, b) => ohc((boost.filesystem.bdl*)a, (boost.filesystem.bdl*)b), a => ohb((boost.filesystem.bdl*)a)),
+            ((a, b) => ohg((boost.filesystem.bdn*)a, (boost.filesystem.bdn*)b), a => ohf((boost.filesystem.bdn*)a)),
+            ((a, b) => ohj((boost.bcw*)a, (boost.bcw*)b), a => ogm((boost.bcw*)a)),
+            ((a, b) => ohl((boost.bdo*)a, (boost.bdo*)b), a => ohk((boost.bdo*)a)),
+            ((a, b) => ohn((boost.bdp*)a, (boost.bdp*)b), a => ohm((boost.bdp*)a)),
+        };
+        foreach (var (assign, release) in pairs)
+        {
+            var b = Shared();
+            var a = Native.New<boost.bcw>();
+            assign((IntPtr)a, (IntPtr)b);
+            Assert.Equal(*(int*)b, *(int*)a);
+            Assert.Equal(2, Uses(b));
+            disposed = 0;
+            release((IntPtr)a);
+            Assert.Equal(0, disposed);
+            release((IntPtr)b);
+            Assert.Equal(1, disposed);
+        }
+    }
+
+    [Fact]
+    public void AssignmentReleasesTheOldCountAndKeepsSelf()
+    {
+        var a = Shared();
+        var b = Shared();
+        disposed = 0;
+        ohj(a, a);
+        Assert.Equal(0, disposed);
+        ohj(a, b);
+        Assert.Equal(1, disposed);
+        ohj(a, Native.New<boost.bcw>());
+        Assert.Equal(1, Uses(b));
+        Assert.Equal(0, ((int*)a)[1]);
+    }
+
+    [Fact]
+    public void AtomicCountsDropOneFourBytesPastTheCloneBase()
+    {
+        var e = (byte*)Native.New<Error>();
+        *(int*)(e + 36) = *(int*)(e + 108) = 3;
+        ohs((bee*)(e + 32));
+        ohw((bef*)(e + 32));
+        oir((bgw*)(e + 104));
+        Assert.Equal(1, *(int*)(e + 36));
+        Assert.Equal(2, *(int*)(e + 108));
+    }
+
+    [Fact]
+    public void ExceptionTextSurvivesClone()
+    {
+        var cases = new (Func<IntPtr, IntPtr> what, Func<IntPtr, IntPtr> clone)[]
+        {
+            (a => (IntPtr)oge((bbx*)a), a => (IntPtr)ogf((bbw*)(a + 20))),
+            (a => (IntPtr)ogh((bbz*)a), a => (IntPtr)ogi((bby*)(a + 20))),
+        };
+        foreach (var (what, clone) in cases)
+        {
+            var e = (byte*)Native.New<Error>();
+            *(IntPtr*)(e + 4) = Marshal.StringToHGlobalAnsi("bad");
+            e[8] = 1;
+            var copy = (byte*)clone((IntPtr)(e + 12));
+            Assert.Equal("bad", Marshal.PtrToStringAnsi(what((IntPtr)(e + 12))));
+            Assert.Equal("bad", Marshal.PtrToStringAnsi(what((IntPtr)(copy - 20))));
+            Assert.NotEqual(*(IntPtr*)(e + 4), *(IntPtr*)(copy - 28));
+            Assert.Equal(0, *(int*)(copy + 4));
+        }
+    }
+
+    // A filesystem error: runtime_error text at 12, error value at 40, category at 44, m_imp at 76.
+    static byte* FsError(string text, int value)
+    {
+        var e = (byte*)Native.New<Error>();
+        sol(narrow_string_construct((std.narrow_string*)(e + 12)), Native.Narrow(text));
+        narrow_string_construct((std.narrow_string*)(e + 48));
+        *(int*)(e + 40) = value;
+        *(boost.system.error_category**)(e + 44) = srq();
+        return e;
+    }
+
+    static string Text(sbyte* s) => Marshal.PtrToStringAnsi((IntPtr)s);
+
+    [Fact]
+    public void FilesystemErrorTextIsTheSystemErrorText()
+    {
+        const string message = "No such file or directory";
+        var e = FsError("open", 2);
+        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.bcv*)e)));
+        var withImp = FsError("open", 2);
+        var imp = Shared();
+        ohj((boost.bcw*)(withImp + 76), imp);
+        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.bcv*)withImp)));
+        Assert.Equal("open: " + message, Text(ohp((bdj*)(withImp + 84))));
+        Assert.Equal(message, Text(ogk((boost.filesystem.bcv*)FsError("", 2))));
+        Assert.Equal("open", Text(ogk((boost.filesystem.bcv*)FsError("open", 0))));
+    }
+
+    [Fact]
+    public void FilesystemErrorCloneSharesImpAndCopiesText()
+    {
+        var e = FsError("open", 2);
+        var imp = Shared();
+        ohj((boost.bcw*)(e + 76), imp);
+        var text = Text(ogk((boost.filesystem.bcv*)e));
+        var copy = (byte*)ohq((bdi*)(e + 104)) - 104;
+        Assert.Equal(text, Text(ohp((bdj*)(copy + 84))));
+        Assert.NotEqual(*(int*)(e + 48), *(int*)(copy + 48));
+        Assert.Equal(3, Uses(imp));
+        Assert.Equal(0, *(int*)(copy + 108));
+    }
+}

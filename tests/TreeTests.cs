@@ -1,0 +1,194 @@
+using System;
+using System.Linq;
+using Xunit;
+using static Module1;
+using GrC = std.gr.const_iterator;
+using BnaC = std.bna.const_iterator;
+using FnC = std.fn.const_iterator;
+
+public unsafe class TreeTests
+{
+    static readonly string[] Probes = { "0", "4", "5", "9" };
+
+    // Left or right rotations around n[at] that pass each tree through every shape of three nodes.
+    static readonly (bool left, int at)[] Turns = { (false, 0), (true, 0), (false, 2), (true, 1), (true, 0), (false, 0), (true, 1), (false, 2) };
+
+    // Root n[0] (key 5) with left n[1] (3) and right n[2] (8); links at 0, 4, 8, nil flag at byte nil.
+    static void Link(void* tree, int nil, void*[] n)
+    {
+        int* h = *(int**)((byte*)tree + 24), a = (int*)n[0], b = (int*)n[1], c = (int*)n[2];
+        h[0] = (int)b; h[1] = (int)a; h[2] = (int)c;
+        a[0] = (int)b; a[1] = (int)h; a[2] = (int)c;
+        b[0] = b[2] = c[0] = c[2] = (int)h; b[1] = c[1] = (int)a;
+        ((byte*)a)[nil] = ((byte*)b)[nil] = ((byte*)c)[nil] = 0;
+        *(int*)((byte*)tree + 28) = 3;
+    }
+
+    static void Keys(void*[] n)
+    {
+        for (int i = 0; i < 3; i++) srs((std.wide_string*)((byte*)n[i] + 12), Native.Wide("538"[i].ToString()));
+    }
+
+    static std.gr* Gr(out void*[] n)
+    {
+        var t = Native.New<std.gr>();
+        okh(t);
+        n = new void*[] { oln(1, 0), oln(1, 0), oln(1, 0) };
+        Keys(n);
+        Link(t, 45, n);
+        return t;
+    }
+
+    static std.bna* Bna(out void*[] n)
+    {
+        var t = Native.New<std.bna>();
+        oxw(t);
+        n = new void*[] { pfp(1, 0), pfp(1, 0), pfp(1, 0) };
+        Keys(n);
+        Link(t, 41, n);
+        return t;
+    }
+
+    static string GrWalk(std.gr* t)
+    {
+        var it = Native.New<std.gr.iterator>();
+        var end = ojo(t, Native.New<std.gr.iterator>());
+        var s = "";
+        for (okf(t, it); okz((GrC*)it, (GrC*)end); ola((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
+        while (s.Length < 6)
+        {
+            IncrementGrConstIterator((GrC*)it);
+            s += Native.Text((std.wide_string*)oym(it));
+        }
+        return s;
+    }
+
+    static string BnaWalk(std.bna* t)
+    {
+        var it = owz(Native.New<std.bna.iterator>(), *owu(t), t);
+        var s = "";
+        for (; oxd((BnaC*)it) != *(void**)((byte*)t + 24); oxc((BnaC*)it)) s += Native.Text(oxb((BnaC*)it));
+        while (s.Length < 6) s += Native.Text(oxb((BnaC*)oxa(it)));
+        return s;
+    }
+
+    [Fact]
+    public void WideMapWalksBothWaysFindsAndClears()
+    {
+        var t = Native.New<std.gr>();
+        okh(t);
+        var b = Native.New<std.gr.iterator>();
+        var e = Native.New<std.gr.iterator>();
+        Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
+        t = Gr(out var n);
+        Assert.Equal("358853", GrWalk(t));
+        var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.gr.iterator>(), Native.Wide(k))));
+        Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
+        Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
+        oks(t);
+        Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
+        Assert.Equal(0u, oyw(t));
+    }
+
+    [Fact]
+    public void WideMapRotationsKeepTheOrder()
+    {
+        var t = Gr(out var n);
+        foreach (var (left, at) in Turns)
+        {
+            if (left) oku(t, (std.zk._Node*)n[at]); else okw(t, (std.zk._Node*)n[at]);
+            Assert.Equal(("358853", (nint)n[0]), (GrWalk(t), (nint)oyy(t, Native.Wide("4"))));
+        }
+    }
+
+    [Fact]
+    public void WideSetWalksBothWaysFindsAndClears()
+    {
+        var t = Native.New<std.bna>();
+        oxw(t);
+        var head = *(std.bpb._Node**)((byte*)t + 24);
+        Assert.True(*owu(t) == head && *owv(t) == head && *oxz(t) == head);
+        t = Bna(out var n);
+        head = *(std.bpb._Node**)((byte*)t + 24);
+        Assert.Equal("358853", BnaWalk(t));
+        var found = Probes.Select(k => (nint)oxd((BnaC*)ows(t, Native.New<std.bna.iterator>(), Native.Wide(k))));
+        Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
+        Assert.Equal(153391689u, oxu(t));
+        ozh(t);
+        Assert.True(*owu(t) == head && *owv(t) == head && *oxz(t) == head && *(int*)((byte*)t + 28) == 0);
+    }
+
+    [Fact]
+    public void WideSetRotationsKeepTheOrder()
+    {
+        var t = Bna(out var n);
+        foreach (var (left, at) in Turns)
+        {
+            if (left) oxy(t, (std.bpb._Node*)n[at]); else oya(t, (std.bpb._Node*)n[at]);
+            Assert.Equal(("358853", (nint)n[0]), (BnaWalk(t), (nint)oxx(t, Native.Wide("4"))));
+        }
+    }
+
+    static ml.memory_stream* Stream(char key, void* s)
+    {
+        byte c = (byte)key;
+        tcb((ml.memory_stream*)s, &c, 1);
+        return (ml.memory_stream*)s;
+    }
+
+    [Fact]
+    public void StreamSetOrdersByBytesWalksFindsAndDestroys()
+    {
+        var t = Native.New<std.fn>();
+        var head = Native.New<std.ft._Node>();
+        *((byte*)head + 41) = 1;
+        *(std.ft._Node**)((byte*)t + 24) = head;
+        var n = new void*[] { Native.New<std.ft._Node>(), Native.New<std.ft._Node>(), Native.New<std.ft._Node>() };
+        for (int i = 0; i < 3; i++) Stream("538"[i], (byte*)n[i] + 12);
+        Link(t, 41, n);
+        var it = mwq(Native.New<std.fn.iterator>(), *(std.ft._Node**)head, t);
+        var s = "";
+        for (; *(void**)((byte*)it + 4) != head; IncrementFnIterator(it)) s += (char)**(byte**)((byte*)oyn(it) + 16);
+        for (mwq(it, head, t); s.Length < 6;)
+        {
+            IncrementFnConstIterator((FnC*)it);
+            s += (char)**(byte**)((byte*)oyn(it) + 16);
+        }
+        Assert.Equal("358853", s);
+        var found = Probes.Select(k => *(nint*)((byte*)oxp(t, Native.New<std.fn.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
+        Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
+        Assert.Equal((3u, 134217727u), (ozc(t), ozy(t)));
+        ozr((std.bpk*)t);
+        Assert.Equal(0, *(int*)((byte*)t + 24));
+    }
+
+    [Fact]
+    public void EmptyTreesRejectSteppingAndReadingAtTheEnd()
+    {
+        var g = Native.New<std.gr>();
+        okh(g);
+        var gi = (GrC*)ojo(g, Native.New<std.gr.iterator>());
+        Assert.Throws<ArgumentException>(() => ola(gi));
+        Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
+        Assert.Throws<ArgumentException>(() => ozm(gi));
+        var other = Native.New<std.gr>();
+        okh(other);
+        Assert.Throws<ArgumentException>(() => ojp(gi, (GrC*)ojo(other, Native.New<std.gr.iterator>())));
+
+        var b = Native.New<std.bna>();
+        oxw(b);
+        var bi = (BnaC*)owz(Native.New<std.bna.iterator>(), *(std.bpb._Node**)((byte*)b + 24), b);
+        Assert.Throws<ArgumentException>(() => oyi(bi));
+        Assert.Throws<ArgumentException>(() => ozl(bi));
+        Assert.Throws<ArgumentException>(() => oxb(bi));
+
+        var f = Native.New<std.fn>();
+        var head = Native.New<std.ft._Node>();
+        *(std.ft._Node**)head = *(std.ft._Node**)((byte*)head + 4) = *(std.ft._Node**)((byte*)head + 8) = head;
+        *((byte*)head + 41) = 1;
+        *(std.ft._Node**)((byte*)f + 24) = head;
+        var fi = (FnC*)mwq(Native.New<std.fn.iterator>(), head, f);
+        Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
+        Assert.Throws<ArgumentException>(() => ozo(fi));
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using Xunit;
+using static Module1;
+using Any = boost.foreach_detail_.auto_any_base;
+
+public unsafe class VectorTests
+{
+    static std.bny* Vec(uint capacity, params string[] items)
+    {
+        var v = Native.New<std.bny>();
+        oxe(v, capacity);
+        foreach (var s in items)
+        {
+            srs(At(v, (int)Size(v)), Native.Wide(s));
+            *(int*)((byte*)v + 16) += 28;
+        }
+        return v;
+    }
+
+    static std.wide_string* At(std.bny* v, int i) => (std.wide_string*)(*(byte**)((byte*)v + 12) + 28 * i);
+
+    static string Items(std.bny* v)
+    {
+        var s = "";
+        for (int i = 0; i < Size(v); i++) s += Native.Text(At(v, i));
+        return s;
+    }
+
+    [Fact]
+    public void ForeachVisitsEachString()
+    {
+        var v = Vec(3, "a", "b", "c");
+        var cur = (Any*)BeginBqa(Native.New<std.bqa>(), v);
+        var end = (Any*)EndBqa(Native.New<std.bqa>(), v);
+        var s = "";
+        for (; !ForeachDone(cur, end, null); ForeachNext(cur, null)) s += Native.Text(ForeachDeref(cur, null));
+        Assert.Equal("abc", s);
+    }
+
+    [Fact]
+    public void AssignTakesEachBranch()
+    {
+        var src = Vec(2, "a", "b");
+        var grow = Vec(1, "x");
+        var room = Vec(3, "x");
+        var shrink = Vec(3, "x", "y", "z");
+        Assign(grow, src);
+        Assign(room, src);
+        Assign(shrink, src);
+        Assert.Equal(("ab", 2u), (Items(grow), Capacity(grow)));
+        Assert.Equal(("ab", 3u), (Items(room), Capacity(room)));
+        Assert.Equal(("ab", 3u), (Items(shrink), Capacity(shrink)));
+        Assign(shrink, Native.New<std.bny>());
+        Assert.Equal((0u, 3u), (Size(shrink), Capacity(shrink)));
+    }
+
+    [Fact]
+    public void AllocationChecksTheLength()
+    {
+        var v = Native.New<std.bny>();
+        Assert.False(oxe(v, 0));
+        Assert.Throws<InvalidOperationException>(() => oxe(v, 153391690));
+        Assert.True(oxe(v, 2));
+        Assert.Equal((0u, 2u), (Size(v), Capacity(v)));
+        oxf(v);
+        Assert.Equal(0u, Capacity(v));
+        var b = Native.New<std.adf>();
+        Assert.False(ozs(b, 0));
+        Assert.True(ozs(b, 3));
+        Assert.Equal(3, *(int*)((byte*)b + 20) - *(int*)((byte*)b + 12));
+        ozt(b);
+        Assert.Equal(0, *(int*)((byte*)b + 12));
+    }
+
+    [Fact]
+    public void CheckedIteratorsStopAtTheirEnd()
+    {
+        var v = Vec(1, "a");
+        var it = Begin(v, Native.New<std.bne>());
+        var end = End(v, Native.New<std.bne>());
+        Assert.Equal("a", Native.Text(DerefBne(it)));
+        Assert.True(NotEqual(it, end));
+        Assert.False(NotEqual(IncrementBne(it), end));
+        Assert.Throws<ArgumentException>(() => IncrementBne(it));
+        Assert.Throws<ArgumentException>(() => DerefBne(it));
+        Assert.Throws<ArgumentException>(() => BneEquals(it, End(Vec(1, "a"), Native.New<std.bne>())));
+        Assert.Throws<ArgumentException>(() => Construct(Native.New<std.bne>(), At(v, 2), (std._Container_base_aux*)v));
+
+        var text = Native.Wide("abc");
+        var first = AssignBegin(Native.New<std.wide_string_const_iterator>(), text);
+        var last = AssignEnd(Native.New<std.wide_string_const_iterator>(), text);
+        Assert.Equal(3, Difference(last, first));
+        Assert.Throws<ArgumentException>(() => Difference(last, AssignBegin(Native.New<std.wide_string_const_iterator>(), Native.Wide("abc"))));
+    }
+
+    [Fact]
+    public void RangeAlgorithmsMoveWholeStrings()
+    {
+        var v = Vec(4, "a", "b", "c", "d");
+        psi(v, At(v, 0), At(v, 4));
+        Assert.Equal("dcba", Items(v));
+        psi(v, At(v, 0), At(v, 3));
+        Assert.Equal("bcda", Items(v));
+        Assert.True(pun(At(v, 0), At(v, 2), At(v, 3), default, default, default) == At(v, 1));
+        Assert.Equal("dbca", Items(v));
+        pta(At(v, 0), At(v, 3));
+        Assert.Equal("abcd", Items(v));
+
+        var w = Vec(4);
+        Assert.True(ptb(w, At(v, 1), At(v, 3), At(w, 0)) == At(w, 2));
+        Assert.True(psn(w, At(w, 2), 2, Native.Wide("z")) == At(w, 4));
+        *(int*)((byte*)w + 16) += 4 * 28;
+        Assert.Equal("bczz", Items(w));
+        pty(At(w, 1), At(w, 3), Native.Wide("y"));
+        Assert.Equal("byyz", Items(w));
+    }
+
+    static ml.memory_stream* Stream(params byte[] bytes)
+    {
+        var s = Native.New<ml.memory_stream>();
+        fixed (byte* p = bytes) tcb(s, p, bytes.Length);
+        return s;
+    }
+
+    [Fact]
+    public void StreamsCompareByBytesThenLength()
+    {
+        Assert.True(pxa(Stream(1, 2), Stream(1, 3)));
+        Assert.False(pxa(Stream(1, 3), Stream(1, 2)));
+        Assert.True(pxa(Stream(0x01), Stream(0x80)));
+        Assert.True(pxa(Stream(1), Stream(1, 0)));
+        Assert.False(pxa(Stream(1, 0), Stream(1)));
+        Assert.False(pxa(Stream(1, 2), Stream(1, 2)));
+    }
+
+    [Fact]
+    public void TransformCharsCopiesBetweenByteIterators()
+    {
+        var v = (std.adf*)((byte*)Stream(1, 2, 3) + 4);
+        var dest = (byte*)Native.New<long>();
+        byte* last = TransformChars(v, *pwy(v, Native.New<std.dd>()), *pwu(v, Native.New<std.dd>()), dest);
+        Assert.True(last == dest + 3);
+        Assert.Equal(0x030201L, *(long*)dest);
+    }
+}
