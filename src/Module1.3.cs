@@ -521,13 +521,13 @@ internal unsafe partial class Module1
 		return conv;
 	}
 
-	internal static Gap.jv* InitJvConverter(Gap.jv* conv, Gap.aif* tag)
+	internal static Gap.igImageRef* InitJvConverter(Gap.igImageRef* conv, Gap.aif* tag)
 	{
 		*(int*)conv = Module1.stp();
 		return conv;
 	}
 
-	internal static Gap.boa* InitBoaConverter(Gap.boa* conv, Gap.aoq* tag)
+	internal static Gap.igObjectListRef* InitBoaConverter(Gap.igObjectListRef* conv, Gap.aoq* tag)
 	{
 		*(int*)conv = Module1.sst();
 		return conv;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace Gap
 {
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boa { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bob { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct boc { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bod { }
@@ -18,7 +17,6 @@ namespace Gap
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bok { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bol { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bom { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct jv { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct me { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct mu { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct qb { }

@@ -181,8 +181,6 @@ internal partial class Module1
     internal static unsafe int tbe() => (int)object_create<Gap.igBlendMagic3Info>();                         // bol
     internal static unsafe int stn() => (int)object_create<Gap.Core.igIGBFile>();                            // bom
 
-    // jv and boa have no getter; their makers follow the readable holders that appear to be their
-    // twins (jv = igImageRef, boa = igObjectListRef).
-    internal static unsafe int stp() => (int)object_create<Gap.Gfx.igImage>();                               // jv
-    internal static unsafe int sst() => (int)object_create<Gap.Core.igObjectList>();                         // boa
+    internal static unsafe int stp() => (int)object_create<Gap.Gfx.igImage>();                               // igImageRef
+    internal static unsafe int sst() => (int)object_create<Gap.Core.igObjectList>();                         // igObjectListRef
 }

@@ -83,7 +83,7 @@ public unsafe class SceneGraphTests
             (() => (IntPtr)oun(InitXdConverter(Native.New<Gap.xd>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
             (() => (IntPtr)ovp(InitBokConverter(Native.New<Gap.bok>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
             (() => (IntPtr)ovv(InitBomConverter(Native.New<Gap.bom>(), null)), (IntPtr)object_meta<igIGBFile>()),
-            (() => (IntPtr)image_ref_get((Gap.igImageRef*)InitJvConverter(Native.New<Gap.jv>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
+            (() => (IntPtr)image_ref_get(InitJvConverter(Native.New<Gap.igImageRef>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
         };
         foreach (var (made, meta) in cases)
         {
@@ -99,8 +99,8 @@ public unsafe class SceneGraphTests
     {
         var text = object_create<igStringObj>();
         var image = object_create<Gap.Gfx.igImage>();
-        var textRef = (Gap.igStringObjRef*)Native.New<Gap.jv>();
-        var imageRef = (Gap.igImageRef*)Native.New<Gap.jv>();
+        var textRef = Native.New<Gap.igStringObjRef>();
+        var imageRef = Native.New<Gap.igImageRef>();
         tcd((igObject**)textRef, (igObject*)text);
         tcd((igObject**)imageRef, (igObject*)image);
         string_obj_ref_release(textRef);
