@@ -214,12 +214,3 @@ namespace phoenix
     internal struct bbs { }
     internal struct bbt { }
 }
-
-namespace std
-{
-    /// <summary>
-    /// The ctype facet of wide characters that a locale gives (use_facet); it holds nothing, the
-    /// classification and case mapping are the classic ones.
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ctype { }
-}

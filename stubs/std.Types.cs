@@ -130,6 +130,11 @@ namespace std
     /// <summary>Owning buffers: the pointer at 0.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bll { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct blm { }
-    /// <summary>locale: a pointer to its implementation.</summary>
+    /// <summary>locale: a pointer to its ctype facet (null: the classic locale).</summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct locale { }
+    /// <summary>
+    /// The ctype facet of wide characters that a locale gives (use_facet); it holds nothing, the
+    /// classification and case mapping are the classic ones.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ctype { }
 }
