@@ -948,7 +948,7 @@ internal partial class Module1
 
     internal static unsafe std.gr.const_iterator* ozn(std.gr.const_iterator* a)
     {
-        ola(a);
+        IncrementGrConstIterator(a);
 
         return a;
     }
@@ -978,7 +978,7 @@ internal partial class Module1
 
     internal static unsafe std.fn.const_iterator* ozp(std.fn.const_iterator* a)
     {
-        pah(a);
+        IncrementFnConstIterator(a);
 
         return a;
     }

@@ -458,7 +458,7 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string* UninitializedCopy(std.bny* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
     {
-        var result = pqh(_First, _Last, _Ptr, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+        var result = poj(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
         return result;
     }
 

@@ -210,7 +210,7 @@ internal partial class Module1
 
     internal static unsafe void pqn(std.boo* allocator, std.wide_string* pointer, std.wide_string* value)
     {
-        srs(pointer, value);
+        psf(pointer, value);
     }
 
     internal static unsafe char pqo(boost.bnc* functor)
@@ -393,7 +393,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string* ptb(std.bny* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
     {
-        std.wide_string* result = pqh(first, last, pointer, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+        std.wide_string* result = ptx(first, last, pointer, (std.boo*)((nint)vector + 8));
         return result;
     }
 

@@ -285,7 +285,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.bby* a) {
-        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bbx*)((nint)a - 20));
+        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.bbz*)((nint)a - 20));
 
         return result;
     }
@@ -521,7 +521,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void oju(std.zl* a) {
-        ojn((std.gr*)a);
+        ojx((std.zm*)a);
     }
 
     internal static unsafe std.zt* ojy(std.zt* a) {

@@ -91,7 +91,7 @@ namespace ml
     /// <summary>A colour: r, g, b and a.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct azr { }
     /// <summary>A stream of bytes: its byte vector at 4.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct memory_stream { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct memory_stream { }
 }
 
 /// <summary>The process's environment: the target's byte order flag at 76 (set: same order).</summary>
@@ -99,9 +99,9 @@ namespace ml
 
 /// <summary>Memory streams: a memory_stream at 0; the effect stream keeps its flag at 60.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct EffectMemoryStream { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] internal struct ResourceMemoryStream { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] internal struct StringHolderImpl { }
-[StructLayout(LayoutKind.Sequential, Size = 28)] internal struct BinaryHolderImpl { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ResourceMemoryStream { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct StringHolderImpl { }
+[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct BinaryHolderImpl { }
 
 internal struct Operation_bmsln_to_bmb
 {

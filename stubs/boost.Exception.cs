@@ -18,11 +18,15 @@ internal partial class Module1
         return std_what;
     }
 
-    /// <summary>bad_weak_ptr::what: the text its std exception part holds (at 4).</summary>
-    internal static unsafe sbyte* nzf(boost.bad_weak_ptr* a) => *(sbyte**)((nint)a + 4);
+    private static readonly unsafe sbyte* bad_weak_ptr_what = (sbyte*)Marshal.StringToHGlobalAnsi("tr1::bad_weak_ptr");
 
-    /// <summary>illegal_backtracking::what: the text its std exception part holds (at 4).</summary>
-    internal static unsafe sbyte* ocb(boost.spirit.multi_pass_policies.illegal_backtracking* a) => *(sbyte**)((nint)a + 4);
+    private static readonly unsafe sbyte* illegal_backtracking_what = (sbyte*)Marshal.StringToHGlobalAnsi("boost::spirit::multi_pass::illegal_backtracking");
+
+    /// <summary>bad_weak_ptr::what: the class's own text (its std exception part holds none).</summary>
+    internal static unsafe sbyte* nzf(boost.bad_weak_ptr* a) => bad_weak_ptr_what;
+
+    /// <summary>illegal_backtracking::what: the class's own text (its std exception part holds none).</summary>
+    internal static unsafe sbyte* ocb(boost.spirit.multi_pass_policies.illegal_backtracking* a) => illegal_backtracking_what;
 
     /// <summary>
     /// Clones an exception object over a 12-byte std exception (bad_weak_ptr, illegal_backtracking;
@@ -35,6 +39,9 @@ internal partial class Module1
         std_exception_copy(copy, source);
         return (boost.exception_detail.clone_base*)(copy + 32);
     }
+
+    /// <summary>Clones an illegal_backtracking exception object: the same 40-byte layout as ogq's.</summary>
+    internal static unsafe boost.exception_detail.clone_base* ogr(boost.exception_detail.bbz* a) => ogq((boost.exception_detail.bbx*)a);
 
     /// <summary>
     /// Clones a filesystem error object (112 bytes) and returns the new object's clone_base (at

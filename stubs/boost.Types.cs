@@ -160,7 +160,6 @@ namespace boost
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bov { }
         internal struct bqw { }
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lambda_functor { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lambda_functor_base { }
     }
 
     namespace mpl

@@ -26,13 +26,29 @@ internal partial class Module1
         return dst;
     }
 
+    /// <summary>Moves count bytes as memmove does: a destination above the source is filled from its last byte down.</summary>
     internal static unsafe int memmove_s(void* dst, uint dstSize, void* src, uint count)
     {
         if (count > dstSize)
         {
             _invalid_parameter_noinfo();
         }
-        Buffer.MemoryCopy(src, dst, dstSize, count);
+        byte* to = (byte*)dst;
+        byte* from = (byte*)src;
+        if (to > from)
+        {
+            for (uint i = count; i > 0; i--)
+            {
+                to[i - 1] = from[i - 1];
+            }
+        }
+        else
+        {
+            for (uint i = 0; i < count; i++)
+            {
+                to[i] = from[i];
+            }
+        }
         return 0;
     }
 

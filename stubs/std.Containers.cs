@@ -19,6 +19,14 @@ internal partial class Module1
         return (void*)Marshal.AllocHGlobal((int)bytes);
     }
 
+    /// <summary>
+    /// The container base's destructor: it frees what the base itself holds, and in this model a
+    /// container owns no aux object (iterators name it directly), so there is nothing to free.
+    /// </summary>
+    internal static unsafe void ojx(std.zm* a)
+    {
+    }
+
     /// <summary>Unties the iterator from any container.</summary>
     internal static unsafe void mxz(std._Iterator_base_aux* a)
     {

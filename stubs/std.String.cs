@@ -228,11 +228,17 @@ internal partial class Module1
         return (std.wide_string*)basic_string_assign(a, right, 2);
     }
 
-    /// <summary>Copy-constructs right into the uninitialised 28 bytes at a.</summary>
+    /// <summary>Wide assignment over the live string a (the assigning copy pqh and fill pty).</summary>
     internal static unsafe void srs(std.wide_string* a, std.wide_string* right)
     {
-        basic_string_construct(a);
         basic_string_assign(a, right, 2);
+    }
+
+    /// <summary>Copy-constructs right into the uninitialised 28 bytes at a.</summary>
+    internal static unsafe void psf(std.wide_string* a, std.wide_string* right)
+    {
+        basic_string_construct(a);
+        srs(a, right);
     }
 
     /// <summary>Swaps the contents of two wide strings.</summary>

@@ -68,7 +68,7 @@ internal partial class Module1
         *(uint*)((nint)a + 28) = 0;
     }
 
-    // std.fn: value an ml.memory_stream (28 bytes, its byte vector at 4), colour at 40, nil flag at 41.
+    // std.fn: value an ml.memory_stream (32 bytes, its byte vector at 4), colour at 44, nil flag at 45.
 
     internal static unsafe std.ft._Node** mvy(std.ft._Node* _Pnode)
     {
@@ -93,7 +93,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* mwi(std.ft._Node* _Pnode)
     {
-        sbyte* a = (sbyte*)((nint)_Pnode + 41);
+        sbyte* a = (sbyte*)((nint)_Pnode + 45);
 
         return a;
     }
@@ -129,48 +129,6 @@ internal partial class Module1
         mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
 
         return a;
-    }
-
-    /// <summary>
-    /// Steps to the next node in order: the smallest node of the right subtree, or else the first
-    /// ancestor reached from its left side (the head after the largest node). On the head it calls
-    /// _invalid_parameter_noinfo.
-    /// </summary>
-    internal static unsafe void pah(std.fn.const_iterator* a)
-    {
-        std.ft._Node** node = (std.ft._Node**)((nint)a + 4);
-        if (!iterator_base_has_container((std._Iterator_base_aux*)a))
-        {
-            _invalid_parameter_noinfo();
-        }
-
-        if (*mwi(*node) != 0)
-        {
-            _invalid_parameter_noinfo();
-        }
-        else if (*mwi(*mwa(*node)) == 0)
-        {
-            std.ft._Node* b = *mwa(*node);
-            while (*mwi(*mvy(b)) == 0)
-            {
-                b = *mvy(b);
-            }
-            *node = b;
-        }
-        else
-        {
-            std.ft._Node* b;
-            while (true)
-            {
-                b = *mvz(*node);
-                if (*mwi(b) != 0 || *node != *mwa(b))
-                {
-                    break;
-                }
-                *node = b;
-            }
-            *node = b;
-        }
     }
 
     /// <summary>Destroys the tree: tidies each stream's bytes, frees every node, then the head.</summary>

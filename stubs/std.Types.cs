@@ -1,7 +1,9 @@
 // Stand-in for the C++ standard library types that the module functions work on: each is
 // declared as a sized struct with the 32-bit layout that the code reads by offset (a string is
 // 28 bytes, a vector 24 with its first, last and end pointers at 12, 16 and 20, a tree 32 with
-// its head node at 24 and its size at 28, a checked iterator 8 with its container at 0).
+// its head node at 24 and its size at 28, a checked iterator 8 with its container at 0). The
+// string's inner layout (buffer pointer, size, capacity) is this stand-in's own, not the C++
+// library's: nothing in src/ reads a string by offset.
 using System.Runtime.InteropServices;
 
 namespace std
@@ -10,7 +12,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct wide_string { }
     /// <summary>basic_string of char, laid out like wide_string.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct narrow_string { }
-    /// <summary>Checked string iterators: container at 0 (-4 means none), character pointer at 4.</summary>
+    /// <summary>Checked string iterators: container at 0 (-4: not checked), character pointer at 4.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_const_iterator { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_iterator { }
     /// <summary>list of wide strings: head node at 24, size at 28.</summary>
@@ -98,7 +100,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bph { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpi { }
 
-    /// <summary>Tree of memory streams (node: links at 0, 4, 8, the stream at 12, flags at 40 and 41).</summary>
+    /// <summary>Tree of memory streams (node: links at 0, 4, 8, the stream at 12, flags at 44 and 45).</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fn
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
@@ -106,10 +108,9 @@ namespace std
     }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ft
     {
-        [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct _Node { }
+        [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct _Node { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] internal struct gi { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gf { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gi { }
     internal struct fo { }
     internal struct fv { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpk { }

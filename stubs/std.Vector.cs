@@ -49,17 +49,32 @@ internal partial class Module1
     /// <summary>Copy-constructs the range of two checked iterators into raw memory at _Dest.</summary>
     internal static unsafe std.wide_string* pof(std.bne _First, std.bne _Last, std.wide_string* _Dest, std.boo* _Al)
     {
-        std.wide_string* a = pqh(pqe(&_First), pqe(&_Last), _Dest, default(std.forward_iterator_tag), default(std._Nonscalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+        std.wide_string* a = poj(pqe(&_First), pqe(&_Last), _Dest, _Al);
 
         return a;
     }
+
+    /// <summary>Copy-constructs [_First, _Last) into raw memory at _Dest through pqn; returns the end written.</summary>
+    internal static unsafe std.wide_string* poj(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.boo* _Al)
+    {
+        for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
+        {
+            pqn(_Al, _Dest, _First);
+            _Dest = (std.wide_string*)((nint)_Dest + 28);
+        }
+        std.wide_string* a = _Dest;
+
+        return a;
+    }
+
+    internal static unsafe std.wide_string* ptx(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.boo* _Al) => poj(_First, _Last, _Dest, _Al);
 
     /// <summary>Copy-constructs _Count copies of _Val into raw memory at _First.</summary>
     internal static unsafe void ptg(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.boo* _Al)
     {
         for (; _Count > 0u; _Count--)
         {
-            srs(_First, _Val);
+            psf(_First, _Val);
             _First = (std.wide_string*)((nint)_First + 28);
         }
     }

@@ -82,20 +82,17 @@ public unsafe class SharedTests
     [Fact]
     public void ExceptionTextSurvivesClone()
     {
-        var cases = new (Func<IntPtr, IntPtr> what, Func<IntPtr, IntPtr> clone)[]
+        var cases = new (string text, Func<IntPtr, IntPtr> what, Func<IntPtr, IntPtr> clone)[]
         {
-            (a => (IntPtr)oge((bbx*)a), a => (IntPtr)ogf((bbw*)(a + 20))),
-            (a => (IntPtr)ogh((bbz*)a), a => (IntPtr)ogi((bby*)(a + 20))),
+            ("tr1::bad_weak_ptr", a => (IntPtr)oge((bbx*)a), a => (IntPtr)ogf((bbw*)(a + 20))),
+            ("boost::spirit::multi_pass::illegal_backtracking", a => (IntPtr)ogh((bbz*)a), a => (IntPtr)ogi((bby*)(a + 20))),
         };
-        foreach (var (what, clone) in cases)
+        foreach (var (text, what, clone) in cases)
         {
             var e = (byte*)Native.New<Error>();
-            *(IntPtr*)(e + 4) = Marshal.StringToHGlobalAnsi("bad");
-            e[8] = 1;
             var copy = (byte*)clone((IntPtr)(e + 12));
-            Assert.Equal("bad", Marshal.PtrToStringAnsi(what((IntPtr)(e + 12))));
-            Assert.Equal("bad", Marshal.PtrToStringAnsi(what((IntPtr)(copy - 20))));
-            Assert.NotEqual(*(IntPtr*)(e + 4), *(IntPtr*)(copy - 28));
+            Assert.Equal(text, Marshal.PtrToStringAnsi(what((IntPtr)(e + 12))));
+            Assert.Equal(text, Marshal.PtrToStringAnsi(what((IntPtr)(copy - 20))));
             Assert.Equal(0, *(int*)(copy + 4));
         }
     }

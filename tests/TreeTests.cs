@@ -26,7 +26,7 @@ public unsafe class TreeTests
 
     static void Keys(void*[] n)
     {
-        for (int i = 0; i < 3; i++) srs((std.wide_string*)((byte*)n[i] + 12), Native.Wide("538"[i].ToString()));
+        for (int i = 0; i < 3; i++) srs(wide_string_construct((std.wide_string*)((byte*)n[i] + 12)), Native.Wide("538"[i].ToString()));
     }
 
     static std.gr* Gr(out void*[] n)
@@ -55,11 +55,7 @@ public unsafe class TreeTests
         var end = ojo(t, Native.New<std.gr.iterator>());
         var s = "";
         for (okf(t, it); okz((GrC*)it, (GrC*)end); ola((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
-        while (s.Length < 6)
-        {
-            IncrementGrConstIterator((GrC*)it);
-            s += Native.Text((std.wide_string*)oym(it));
-        }
+        while (s.Length < 6) s += Native.Text((std.wide_string*)oym(IncrementGrIterator(it)));
         return s;
     }
 
@@ -85,6 +81,8 @@ public unsafe class TreeTests
         var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.gr.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
         Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
+        ojr((std.zi*)t);
+        Assert.Equal(("358853", 3u), (GrWalk(t), oyw(t)));
         oks(t);
         Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
         Assert.Equal(0u, oyw(t));
@@ -137,24 +135,19 @@ public unsafe class TreeTests
     }
 
     [Fact]
-    public void StreamSetOrdersByBytesWalksFindsAndDestroys()
+    public void StreamSetOrdersByBytesWalksBackFindsAndDestroys()
     {
         var t = Native.New<std.fn>();
         var head = Native.New<std.ft._Node>();
-        *((byte*)head + 41) = 1;
+        *((byte*)head + 45) = 1;
         *(std.ft._Node**)((byte*)t + 24) = head;
         var n = new void*[] { Native.New<std.ft._Node>(), Native.New<std.ft._Node>(), Native.New<std.ft._Node>() };
         for (int i = 0; i < 3; i++) Stream("538"[i], (byte*)n[i] + 12);
-        Link(t, 41, n);
-        var it = mwq(Native.New<std.fn.iterator>(), *(std.ft._Node**)head, t);
+        Link(t, 45, n);
+        var it = mwq(Native.New<std.fn.iterator>(), head, t);
         var s = "";
-        for (; *(void**)((byte*)it + 4) != head; IncrementFnIterator(it)) s += (char)**(byte**)((byte*)oyn(it) + 16);
-        for (mwq(it, head, t); s.Length < 6;)
-        {
-            IncrementFnConstIterator((FnC*)it);
-            s += (char)**(byte**)((byte*)oyn(it) + 16);
-        }
-        Assert.Equal("358853", s);
+        while (s.Length < 3) s += (char)**(byte**)((byte*)oyn(IncrementFnIterator(it)) + 16);
+        Assert.Equal("853", s);
         var found = Probes.Select(k => *(nint*)((byte*)oxp(t, Native.New<std.fn.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
         Assert.Equal((3u, 134217727u), (ozc(t), ozy(t)));
@@ -170,6 +163,7 @@ public unsafe class TreeTests
         var gi = (GrC*)ojo(g, Native.New<std.gr.iterator>());
         Assert.Throws<ArgumentException>(() => ola(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
+        Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.gr.iterator>()));
         Assert.Throws<ArgumentException>(() => ozm(gi));
         var other = Native.New<std.gr>();
         okh(other);
@@ -185,10 +179,11 @@ public unsafe class TreeTests
         var f = Native.New<std.fn>();
         var head = Native.New<std.ft._Node>();
         *(std.ft._Node**)head = *(std.ft._Node**)((byte*)head + 4) = *(std.ft._Node**)((byte*)head + 8) = head;
-        *((byte*)head + 41) = 1;
+        *((byte*)head + 45) = 1;
         *(std.ft._Node**)((byte*)f + 24) = head;
         var fi = (FnC*)mwq(Native.New<std.fn.iterator>(), head, f);
         Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
+        Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.fn.iterator>()));
         Assert.Throws<ArgumentException>(() => ozo(fi));
     }
 }

@@ -11,7 +11,7 @@ public unsafe class VectorTests
         oxe(v, capacity);
         foreach (var s in items)
         {
-            srs(At(v, (int)Size(v)), Native.Wide(s));
+            srs(wide_string_construct(At(v, (int)Size(v))), Native.Wide(s));
             *(int*)((byte*)v + 16) += 28;
         }
         return v;
@@ -110,7 +110,9 @@ public unsafe class VectorTests
         Assert.True(ptb(w, At(v, 1), At(v, 3), At(w, 0)) == At(w, 2));
         Assert.True(psn(w, At(w, 2), 2, Native.Wide("z")) == At(w, 4));
         *(int*)((byte*)w + 16) += 4 * 28;
-        Assert.Equal("bczz", Items(w));
+        pqh(At(v, 0), At(v, 4), At(v, 0), default, default, default);
+        srs(At(v, 1), Native.Wide("q"));
+        Assert.Equal(("aqcd", "bczz"), (Items(v), Items(w)));
         pty(At(w, 1), At(w, 3), Native.Wide("y"));
         Assert.Equal("byyz", Items(w));
     }
@@ -134,12 +136,15 @@ public unsafe class VectorTests
     }
 
     [Fact]
-    public void TransformCharsCopiesBetweenByteIterators()
+    public void TransformCharsAndCopyBytesMoveBetweenByteIterators()
     {
         var v = (std.adf*)((byte*)Stream(1, 2, 3) + 4);
         var dest = (byte*)Native.New<long>();
         byte* last = TransformChars(v, *pwy(v, Native.New<std.dd>()), *pwu(v, Native.New<std.dd>()), dest);
         Assert.True(last == dest + 3);
         Assert.Equal(0x030201L, *(long*)dest);
+        *(long*)dest = 0x0504030201L;
+        Assert.True(CopyBytes(dest, dest + 3, dest + 1, null, default, default) == dest + 4);
+        Assert.Equal(0x0503020101L, *(long*)dest);
     }
 }
