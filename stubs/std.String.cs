@@ -228,10 +228,10 @@ internal partial class Module1
         return (std.wide_string*)basic_string_assign(a, right, 2);
     }
 
-    /// <summary>Wide assignment over the live string a (the assigning copy pqh and fill pty).</summary>
+    /// <summary>Wide assignment over the live string a (the assigning copy pqh and fill pty): spg's.</summary>
     internal static unsafe void srs(std.wide_string* a, std.wide_string* right)
     {
-        basic_string_assign(a, right, 2);
+        spg(a, right);
     }
 
     /// <summary>Copy-constructs right into the uninitialised 28 bytes at a.</summary>
