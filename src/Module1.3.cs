@@ -439,7 +439,7 @@ internal unsafe partial class Module1
 
 	internal static void AssignFloat(float* dst, float src)
 	{
-		*dst = Module1.ConvertFloat(src);
+		Module1.StoreEndian(Module1.myu(), dst, src);
 	}
 
 	internal static Gap.xb* InitXbConverter(Gap.xb* conv, Gap.aed* tag)

@@ -301,9 +301,9 @@ internal static partial class Module1
         }
         else
         {
-            value = SwapBytes(src);
+            *(uint*)&value = SwapBytes(*(uint*)&src);
         }
-        *dst = value;
+        *(uint*)dst = *(uint*)&value;
     }
 
     internal unsafe static std.wide_string_const_iterator* AssignBegin(std.wide_string_const_iterator* iterator, std.wide_string* r)

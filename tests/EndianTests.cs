@@ -22,6 +22,16 @@ public unsafe class EndianTests
     }
 
     [Fact]
+    public void SwappedFloatKeepsEveryBit()
+    {
+        Flag(0);
+        int bits = 0x3F01807F;
+        float f;
+        AssignFloat(&f, *(float*)&bits);
+        Assert.Equal(0x7F80013F, *(int*)&f);
+    }
+
+    [Fact]
     public void SetFlagPassesValuesUnchanged()
     {
         Flag(1);

@@ -58,6 +58,10 @@ public unsafe class RecordTests
         var i = (int*)g;
         Assert.Equal(new[] { -1, 0, 0, 0, 0, -1 }, new[] { i[6], i[7], i[8], i[9], i[10], i[11] });
         Assert.Equal(new[] { -1, 0, 0, 0, -1 }, new[] { i[18], i[19], i[20], i[21], i[22] });
+        var st = Filled<bm3.fileformat.bmb.EffectEmitter_Stripe>();
+        effect_emitter_stripe_construct(st);
+        i = (int*)st;
+        Assert.Equal(new[] { -1, 0, 0, 0, -1 }, new[] { i[109], i[110], i[111], i[112], i[113] });
         var c = Native.New<ml.azr>();
         pxb(c, 1f, 2f, 3f, 4f);
         Assert.Equal(new[] { 1f, 2f, 3f, 4f }, new[] { ((float*)c)[0], ((float*)c)[1], ((float*)c)[2], ((float*)c)[3] });

@@ -761,8 +761,7 @@ namespace Fenvarex.Bm3.Converter
         }
 
         /// <summary>
-        /// Matches the particle and model offsets up to 416, then uses 436 through 532 where they
-        /// use 440 through 536, and ends with four vector4d fields.
+        /// Matches the particle and model offsets, and ends with four vector4d fields.
         /// </summary>
         internal unsafe static bm3.fileformat.bmb.EffectEmitter_Stripe* effect_emitter_stripe_construct(bm3.fileformat.bmb.EffectEmitter_Stripe* a)
         {
@@ -770,7 +769,7 @@ namespace Fenvarex.Bm3.Converter
             construct_vector4d_fields(obj, 28);
             construct_vector3d_fields(obj,
                 152, 168, 204, 220, 244, 260, 284, 300, 320, 336,
-                360, 376, 400, 416, 436, 452, 476, 492, 516, 532);
+                360, 376, 400, 416, 440, 456, 480, 496, 520, 536);
             construct_vector4d_fields(obj, 556, 572, 596, 612);
             return a;
         }
