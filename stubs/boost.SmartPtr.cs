@@ -59,11 +59,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Decrements an atomic count and returns the new value. Its callers (the release of a cloned
-    /// exception) ignore the value, so reaching zero does nothing more.
+    /// Increments an atomic count and returns the new value. Its callers (a cloned exception taking
+    /// one more reference) ignore the value.
     /// </summary>
     internal static unsafe int nry(boost.detail.atomic_count* a)
     {
-        return Interlocked.Decrement(ref *(int*)a);
+        return Interlocked.Increment(ref *(int*)a);
     }
 }

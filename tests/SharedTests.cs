@@ -68,15 +68,15 @@ public unsafe class SharedTests
     }
 
     [Fact]
-    public void AtomicCountsDropOneFourBytesPastTheCloneBase()
+    public void AtomicCountsRiseOneFourBytesPastTheCloneBase()
     {
         var e = (byte*)Native.New<Error>();
         *(int*)(e + 36) = *(int*)(e + 108) = 3;
         ohs((bee*)(e + 32));
         ohw((bef*)(e + 32));
         oir((bgw*)(e + 104));
-        Assert.Equal(1, *(int*)(e + 36));
-        Assert.Equal(2, *(int*)(e + 108));
+        Assert.Equal(5, *(int*)(e + 36));
+        Assert.Equal(4, *(int*)(e + 108));
     }
 
     [Fact]
