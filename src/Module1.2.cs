@@ -288,9 +288,9 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void ovw(std.bon* a) => ovz((std.boz*)a);
+    internal static unsafe void ovw(std.wide_string_set_tree_val* a) => ovz((std.wide_string_set_tree_ptr*)a);
 
-    internal static unsafe void ovx(std.bou* a) => owy((std.bpe*)a);
+    internal static unsafe void ovx(std.bou* a) => owy((std.wide_string_container_base*)a);
 
     [SpecialName]
     internal static unsafe boost.lambda.bov* ovy(boost.lambda.bov* a, boost.lambda.bov* b)
@@ -300,7 +300,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ovz(std.boz* a) => owb((std.bpb*)a);
+    internal static unsafe void ovz(std.wide_string_set_tree_ptr* a) => owb((std.wide_string_set_tree_nod*)a);
 
     [SpecialName]
     internal static unsafe boost.tuples.bpa* owa(boost.tuples.bpa* a, boost.tuples.bpa* b)
@@ -310,25 +310,25 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void owb(std.bpb* a) => owd((std.bpd*)a);
+    internal static unsafe void owb(std.wide_string_set_tree_nod* a) => owd((std.wide_string_set_traits*)a);
 
-    internal static unsafe void owd(std.bpd* a) => owy((std.bpe*)a);
+    internal static unsafe void owd(std.wide_string_set_traits* a) => owy((std.wide_string_container_base*)a);
 
     [SpecialName]
     internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a, boost.lambda.azm* l) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool owg(std.zn* a, std.wide_string* _Left, std.wide_string* _Right)
+    internal static unsafe bool owg(std.wide_string_less* a, std.wide_string* _Left, std.wide_string* _Right)
     {
         bool b = tcc(_Left, _Right);
 
         return b;
     }
 
-    internal static unsafe std.boo* owh(std.boo* a) => a;
+    internal static unsafe std.wide_string_allocator* owh(std.wide_string_allocator* a) => a;
 
     [SpecialName]
-    internal static unsafe std.boo* owh(std.boo* a, std.boo* b) => a;
+    internal static unsafe std.wide_string_allocator* owh(std.wide_string_allocator* a, std.wide_string_allocator* b) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool float_keyframe_is_slope_split(bm3.FloatKeyframe* a, int element_no)
@@ -381,52 +381,52 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sbyte* own(std.bpb._Node* _Pnode)
+    internal static unsafe sbyte* own(std.wide_string_set_tree_nod._Node* _Pnode)
     {
         sbyte* a = (sbyte*)((nint)_Pnode + 41);
 
         return a;
     }
 
-    internal static unsafe std.wide_string* owo(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string* owo(std.wide_string_set_tree_nod._Node* _Pnode)
     {
         std.wide_string* a = owx(oxt(_Pnode));
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node** owp(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string_set_tree_nod._Node** owp(std.wide_string_set_tree_nod._Node* _Pnode)
     {
-        std.bpb._Node** a = (std.bpb._Node**)_Pnode;
+        std.wide_string_set_tree_nod._Node** a = (std.wide_string_set_tree_nod._Node**)_Pnode;
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node** owq(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string_set_tree_nod._Node** owq(std.wide_string_set_tree_nod._Node* _Pnode)
     {
-        std.bpb._Node** a = (std.bpb._Node**)((nint)_Pnode + 8);
+        std.wide_string_set_tree_nod._Node** a = (std.wide_string_set_tree_nod._Node**)((nint)_Pnode + 8);
 
         return a;
     }
 
-    internal static unsafe std.bna.iterator* ows(std.bna* a, std.bna.iterator* b, std.wide_string* _Keyval)
+    internal static unsafe std.wide_string_set_tree.iterator* ows(std.wide_string_set_tree* a, std.wide_string_set_tree.iterator* b, std.wide_string* _Keyval)
     {
         owz(b, oxx(a, _Keyval), a);
 
-        std.bna.iterator* c = b;
+        std.wide_string_set_tree.iterator* c = b;
         return c;
     }
 
-    internal static unsafe std.bpb._Node** owu(std.bna* a)
+    internal static unsafe std.wide_string_set_tree_nod._Node** owu(std.wide_string_set_tree* a)
     {
-        std.bpb._Node** b = owp((std.bpb._Node*)*(int*)((nint)a + 24));
+        std.wide_string_set_tree_nod._Node** b = owp((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
 
-    internal static unsafe std.bpb._Node** owv(std.bna* a)
+    internal static unsafe std.wide_string_set_tree_nod._Node** owv(std.wide_string_set_tree* a)
     {
-        std.bpb._Node** b = oxs((std.bpb._Node*)*(int*)((nint)a + 24));
+        std.wide_string_set_tree_nod._Node** b = oxs((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
@@ -437,21 +437,21 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.bna.iterator* owz(std.bna.iterator* a, std.bpb._Node* _Pnode, std.bna* _Plist)
+    internal static unsafe std.wide_string_set_tree.iterator* owz(std.wide_string_set_tree.iterator* a, std.wide_string_set_tree_nod._Node* _Pnode, std.wide_string_set_tree* _Plist)
     {
-        oyg((std.bna.const_iterator*)a, _Pnode, _Plist);
+        oyg((std.wide_string_set_tree.const_iterator*)a, _Pnode, _Plist);
 
         return a;
     }
 
-    internal static unsafe std.bna.iterator* oxa(std.bna.iterator* a)
+    internal static unsafe std.wide_string_set_tree.iterator* oxa(std.wide_string_set_tree.iterator* a)
     {
-        oyh((std.bna.const_iterator*)a);
+        oyh((std.wide_string_set_tree.const_iterator*)a);
 
         return a;
     }
 
-    internal static unsafe std.wide_string* oxb(std.bna.const_iterator* a) 
+    internal static unsafe std.wide_string* oxb(std.wide_string_set_tree.const_iterator* a) 
     {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
@@ -461,27 +461,27 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.wide_string* b = oxt((std.bpb._Node*)*(int*)((nint)a + 4));
+        std.wide_string* b = oxt((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
 
-    internal static unsafe std.bna.const_iterator* oxc(std.bna.const_iterator* a)
+    internal static unsafe std.wide_string_set_tree.const_iterator* oxc(std.wide_string_set_tree.const_iterator* a)
     {
         oyi(a);
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node* oxd(std.bna.const_iterator* a) 
+    internal static unsafe std.wide_string_set_tree_nod._Node* oxd(std.wide_string_set_tree.const_iterator* a) 
     {
-        std.bpb._Node* b = (std.bpb._Node*)*(int*)((nint)a + 4);
+        std.wide_string_set_tree_nod._Node* b = (std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4);
 
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool oxe(std.bny* a, uint _Capacity)
+    internal static unsafe bool oxe(std.wide_string_vector* a, uint _Capacity)
     {
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
@@ -499,7 +499,7 @@ internal partial class Module1
             }
             else
             {
-                *(int*)((nint)a + 12) = (int)oxm((std.boo*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 12) = (int)oxm((std.wide_string_allocator*)((nint)a + 8), _Capacity);
                 *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
                 *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity * 28;
             }
@@ -508,126 +508,126 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void oxf(std.bny* a)
+    internal static unsafe void oxf(std.wide_string_vector* a)
     {
         if (*(int*)((nint)a + 12) != 0)
         {
             oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
-            oxl((std.boo*)((nint)a + 8), (std.wide_string*)*(int*)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 28));
+            oxl((std.wide_string_allocator*)((nint)a + 8), (std.wide_string*)*(int*)((nint)a + 12), (uint)((*(int*)((nint)a + 20) - *(int*)((nint)a + 12)) / 28));
         }
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
         *(int*)((nint)a + 20) = 0;
     }
 
-    internal static unsafe std.wide_string* oxi(std.zk._Node* _Pnode)
+    internal static unsafe std.wide_string* oxi(std.wide_string_map_tree_nod._Node* _Pnode)
     {
         std.wide_string* a = oyz(oyv(_Pnode));
 
         return a;
     }
 
-    internal static unsafe std.gr.iterator* oxk(std.gr* a, std.gr.iterator* b, std.wide_string* _Keyval)
+    internal static unsafe std.wide_string_map_tree.iterator* oxk(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b, std.wide_string* _Keyval)
     {
         ojz(b, oyy(a, _Keyval), a);
 
-        std.gr.iterator* c = b;
+        std.wide_string_map_tree.iterator* c = b;
         return c;
     }
 
-    internal static unsafe void oxl(std.boo* a, std.wide_string* _Ptr, uint __unnamed001) => delete(_Ptr);
+    internal static unsafe void oxl(std.wide_string_allocator* a, std.wide_string* _Ptr, uint __unnamed001) => delete(_Ptr);
 
-    internal static unsafe std.wide_string* oxm(std.boo* a, uint _Count)
+    internal static unsafe std.wide_string* oxm(std.wide_string_allocator* a, uint _Count)
     {
         std.wide_string* b = pfj(_Count, 0);
 
         return b;
     }
 
-    internal static unsafe ml.memory_stream* oxn(std.ft._Node* _Pnode)
+    internal static unsafe ml.memory_stream* oxn(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         ml.memory_stream* a = ozf(ozb(_Pnode));
 
         return a;
     }
 
-    internal static unsafe std.fn.iterator* oxp(std.fn* a, std.fn.iterator* b, ml.memory_stream* _Keyval)
+    internal static unsafe std.memory_stream_set_tree.iterator* oxp(std.memory_stream_set_tree* a, std.memory_stream_set_tree.iterator* b, ml.memory_stream* _Keyval)
     {
         mwq(b, oze(a, _Keyval), a);
 
-        std.fn.iterator* c = b;
+        std.memory_stream_set_tree.iterator* c = b;
         return c;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool oxq(std.fo* a, ml.memory_stream* _Left, ml.memory_stream* _Right)
+    internal static unsafe bool oxq(std.memory_stream_less* a, ml.memory_stream* _Left, ml.memory_stream* _Right)
     {
         bool b = pxa(_Left, _Right);
 
         return b;
     }
 
-    internal static unsafe sbyte* oxr(std.bpb._Node* _Pnode)
+    internal static unsafe sbyte* oxr(std.wide_string_set_tree_nod._Node* _Pnode)
     {
         sbyte* a = (sbyte*)((nint)_Pnode + 40);
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node** oxs(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string_set_tree_nod._Node** oxs(std.wide_string_set_tree_nod._Node* _Pnode)
     {
-        std.bpb._Node** a = (std.bpb._Node**)((nint)_Pnode + 4);
+        std.wide_string_set_tree_nod._Node** a = (std.wide_string_set_tree_nod._Node**)((nint)_Pnode + 4);
 
         return a;
     }
 
-    internal static unsafe std.wide_string* oxt(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string* oxt(std.wide_string_set_tree_nod._Node* _Pnode)
     {
         std.wide_string* a = (std.wide_string*)((nint)_Pnode + 12);
 
         return a;
     }
 
-    internal static unsafe uint oxu(std.bna* a) => oza((std.boo*)((nint)a + 20));
+    internal static unsafe uint oxu(std.wide_string_set_tree* a) => oza((std.wide_string_allocator*)((nint)a + 20));
 
-    internal static unsafe void oxw(std.bna* a)
+    internal static unsafe void oxw(std.wide_string_set_tree* a)
     {
         *(int*)((nint)a + 24) = (int)oyb(a);
-        *own((std.bpb._Node*)*(int*)((nint)a + 24)) = 1;
+        *own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24)) = 1;
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)owu(a) = *(int*)((nint)a + 24);
         *(int*)oxz(a) = *(int*)((nint)a + 24);
         *(int*)((nint)a + 28) = 0;
     }
 
-    internal static unsafe std.bpb._Node* oxx(std.bna* a, std.wide_string* _Keyval) 
+    internal static unsafe std.wide_string_set_tree_nod._Node* oxx(std.wide_string_set_tree* a, std.wide_string* _Keyval) 
     {
-        std.bpb._Node* b = (std.bpb._Node*)*(int*)owv(a);
-        std.bpb._Node* c = (std.bpb._Node*)*(int*)((nint)a + 24);
+        std.wide_string_set_tree_nod._Node* b = (std.wide_string_set_tree_nod._Node*)*(int*)owv(a);
+        std.wide_string_set_tree_nod._Node* c = (std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24);
         while (*own(b) == 0)
         {
-            if (owg((std.zn*)((nint)a + 8), owo(b), _Keyval))
+            if (owg((std.wide_string_less*)((nint)a + 8), owo(b), _Keyval))
             {
-                b = (std.bpb._Node*)*(int*)owq(b);
+                b = (std.wide_string_set_tree_nod._Node*)*(int*)owq(b);
             }
             else
             {
                 c = b;
-                b = (std.bpb._Node*)*(int*)owp(b);
+                b = (std.wide_string_set_tree_nod._Node*)*(int*)owp(b);
             }
         }
-        std.bpb._Node* e = c;
+        std.wide_string_set_tree_nod._Node* e = c;
 
         return e;
     }
 
-    internal static unsafe void oxy(std.bna* a, std.bpb._Node* _Wherenode)
+    internal static unsafe void oxy(std.wide_string_set_tree* a, std.wide_string_set_tree_nod._Node* _Wherenode)
     {
-        std.bpb._Node* b = (std.bpb._Node*)*(int*)owq(_Wherenode);
+        std.wide_string_set_tree_nod._Node* b = (std.wide_string_set_tree_nod._Node*)*(int*)owq(_Wherenode);
         *(int*)owq(_Wherenode) = *(int*)owp(b);
-        if (*own((std.bpb._Node*)*(int*)owp(b)) == 0)
+        if (*own((std.wide_string_set_tree_nod._Node*)*(int*)owp(b)) == 0)
         {
-            *(int*)oxs((std.bpb._Node*)*(int*)owp(b)) = (int)_Wherenode;
+            *(int*)oxs((std.wide_string_set_tree_nod._Node*)*(int*)owp(b)) = (int)_Wherenode;
         }
         *(int*)oxs(b) = *(int*)oxs(_Wherenode);
         if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
@@ -636,33 +636,33 @@ internal partial class Module1
         }
         else
         {
-            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)))))
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owp((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)))))
             {
-                *(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
+                *(int*)owp((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
             else
             {
-                *(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
+                *(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
         }
         *(int*)owp(b) = (int)_Wherenode;
         *(int*)oxs(_Wherenode) = (int)b;
     }
 
-    internal static unsafe std.bpb._Node** oxz(std.bna* a)
+    internal static unsafe std.wide_string_set_tree_nod._Node** oxz(std.wide_string_set_tree* a)
     {
-        std.bpb._Node** b = owq((std.bpb._Node*)*(int*)((nint)a + 24));
+        std.wide_string_set_tree_nod._Node** b = owq((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24));
 
         return b;
     }
 
-    internal static unsafe void oya(std.bna* a, std.bpb._Node* _Wherenode)
+    internal static unsafe void oya(std.wide_string_set_tree* a, std.wide_string_set_tree_nod._Node* _Wherenode)
     {
-        std.bpb._Node* b = (std.bpb._Node*)*(int*)owp(_Wherenode);
+        std.wide_string_set_tree_nod._Node* b = (std.wide_string_set_tree_nod._Node*)*(int*)owp(_Wherenode);
         *(int*)owp(_Wherenode) = *(int*)owq(b);
-        if (*own((std.bpb._Node*)*(int*)owq(b)) == 0)
+        if (*own((std.wide_string_set_tree_nod._Node*)*(int*)owq(b)) == 0)
         {
-            *(int*)oxs((std.bpb._Node*)*(int*)owq(b)) = (int)_Wherenode;
+            *(int*)oxs((std.wide_string_set_tree_nod._Node*)*(int*)owq(b)) = (int)_Wherenode;
         }
         *(int*)oxs(b) = *(int*)oxs(_Wherenode);
         if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owv(a))))
@@ -671,26 +671,26 @@ internal partial class Module1
         }
         else
         {
-            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)))))
+            if (!((nint)_Wherenode != (nint)(nuint)(uint)(*(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)))))
             {
-                *(int*)owq((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
+                *(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
             else
             {
-                *(int*)owp((std.bpb._Node*)*(int*)oxs(_Wherenode)) = (int)b;
+                *(int*)owp((std.wide_string_set_tree_nod._Node*)*(int*)oxs(_Wherenode)) = (int)b;
             }
         }
         *(int*)owq(b) = (int)_Wherenode;
         *(int*)oxs(_Wherenode) = (int)b;
     }
 
-    internal static unsafe void oye(std.bpf* a, std.bpb._Node* _Ptr, uint __unnamed001) => delete(_Ptr);
+    internal static unsafe void oye(std.wide_string_set_node_allocator* a, std.wide_string_set_tree_nod._Node* _Ptr, uint __unnamed001) => delete(_Ptr);
 
-    internal static unsafe void oyf(std.bpg* a, std.bpb._Node** _Ptr) => DestroyNodePointer(_Ptr);
+    internal static unsafe void oyf(std.wide_string_set_node_pointer_allocator* a, std.wide_string_set_tree_nod._Node** _Ptr) => DestroyNodePointer(_Ptr);
 
-    internal static unsafe std.bna.const_iterator* oyg(std.bna.const_iterator* a, std.bpb._Node* _Pnode, std.bna* _Plist)
+    internal static unsafe std.wide_string_set_tree.const_iterator* oyg(std.wide_string_set_tree.const_iterator* a, std.wide_string_set_tree_nod._Node* _Pnode, std.wide_string_set_tree* _Plist)
     {
-        oyp((std.bph*)a);
+        oyp((std.wide_string_set_const_iterator_base*)a);
         *(int*)((nint)a + 4) = (int)_Pnode;
         if (_Plist == null)
         {
@@ -701,35 +701,35 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.bna.const_iterator* oyh(std.bna.const_iterator* a)
+    internal static unsafe std.wide_string_set_tree.const_iterator* oyh(std.wide_string_set_tree.const_iterator* a)
     {
         ozl(a);
 
         return a;
     }
 
-    internal static unsafe void oyi(std.bna.const_iterator* a)
+    internal static unsafe void oyi(std.wide_string_set_tree.const_iterator* a)
     {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
-        if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
+        if (*own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)) != 0)
         {
             _invalid_parameter_noinfo();
         }
         else
         {
-            if (*own((std.bpb._Node*)*(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4))) == 0)
+            if (*own((std.wide_string_set_tree_nod._Node*)*(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4))) == 0)
             {
-                *(int*)((nint)a + 4) = (int)ozi((std.bpb._Node*)*(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4)));
+                *(int*)((nint)a + 4) = (int)ozi((std.wide_string_set_tree_nod._Node*)*(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)));
             }
             else
             {
-                std.bpb._Node* b;
+                std.wide_string_set_tree_nod._Node* b;
                 while (true)
                 {
-                    b = (std.bpb._Node*)*(int*)oxs((std.bpb._Node*)*(int*)((nint)a + 4));
+                    b = (std.wide_string_set_tree_nod._Node*)*(int*)oxs((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4));
                     if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owq(b))
                     {
                         break;
@@ -741,66 +741,66 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe uint oyj(std.bny* a) => oza((std.boo*)((nint)a + 8));
+    internal static unsafe uint oyj(std.wide_string_vector* a) => oza((std.wide_string_allocator*)((nint)a + 8));
 
-    internal static unsafe void oyk(std.bny* a, std.wide_string* _First, std.wide_string* _Last) => DestroyRange(_First, _Last, (std.boo*)((nint)a + 8), default(std._Nonscalar_ptr_iterator_tag));
+    internal static unsafe void oyk(std.wide_string_vector* a, std.wide_string* _First, std.wide_string* _Last) => DestroyRange(_First, _Last, (std.wide_string_allocator*)((nint)a + 8), default(std._Nonscalar_ptr_iterator_tag));
 
-    internal static unsafe std.zh* oym(std.gr.iterator* a) => ozm((std.gr.const_iterator*)a);
+    internal static unsafe std.wide_string_map_value* oym(std.wide_string_map_tree.iterator* a) => ozm((std.wide_string_map_tree.const_iterator*)a);
 
-    internal static unsafe std.gi* oyn(std.fn.iterator* a) => ozo((std.fn.const_iterator*)a);
+    internal static unsafe std.memory_stream_set_value* oyn(std.memory_stream_set_tree.iterator* a) => ozo((std.memory_stream_set_tree.const_iterator*)a);
 
-    internal static unsafe std.bph* oyp(std.bph* a)
+    internal static unsafe std.wide_string_set_const_iterator_base* oyp(std.wide_string_set_const_iterator_base* a)
     {
-        oyr((std.bpi*)a);
+        oyr((std.wide_string_set_const_iterator_base_base*)a);
 
         return a;
     }
 
-    internal static unsafe std.bpi* oyr(std.bpi* a)
+    internal static unsafe std.wide_string_set_const_iterator_base_base* oyr(std.wide_string_set_const_iterator_base_base* a)
     {
         mxz((std._Iterator_base_aux*)a);
 
         return a;
     }
 
-    internal static unsafe std.zh* oyv(std.zk._Node* _Pnode)
+    internal static unsafe std.wide_string_map_value* oyv(std.wide_string_map_tree_nod._Node* _Pnode)
     {
-        std.zh* a = (std.zh*)((nint)_Pnode + 12);
+        std.wide_string_map_value* a = (std.wide_string_map_value*)((nint)_Pnode + 12);
 
         return a;
     }
 
-    internal static unsafe uint oyw(std.gr* a) => (uint)(*(int*)((nint)a + 28));
+    internal static unsafe uint oyw(std.wide_string_map_tree* a) => (uint)(*(int*)((nint)a + 28));
 
-    internal static unsafe std.zk._Node* oyy(std.gr* a, std.wide_string* _Keyval) 
+    internal static unsafe std.wide_string_map_tree_nod._Node* oyy(std.wide_string_map_tree* a, std.wide_string* _Keyval) 
     {
-        std.zk._Node* b = (std.zk._Node*)*(int*)okv(a);
-        std.zk._Node* c = (std.zk._Node*)*(int*)((nint)a + 24);
+        std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*)*(int*)okv(a);
+        std.wide_string_map_tree_nod._Node* c = (std.wide_string_map_tree_nod._Node*)*(int*)((nint)a + 24);
         while (*okb(b) == 0)
         {
-            if (owg((std.zn*)((nint)a + 8), oxi(b), _Keyval))
+            if (owg((std.wide_string_less*)((nint)a + 8), oxi(b), _Keyval))
             {
-                b = (std.zk._Node*)*(int*)oke(b);
+                b = (std.wide_string_map_tree_nod._Node*)*(int*)oke(b);
             }
             else
             {
                 c = b;
-                b = (std.zk._Node*)*(int*)okc(b);
+                b = (std.wide_string_map_tree_nod._Node*)*(int*)okc(b);
             }
         }
-        std.zk._Node* e = c;
+        std.wide_string_map_tree_nod._Node* e = c;
 
         return e;
     }
 
-    internal static unsafe std.wide_string* oyz(std.zh* _Val)
+    internal static unsafe std.wide_string* oyz(std.wide_string_map_value* _Val)
     {
         std.wide_string* a = (std.wide_string*)_Val;
 
         return a;
     }
 
-    internal static unsafe uint oza(std.boo* a) 
+    internal static unsafe uint oza(std.wide_string_allocator* a) 
     {
         uint b = 153391689u;
         uint e;
@@ -817,102 +817,102 @@ internal partial class Module1
         return c;
     }
 
-    internal static unsafe std.gi* ozb(std.ft._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_value* ozb(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
-        std.gi* a = (std.gi*)((nint)_Pnode + 12);
+        std.memory_stream_set_value* a = (std.memory_stream_set_value*)((nint)_Pnode + 12);
 
         return a;
     }
 
-    internal static unsafe uint ozc(std.fn* a) => (uint)(*(int*)((nint)a + 28));
+    internal static unsafe uint ozc(std.memory_stream_set_tree* a) => (uint)(*(int*)((nint)a + 28));
 
-    internal static unsafe std.ft._Node* oze(std.fn* a, ml.memory_stream* _Keyval) 
+    internal static unsafe std.memory_stream_set_tree_nod._Node* oze(std.memory_stream_set_tree* a, ml.memory_stream* _Keyval) 
     {
-        std.ft._Node* b = (std.ft._Node*)*(int*)mwn(a);
-        std.ft._Node* c = (std.ft._Node*)*(int*)((nint)a + 24);
+        std.memory_stream_set_tree_nod._Node* b = (std.memory_stream_set_tree_nod._Node*)*(int*)mwn(a);
+        std.memory_stream_set_tree_nod._Node* c = (std.memory_stream_set_tree_nod._Node*)*(int*)((nint)a + 24);
         while (*mwi(b) == 0)
         {
-            if (oxq((std.fo*)((nint)a + 8), oxn(b), _Keyval))
+            if (oxq((std.memory_stream_less*)((nint)a + 8), oxn(b), _Keyval))
             {
-                b = (std.ft._Node*)*(int*)mwa(b);
+                b = (std.memory_stream_set_tree_nod._Node*)*(int*)mwa(b);
             }
             else
             {
                 c = b;
-                b = (std.ft._Node*)*(int*)mvy(b);
+                b = (std.memory_stream_set_tree_nod._Node*)*(int*)mvy(b);
             }
         }
-        std.ft._Node* e = c;
+        std.memory_stream_set_tree_nod._Node* e = c;
 
         return e;
     }
 
-    internal static unsafe ml.memory_stream* ozf(std.gi* _Val)
+    internal static unsafe ml.memory_stream* ozf(std.memory_stream_set_value* _Val)
     {
         ml.memory_stream* a = (ml.memory_stream*)_Val;
 
         return a;
     }
 
-    internal static unsafe void ozh(std.bna* a)
+    internal static unsafe void ozh(std.wide_string_set_tree* a)
     {
-        ozz(a, (std.bpb._Node*)*(int*)owv(a));
+        ozz(a, (std.wide_string_set_tree_nod._Node*)*(int*)owv(a));
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)((nint)a + 28) = 0;
         *(int*)owu(a) = *(int*)((nint)a + 24);
         *(int*)oxz(a) = *(int*)((nint)a + 24);
     }
 
-    internal static unsafe std.bpb._Node* ozi(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string_set_tree_nod._Node* ozi(std.wide_string_set_tree_nod._Node* _Pnode)
     {
-        while (*own((std.bpb._Node*)*(int*)owp(_Pnode)) == 0)
+        while (*own((std.wide_string_set_tree_nod._Node*)*(int*)owp(_Pnode)) == 0)
         {
-            _Pnode = (std.bpb._Node*)*(int*)owp(_Pnode);
+            _Pnode = (std.wide_string_set_tree_nod._Node*)*(int*)owp(_Pnode);
         }
-        std.bpb._Node* a = _Pnode;
+        std.wide_string_set_tree_nod._Node* a = _Pnode;
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node* ozk(std.bpf* a, uint _Count)
+    internal static unsafe std.wide_string_set_tree_nod._Node* ozk(std.wide_string_set_node_allocator* a, uint _Count)
     {
-        std.bpb._Node* b = pfp(_Count, 0);
+        std.wide_string_set_tree_nod._Node* b = pfp(_Count, 0);
 
         return b;
     }
 
-    internal static unsafe void ozl(std.bna.const_iterator* a)
+    internal static unsafe void ozl(std.wide_string_set_tree.const_iterator* a)
     {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
             _invalid_parameter_noinfo();
         }
 
-        if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
+        if (*own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)) != 0)
         {
-            *(int*)((nint)a + 4) = *(int*)owq((std.bpb._Node*)*(int*)((nint)a + 4));
-            if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
+            *(int*)((nint)a + 4) = *(int*)owq((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4));
+            if (*own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)) != 0)
             {
                 _invalid_parameter_noinfo();
             }
         }
-        else if (*own((std.bpb._Node*)*(int*)owp((std.bpb._Node*)*(int*)((nint)a + 4))) == 0)
+        else if (*own((std.wide_string_set_tree_nod._Node*)*(int*)owp((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4))) == 0)
         {
-            *(int*)((nint)a + 4) = (int)paa((std.bpb._Node*)*(int*)owp((std.bpb._Node*)*(int*)((nint)a + 4)));
+            *(int*)((nint)a + 4) = (int)paa((std.wide_string_set_tree_nod._Node*)*(int*)owp((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)));
         }
         else
         {
-            std.bpb._Node* b;
+            std.wide_string_set_tree_nod._Node* b;
             while (true)
             {
-                b = (std.bpb._Node*)*(int*)oxs((std.bpb._Node*)*(int*)((nint)a + 4));
+                b = (std.wide_string_set_tree_nod._Node*)*(int*)oxs((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4));
                 if (*own(b) != 0 || *(int*)((nint)a + 4) != *(int*)owp(b))
                 {
                     break;
                 }
                 *(int*)((nint)a + 4) = (int)b;
             }
-            if (*own((std.bpb._Node*)*(int*)((nint)a + 4)) != 0)
+            if (*own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 4)) != 0)
             {
                 _invalid_parameter_noinfo();
             }
@@ -923,15 +923,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.gr.const_iterator* okm(std.gr.const_iterator* a)
+    internal static unsafe std.wide_string_map_tree.const_iterator* okm(std.wide_string_map_tree.const_iterator* a)
     {
-        oko((std.zr*)a);
+        oko((std.wide_string_map_const_iterator_base*)a);
         *(int*)((nint)a + 4) = 0;
 
         return a;
     }
 
-    internal static unsafe std.zh* ozm(std.gr.const_iterator* a) 
+    internal static unsafe std.wide_string_map_value* ozm(std.wide_string_map_tree.const_iterator* a) 
     {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
@@ -941,19 +941,19 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.zh* b = oyv((std.zk._Node*)*(int*)((nint)a + 4));
+        std.wide_string_map_value* b = oyv((std.wide_string_map_tree_nod._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
 
-    internal static unsafe std.gr.const_iterator* ozn(std.gr.const_iterator* a)
+    internal static unsafe std.wide_string_map_tree.const_iterator* ozn(std.wide_string_map_tree.const_iterator* a)
     {
         IncrementGrConstIterator(a);
 
         return a;
     }
 
-    internal static unsafe std.gi* ozo(std.fn.const_iterator* a) 
+    internal static unsafe std.memory_stream_set_value* ozo(std.memory_stream_set_tree.const_iterator* a) 
     {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a))
         {
@@ -963,12 +963,12 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        std.gi* b = ozb((std.ft._Node*)*(int*)((nint)a + 4));
+        std.memory_stream_set_value* b = ozb((std.memory_stream_set_tree_nod._Node*)*(int*)((nint)a + 4));
 
         return b;
     }
 
-    internal static unsafe std.fn.const_iterator* mxe(std.fn.const_iterator* a)
+    internal static unsafe std.memory_stream_set_tree.const_iterator* mxe(std.memory_stream_set_tree.const_iterator* a)
     {
         mxz((std._Iterator_base_aux*)a);
         *(int*)((nint)a + 4) = 0;
@@ -976,7 +976,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.fn.const_iterator* ozp(std.fn.const_iterator* a)
+    internal static unsafe std.memory_stream_set_tree.const_iterator* ozp(std.memory_stream_set_tree.const_iterator* a)
     {
         IncrementFnConstIterator(a);
 
@@ -986,7 +986,7 @@ internal partial class Module1
     internal static unsafe void ozr(std.bpk* a) => ozv((std.bpl*)a);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ozs(std.adf* a, uint _Capacity)
+    internal static unsafe bool ozs(std.byte_vector* a, uint _Capacity)
     {
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
@@ -1004,7 +1004,7 @@ internal partial class Module1
             }
             else
             {
-                *(int*)((nint)a + 12) = (int)pwl((std.bau*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 12) = (int)pwl((std.byte_allocator*)((nint)a + 8), _Capacity);
                 *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
                 *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity;
             }
@@ -1013,12 +1013,12 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void ozt(std.adf* a)
+    internal static unsafe void ozt(std.byte_vector* a)
     {
         if (*(int*)((nint)a + 12) != 0)
         {
             pwj(a, (byte*)*(int*)((nint)a + 12), (byte*)*(int*)((nint)a + 16));
-            pwg((std.bau*)((nint)a + 8), (byte*)*(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
+            pwg((std.byte_allocator*)((nint)a + 8), (byte*)*(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
         }
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;
@@ -1026,35 +1026,35 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.bau* ozw(std.bau* a, std.bau* b) => a;
+    internal static unsafe std.byte_allocator* ozw(std.byte_allocator* a, std.byte_allocator* b) => a;
 
-    internal static unsafe uint ozx(std.gr* a) => GetZtMaxSize((std.zt*)((nint)a + 20));
+    internal static unsafe uint ozx(std.wide_string_map_tree* a) => GetZtMaxSize((std.wide_string_map_value_allocator*)((nint)a + 20));
 
-    internal static unsafe uint ozy(std.fn* a) => GetFvMaxSize((std.fv*)((nint)a + 20));
+    internal static unsafe uint ozy(std.memory_stream_set_tree* a) => GetFvMaxSize((std.memory_stream_set_value_allocator*)((nint)a + 20));
 
-    internal static unsafe void ozz(std.bna* a, std.bpb._Node* _Rootnode)
+    internal static unsafe void ozz(std.wide_string_set_tree* a, std.wide_string_set_tree_nod._Node* _Rootnode)
     {
-        std.bpb._Node* b = _Rootnode;
+        std.wide_string_set_tree_nod._Node* b = _Rootnode;
         while (*own(b) == 0)
         {
-            ozz(a, (std.bpb._Node*)*(int*)owq(b));
-            b = (std.bpb._Node*)*(int*)owp(b);
-            pac((std.bpf*)((nint)a + 12), _Rootnode);
-            oye((std.bpf*)((nint)a + 12), _Rootnode, 1u);
+            ozz(a, (std.wide_string_set_tree_nod._Node*)*(int*)owq(b));
+            b = (std.wide_string_set_tree_nod._Node*)*(int*)owp(b);
+            pac((std.wide_string_set_node_allocator*)((nint)a + 12), _Rootnode);
+            oye((std.wide_string_set_node_allocator*)((nint)a + 12), _Rootnode, 1u);
             _Rootnode = b;
         }
     }
 
-    internal static unsafe std.bpb._Node* paa(std.bpb._Node* _Pnode)
+    internal static unsafe std.wide_string_set_tree_nod._Node* paa(std.wide_string_set_tree_nod._Node* _Pnode)
     {
-        while (*own((std.bpb._Node*)*(int*)owq(_Pnode)) == 0)
+        while (*own((std.wide_string_set_tree_nod._Node*)*(int*)owq(_Pnode)) == 0)
         {
-            _Pnode = (std.bpb._Node*)*(int*)owq(_Pnode);
+            _Pnode = (std.wide_string_set_tree_nod._Node*)*(int*)owq(_Pnode);
         }
-        std.bpb._Node* a = _Pnode;
+        std.wide_string_set_tree_nod._Node* a = _Pnode;
 
         return a;
     }
 
-    internal static unsafe void pac(std.bpf* a, std.bpb._Node* _Ptr) => DestroyNode(_Ptr);
+    internal static unsafe void pac(std.wide_string_set_node_allocator* a, std.wide_string_set_tree_nod._Node* _Ptr) => DestroyNode(_Ptr);
 }

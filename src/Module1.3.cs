@@ -3,21 +3,21 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-	internal static void ConstructNodePointer(std.bpg* a, std.bpb._Node** _Ptr, std.bpb._Node** _Val)
+	internal static void ConstructNodePointer(std.wide_string_set_node_pointer_allocator* a, std.wide_string_set_tree_nod._Node** _Ptr, std.wide_string_set_tree_nod._Node** _Val)
 	{
 		Module1.ConstructNodePointerInPlace(_Ptr, _Val);
 	}
 
-	internal static std.gr.iterator* IncrementGrIterator(std.gr.iterator* a)
+	internal static std.wide_string_map_tree.iterator* IncrementGrIterator(std.wide_string_map_tree.iterator* a)
 	{
-		Module1.ozn((std.gr.const_iterator*)a);
-		std.gr.iterator* result = a;
+		Module1.ozn((std.wide_string_map_tree.const_iterator*)a);
+		std.wide_string_map_tree.iterator* result = a;
 		return result;
 	}
 
-	internal static void IncrementGrConstIterator(std.gr.const_iterator* a)
+	internal static void IncrementGrConstIterator(std.wide_string_map_tree.const_iterator* a)
 	{
-		std.zk._Node** node = (std.zk._Node**)((byte*)a + 4);
+		std.wide_string_map_tree_nod._Node** node = (std.wide_string_map_tree_nod._Node**)((byte*)a + 4);
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
@@ -38,7 +38,7 @@ internal unsafe partial class Module1
 			}
 			else
 			{
-				std.zk._Node* _Ptr;
+				std.wide_string_map_tree_nod._Node* _Ptr;
 				while (true)
 				{
 					_Ptr = *Module1.okd(*node);
@@ -60,16 +60,16 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static std.fn.iterator* IncrementFnIterator(std.fn.iterator* a)
+	internal static std.memory_stream_set_tree.iterator* IncrementFnIterator(std.memory_stream_set_tree.iterator* a)
 	{
-		Module1.ozp((std.fn.const_iterator*)a);
-		std.fn.iterator* result = a;
+		Module1.ozp((std.memory_stream_set_tree.const_iterator*)a);
+		std.memory_stream_set_tree.iterator* result = a;
 		return result;
 	}
 
-	internal static void IncrementFnConstIterator(std.fn.const_iterator* a)
+	internal static void IncrementFnConstIterator(std.memory_stream_set_tree.const_iterator* a)
 	{
-		std.ft._Node** node = (std.ft._Node**)((byte*)a + 4);
+		std.memory_stream_set_tree_nod._Node** node = (std.memory_stream_set_tree_nod._Node**)((byte*)a + 4);
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
 			Module1._invalid_parameter_noinfo();
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
 			}
 			else
 			{
-				std.ft._Node* _Ptr;
+				std.memory_stream_set_tree_nod._Node* _Ptr;
 				while (true)
 				{
 					_Ptr = *Module1.mvz(*node);
@@ -112,7 +112,7 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static uint GetZtMaxSize(std.zt* _Dest)
+	internal static uint GetZtMaxSize(std.wide_string_map_value_allocator* _Dest)
 	{
 		uint _MaxCount = 134217727u;
 		uint result;
@@ -127,7 +127,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static uint GetFvMaxSize(std.fv* _Dest)
+	internal static uint GetFvMaxSize(std.memory_stream_set_value_allocator* _Dest)
 	{
 		uint _MaxCount = 134217727u;
 		uint result;
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.bpm* GetBpmTag(std.bny* v)
+	internal static boost.bpm* GetBpmTag(std.wide_string_vector* v)
 	{
 		boost.bpm* result = null;
 		return result;
@@ -206,7 +206,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.mpl.bpo* GetBpoTag(std.bny* v, int lvalue)
+	internal static boost.mpl.bpo* GetBpoTag(std.wide_string_vector* v, int lvalue)
 	{
 		boost.mpl.bpo* result = null;
 		return result;
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.@foreach.bpq* GetBpqTag(std.bny** v, boost_foreach_argument_dependent_lookup_hack lvalue)
+	internal static boost.@foreach.bpq* GetBpqTag(std.wide_string_vector** v, boost_foreach_argument_dependent_lookup_hack lvalue)
 	{
 		boost.@foreach.bpq* result = null;
 		return result;
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.@foreach.bps* GetBpsTag(std.bny** v, boost_foreach_argument_dependent_lookup_hack lvalue)
+	internal static boost.@foreach.bps* GetBpsTag(std.wide_string_vector** v, boost_foreach_argument_dependent_lookup_hack lvalue)
 	{
 		boost.@foreach.bps* result = null;
 		return result;
@@ -248,13 +248,13 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.bpw* GetBpwTag(std.bny* v)
+	internal static boost.bpw* GetBpwTag(std.wide_string_vector* v)
 	{
 		boost.bpw* result = null;
 		return result;
 	}
 
-	internal static boost.foreach_detail_.bpx* GetBpxTag(std.bny* v, boost.mpl.bpo* lvalue)
+	internal static boost.foreach_detail_.bpx* GetBpxTag(std.wide_string_vector* v, boost.mpl.bpo* lvalue)
 	{
 		boost.foreach_detail_.bpx* result = null;
 		return result;
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ForeachDone(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.auto_any_base* end, boost.foreach_detail_.bpx* forwarder)
 	{
-		bool result = Module1.BneEquals((std.bne*)Module1.AutoAnyAsBqa(cur), (std.bne*)Module1.AutoAnyAsBqa(end));
+		bool result = Module1.BneEquals((std.wide_string_vector_const_iterator*)Module1.AutoAnyAsBqa(cur), (std.wide_string_vector_const_iterator*)Module1.AutoAnyAsBqa(end));
 		return result;
 	}
 
@@ -760,51 +760,51 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static std.gh* PassGhIterator(std.gh* _Left, std.boo* _Right)
+	internal static std.gh* PassGhIterator(std.gh* _Left, std.wide_string_allocator* _Right)
 	{
 		return _Left;
 	}
 
-	internal static void DestroyNodePointer(std.bpb._Node** _Ptr)
+	internal static void DestroyNodePointer(std.wide_string_set_tree_nod._Node** _Ptr)
 	{
 	}
 
-	internal static byte* TransformChars(std.adf* a, std.dd _First, std.dd _Last, byte* _Ptr)
+	internal static byte* TransformChars(std.byte_vector* a, std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Ptr)
 	{
-		byte* result = Module1.pie(_First, _Last, _Ptr, (std.bau*)((byte*)a + 8));
+		byte* result = Module1.pie(_First, _Last, _Ptr, (std.byte_allocator*)((byte*)a + 8));
 		return result;
 	}
 
-	internal static std.bpg* PassBpgIterator(std.bpg* _Left, std.boo* _Right)
+	internal static std.wide_string_set_node_pointer_allocator* PassBpgIterator(std.wide_string_set_node_pointer_allocator* _Left, std.wide_string_allocator* _Right)
 	{
 		return _Left;
 	}
 
-	internal static std.bpf* PassBpfIterator(std.bpf* _Left, std.boo* _Right)
+	internal static std.wide_string_set_node_allocator* PassBpfIterator(std.wide_string_set_node_allocator* _Left, std.wide_string_allocator* _Right)
 	{
 		return _Left;
 	}
 
-	internal static void DestroyNode(std.bpb._Node* _Ptr)
+	internal static void DestroyNode(std.wide_string_set_tree_nod._Node* _Ptr)
 	{
 		Module1.DeleteNode(_Ptr, 0u);
 	}
 
-	internal static void ConstructNodePointerInPlace(std.bpb._Node** _Ptr, std.bpb._Node** _Val)
+	internal static void ConstructNodePointerInPlace(std.wide_string_set_tree_nod._Node** _Ptr, std.wide_string_set_tree_nod._Node** _Val)
 	{
-		std.bpb._Node** slot = (std.bpb._Node**)Module1.@new(4u, (void*)_Ptr);
+		std.wide_string_set_tree_nod._Node** slot = (std.wide_string_set_tree_nod._Node**)Module1.@new(4u, (void*)_Ptr);
 		if (slot != null)
 		{
 			*slot = *_Val;
 		}
 	}
 
-	internal static std.gh* PassGhIteratorWithBau(std.gh* _Left, std.bau* _Right)
+	internal static std.gh* PassGhIteratorWithBau(std.gh* _Left, std.byte_allocator* _Right)
 	{
 		return _Left;
 	}
 
-	internal static void* DeleteNode(std.bpb._Node* a, uint b)
+	internal static void* DeleteNode(std.wide_string_set_tree_nod._Node* a, uint b)
 	{
 		Module1.DestroyNodeValue(a);
 		if ((b & 1u) != 0u)
@@ -831,7 +831,7 @@ internal unsafe partial class Module1
 		return a;
 	}
 
-	internal static void DestroyNodeValue(std.bpb._Node* a)
+	internal static void DestroyNodeValue(std.wide_string_set_tree_nod._Node* a)
 	{
 		Module1.wide_string_destroy((std.wide_string*)((byte*)a + 12));
 	}
@@ -848,27 +848,27 @@ internal unsafe partial class Module1
 		return b;
 	}
 
-	internal static boost.foreach_detail_.bpv* InitBpv(boost.foreach_detail_.bpv* a, std.bny** t)
+	internal static boost.foreach_detail_.bpv* InitBpv(boost.foreach_detail_.bpv* a, std.wide_string_vector** t)
 	{
 		*(int*)a = *(int*)t;
 		return a;
 	}
 
-	internal static std.wide_string* DerefBqa(std.bqa* _Str)
+	internal static std.wide_string* DerefBqa(std.wide_string_vector_iterator* _Str)
 	{
-		std.wide_string* result = Module1.DerefBne((std.bne*)_Str);
+		std.wide_string* result = Module1.DerefBne((std.wide_string_vector_const_iterator*)_Str);
 		return result;
 	}
 
-	internal static std.bqa* IncrementBqa(std.bqa* _Ptr)
+	internal static std.wide_string_vector_iterator* IncrementBqa(std.wide_string_vector_iterator* _Ptr)
 	{
-		Module1.IncrementBne((std.bne*)_Ptr);
-		std.bqa* result = _Ptr;
+		Module1.IncrementBne((std.wide_string_vector_const_iterator*)_Ptr);
+		std.wide_string_vector_iterator* result = _Ptr;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool BneEquals(std.bne* _Left, std.bne* _Right)
+	internal static bool BneEquals(std.wide_string_vector_const_iterator* _Left, std.wide_string_vector_const_iterator* _Right)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)_Left) || !Module1.iterator_base_same_container((std._Iterator_base_aux*)_Left, (std._Iterator_base_aux*)_Right))
 		{
@@ -884,7 +884,7 @@ internal unsafe partial class Module1
 		return a;
 	}
 
-	internal static std.wide_string* DerefBne(std.bne* a)
+	internal static std.wide_string* DerefBne(std.wide_string_vector_const_iterator* a)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
@@ -898,7 +898,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static std.bne* IncrementBne(std.bne* a)
+	internal static std.wide_string_vector_const_iterator* IncrementBne(std.wide_string_vector_const_iterator* a)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
@@ -909,45 +909,45 @@ internal unsafe partial class Module1
 			Module1._invalid_parameter_noinfo();
 		}
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) + 28;
-		std.bne* result = a;
+		std.wide_string_vector_const_iterator* result = a;
 		return result;
 	}
 
-	internal static std.bny* FirstBnyElement(std.bny* v)
+	internal static std.wide_string_vector* FirstBnyElement(std.wide_string_vector* v)
 	{
-		std.bny* result = Module1.PassThrough(v, 0);
+		std.wide_string_vector* result = Module1.PassThrough(v, 0);
 		return result;
 	}
 
-	internal static std.bny** AutoAnyAsBnyPointer(boost.foreach_detail_.auto_any_base* a)
+	internal static std.wide_string_vector** AutoAnyAsBnyPointer(boost.foreach_detail_.auto_any_base* a)
 	{
-		std.bny** result = (std.bny**)a;
+		std.wide_string_vector** result = (std.wide_string_vector**)a;
 		return result;
 	}
 
-	internal static std.bny* PassBny(std.bny* t)
+	internal static std.wide_string_vector* PassBny(std.wide_string_vector* t)
 	{
-		std.bny* result = t;
+		std.wide_string_vector* result = t;
 		return result;
 	}
 
-	internal static std.bqa* BeginBqa(std.bqa* a, std.bny* r)
+	internal static std.wide_string_vector_iterator* BeginBqa(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignBegin(a, r);
-		std.bqa* result = a;
+		std.wide_string_vector_iterator* result = a;
 		return result;
 	}
 
-	internal static std.bqa* EndBqa(std.bqa* a, std.bny* r)
+	internal static std.wide_string_vector_iterator* EndBqa(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignEnd(a, r);
-		std.bqa* result = a;
+		std.wide_string_vector_iterator* result = a;
 		return result;
 	}
 
-	internal static std.bqa* AutoAnyAsBqa(boost.foreach_detail_.auto_any_base* a)
+	internal static std.wide_string_vector_iterator* AutoAnyAsBqa(boost.foreach_detail_.auto_any_base* a)
 	{
-		std.bqa* result = (std.bqa*)a;
+		std.wide_string_vector_iterator* result = (std.wide_string_vector_iterator*)a;
 		return result;
 	}
 

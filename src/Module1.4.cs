@@ -59,7 +59,7 @@ internal static partial class Module1
         return category;
     }
 
-    internal unsafe static void DestroyRange(std.wide_string* _First, std.wide_string* _Last, std.boo* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyRange(std.wide_string* _First, std.wide_string* _Last, std.wide_string_allocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First = (std.wide_string*)((IntPtr)(void*)_First + 0x1C))
         {
@@ -85,7 +85,7 @@ internal static partial class Module1
         return target;
     }
 
-    internal unsafe static void DestroyElement(std.boo* allocator, std.wide_string* _Ptr) => DestroyObject(_Ptr);
+    internal unsafe static void DestroyElement(std.wide_string_allocator* allocator, std.wide_string* _Ptr) => DestroyObject(_Ptr);
 
     internal unsafe static boost.algorithm.detail.bpz* Construct(boost.algorithm.detail.bpz* finder, boost.lambda.bnq* Pred, boost.algorithm.token_compress_mode_type eCompress)
     {
@@ -96,7 +96,7 @@ internal static partial class Module1
 
     internal unsafe static void Destroy(boost.algorithm.detail.bqe* finder) => Destroy((boost.bqh*)(void*)finder);
 
-    internal unsafe static std.bny* PassThrough(std.bny* v, int unused) => v;
+    internal unsafe static std.wide_string_vector* PassThrough(std.wide_string_vector* v, int unused) => v;
 
     internal unsafe static int Difference(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* _Right)
     {
@@ -118,7 +118,7 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static std.bny* Assign(std.bny* target, std.bny* _Right)
+    internal unsafe static std.wide_string_vector* Assign(std.wide_string_vector* target, std.wide_string_vector* _Right)
     {
         std.wide_string* middle;
         if (target != _Right)
@@ -147,7 +147,7 @@ internal static partial class Module1
                 if (*(int*)((IntPtr)(void*)target + 12) != 0)
                 {
                     oyk(target, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
-                    oxl((std.boo*)((IntPtr)(void*)target + 8), (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
+                    oxl((std.wide_string_allocator*)((IntPtr)(void*)target + 8), (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
                 }
                 if (oxe(target, Size(_Right)))
                 {
@@ -179,7 +179,7 @@ internal static partial class Module1
 
     internal unsafe static void Destroy(boost.bqh* function) => Clear(function);
 
-    internal unsafe static uint Capacity(std.bny* vector)
+    internal unsafe static uint Capacity(std.wide_string_vector* vector)
     {
         int count;
         if (*(int*)((IntPtr)(void*)vector + 12) == 0)
@@ -195,19 +195,19 @@ internal static partial class Module1
         return capacity;
     }
 
-    internal unsafe static std.bne* Begin(std.bny* vector, std.bne* result)
+    internal unsafe static std.wide_string_vector_const_iterator* Begin(std.wide_string_vector* vector, std.wide_string_vector_const_iterator* result)
     {
         Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
-    internal unsafe static std.bne* End(std.bny* vector, std.bne* result)
+    internal unsafe static std.wide_string_vector_const_iterator* End(std.wide_string_vector* vector, std.wide_string_vector_const_iterator* result)
     {
         Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
-    internal unsafe static uint Size(std.bny* vector)
+    internal unsafe static uint Size(std.wide_string_vector* vector)
     {
         var size = (uint)((*(int*)((IntPtr)(void*)vector + 16) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
         return size;
@@ -235,21 +235,21 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static std.bqa* Begin(std.bny* vector, std.bqa* result)
+    internal unsafe static std.wide_string_vector_iterator* Begin(std.wide_string_vector* vector, std.wide_string_vector_iterator* result)
     {
         Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 12)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
-    internal unsafe static std.bqa* End(std.bny* vector, std.bqa* result)
+    internal unsafe static std.wide_string_vector_iterator* End(std.wide_string_vector* vector, std.wide_string_vector_iterator* result)
     {
         Construct(result, (std.wide_string*)(*(int*)((IntPtr)(void*)vector + 16)), (std._Container_base_aux*)(void*)vector);
         return result;
     }
 
-    internal unsafe static std.bne* Construct(std.bne* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
+    internal unsafe static std.wide_string_vector_const_iterator* Construct(std.wide_string_vector_const_iterator* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Construct((std.bqj*)(void*)iterator);
+        Construct((std.wide_string_vector_const_iterator_base*)(void*)iterator);
         if (_Pvector == null || (uint)(*(int*)((IntPtr)(void*)_Pvector + 12)) > (uint)_Ptr ||
             !((uint)_Ptr <= (uint)(*(int*)((IntPtr)(void*)_Pvector + 16))))
         {
@@ -260,26 +260,26 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static std.bqj* Construct(std.bqj* iterator)
+    internal unsafe static std.wide_string_vector_const_iterator_base* Construct(std.wide_string_vector_const_iterator_base* iterator)
     {
-        Construct((std.bqk*)(void*)iterator);
+        Construct((std.wide_string_vector_const_iterator_base_base*)(void*)iterator);
         return iterator;
     }
 
-    internal unsafe static std.bqk* Construct(std.bqk* iterator)
+    internal unsafe static std.wide_string_vector_const_iterator_base_base* Construct(std.wide_string_vector_const_iterator_base_base* iterator)
     {
         mxz((std._Iterator_base_aux*)(void*)iterator);
         return iterator;
     }
 
-    internal unsafe static std.bqa* Construct(std.bqa* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
+    internal unsafe static std.wide_string_vector_iterator* Construct(std.wide_string_vector_iterator* iterator, std.wide_string* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Construct((std.bne*)(void*)iterator, _Ptr, _Pvector);
+        Construct((std.wide_string_vector_const_iterator*)(void*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool NotEqual(std.bne* iterator, std.bne* _Right)
+    internal unsafe static bool NotEqual(std.wide_string_vector_const_iterator* iterator, std.wide_string_vector_const_iterator* _Right)
     {
         bool notEqual = ((!BneEquals(iterator, _Right)) == false ? false : true);
         return notEqual;
@@ -362,13 +362,13 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal unsafe static std.bqa* AssignBegin(std.bqa* iterator, std.bny* vector)
+    internal unsafe static std.wide_string_vector_iterator* AssignBegin(std.wide_string_vector_iterator* iterator, std.wide_string_vector* vector)
     {
         Begin(vector, iterator);
         return iterator;
     }
 
-    internal unsafe static std.bqa* AssignEnd(std.bqa* iterator, std.bny* vector)
+    internal unsafe static std.wide_string_vector_iterator* AssignEnd(std.wide_string_vector_iterator* iterator, std.wide_string_vector* vector)
     {
         End(vector, iterator);
         return iterator;
@@ -406,7 +406,7 @@ internal static partial class Module1
         return result;
     }
 
-    internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(std.dd* iterator, byte** pointer)
+    internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(std.byte_vector_const_iterator* iterator, byte** pointer)
     {
         std._Scalar_ptr_iterator_tag category;
         std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
@@ -414,7 +414,7 @@ internal static partial class Module1
         return category;
     }
 
-    internal unsafe static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, std.bau* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag checkedTag)
+    internal unsafe static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, std.byte_allocator* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag checkedTag)
     {
         var count = (uint)((int)_Last - (int)_First);
         byte* destEnd = (byte*)((IntPtr)_Dest + (int)count);
@@ -434,7 +434,7 @@ internal static partial class Module1
     internal unsafe static void DestroyObject(std.wide_string* _Ptr) => Destruct(_Ptr, 0);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocatorsEqual(std.boo* left, std.boo* right)
+    internal unsafe static bool AllocatorsEqual(std.wide_string_allocator* left, std.wide_string_allocator* right)
     {
         bool equal = true;
         return equal;
@@ -450,15 +450,15 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static std.wide_string* UninitializedCopy(std.bny* vector, std.bne _First, std.bne _Last, std.wide_string* _Ptr)
+    internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Ptr)
     {
-        var result = pof(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
+        var result = pof(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
         return result;
     }
 
-    internal unsafe static std.wide_string* UninitializedCopy(std.bny* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
+    internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
     {
-        var result = poj(_First, _Last, _Ptr, (std.boo*)((IntPtr)(void*)vector + 8));
+        var result = poj(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
         return result;
     }
 

@@ -168,13 +168,13 @@ internal partial class Module1
         return converted;
     }
 
-    internal static unsafe std.wide_string* pqe(std.bne* iterator)
+    internal static unsafe std.wide_string* pqe(std.wide_string_vector_const_iterator* iterator)
     {
         std.wide_string* current = psa(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.bne* iterator, std.wide_string** destination)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.wide_string_vector_const_iterator* iterator, std.wide_string** destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -208,7 +208,7 @@ internal partial class Module1
         pqp((boost.bqn*)functor);
     }
 
-    internal static unsafe void pqn(std.boo* allocator, std.wide_string* pointer, std.wide_string* value)
+    internal static unsafe void pqn(std.wide_string_allocator* allocator, std.wide_string* pointer, std.wide_string* value)
     {
         psf(pointer, value);
     }
@@ -249,7 +249,7 @@ internal partial class Module1
         return range;
     }
 
-    internal static unsafe std.wide_string* psa(std.bne* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe std.wide_string* psa(std.wide_string_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
         std.wide_string* current = psk(iterator);
         return current;
@@ -297,7 +297,7 @@ internal partial class Module1
         *(char**)((nint)iterator + 4) = basePointer;
     }
 
-    internal static unsafe void psi(std.bny* vector, std.wide_string* first, std.wide_string* last)
+    internal static unsafe void psi(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last)
     {
         while (first != last)
         {
@@ -311,7 +311,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.wide_string* psk(std.bne* iterator)
+    internal static unsafe std.wide_string* psk(std.wide_string_vector_const_iterator* iterator)
     {
         std.wide_string* current = *(std.wide_string**)((nint)iterator + 4);
         return current;
@@ -324,9 +324,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.wide_string* psn(std.bny* vector, std.wide_string* pointer, uint count, std.wide_string* value)
+    internal static unsafe std.wide_string* psn(std.wide_string_vector* vector, std.wide_string* pointer, uint count, std.wide_string* value)
     {
-        ptg(pointer, count, value, (std.boo*)((nint)vector + 8));
+        ptg(pointer, count, value, (std.wide_string_allocator*)((nint)vector + 8));
         std.wide_string* end = (std.wide_string*)((nint)pointer + (int)(count * 28u));
         return end;
     }
@@ -391,9 +391,9 @@ internal partial class Module1
         ptw(left, right);
     }
 
-    internal static unsafe std.wide_string* ptb(std.bny* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
+    internal static unsafe std.wide_string* ptb(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
     {
-        std.wide_string* result = ptx(first, last, pointer, (std.boo*)((nint)vector + 8));
+        std.wide_string* result = ptx(first, last, pointer, (std.wide_string_allocator*)((nint)vector + 8));
         return result;
     }
 
@@ -708,7 +708,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.bat* pvv(std.bat* iterator)
+    internal static unsafe std.wide_string_const_iterator_base* pvv(std.wide_string_const_iterator_base* iterator)
     {
         pxi((std._Iterator_base_secure*)iterator);
         return iterator;
@@ -716,7 +716,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_const_iterator* pvw(std.wide_string_const_iterator* iterator)
     {
-        pvv((std.bat*)iterator);
+        pvv((std.wide_string_const_iterator_base*)iterator);
         *(int*)((nint)iterator + 4) = 0;
         return iterator;
     }
@@ -772,12 +772,12 @@ internal partial class Module1
         sph((std.locale*)((nint)classifier + 4));
     }
 
-    internal static unsafe void pwg(std.bau* allocator, byte* pointer, uint count)
+    internal static unsafe void pwg(std.byte_allocator* allocator, byte* pointer, uint count)
     {
         delete((void*)pointer);
     }
 
-    internal static unsafe void pwh(byte* first, byte* last, std.bau* allocator, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe void pwh(byte* first, byte* last, std.byte_allocator* allocator, std._Scalar_ptr_iterator_tag tag)
     {
     }
 
@@ -786,27 +786,27 @@ internal partial class Module1
         return default(std._Scalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void pwj(std.adf* vector, byte* first, byte* last)
+    internal static unsafe void pwj(std.byte_vector* vector, byte* first, byte* last)
     {
-        pwh(first, last, (std.bau*)((nint)vector + 8), default(std._Scalar_ptr_iterator_tag));
+        pwh(first, last, (std.byte_allocator*)((nint)vector + 8), default(std._Scalar_ptr_iterator_tag));
     }
 
-    internal static unsafe byte* pwl(std.bau* allocator, uint count)
+    internal static unsafe byte* pwl(std.byte_allocator* allocator, uint count)
     {
         byte* memory = pwk(count, (byte*)null);
         return memory;
     }
 
-    internal static unsafe uint pwn(std.bau* allocator)
+    internal static unsafe uint pwn(std.byte_allocator* allocator)
     {
         uint maxCount = uint.MaxValue;
         uint result = 0u < maxCount ? maxCount : 1u;
         return result;
     }
 
-    internal static unsafe uint pwo(std.adf* vector)
+    internal static unsafe uint pwo(std.byte_vector* vector)
     {
-        uint maxSize = pwn((std.bau*)((nint)vector + 8));
+        uint maxSize = pwn((std.byte_allocator*)((nint)vector + 8));
         return maxSize;
     }
 
@@ -829,46 +829,46 @@ internal partial class Module1
         return less;
     }
 
-    internal static unsafe byte* pwq(std.dd* iterator)
+    internal static unsafe byte* pwq(std.byte_vector_const_iterator* iterator)
     {
         byte* current = *(byte**)((nint)iterator + 4);
         return current;
     }
 
-    internal static unsafe byte* pwr(std.dd* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe byte* pwr(std.byte_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
         byte* current = pwq(iterator);
         return current;
     }
 
-    internal static unsafe byte* pws(std.dd* iterator)
+    internal static unsafe byte* pws(std.byte_vector_const_iterator* iterator)
     {
         byte* current = pwr(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe std.dd* pwu(std.adf* vector, std.dd* result)
+    internal static unsafe std.byte_vector_const_iterator* pwu(std.byte_vector* vector, std.byte_vector_const_iterator* result)
     {
         pwx(result, *(byte**)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.dd* end = result;
+        std.byte_vector_const_iterator* end = result;
         return end;
     }
 
-    internal static unsafe std.bay* pwv(std.bay* iterator)
+    internal static unsafe std.byte_vector_const_iterator_base_base* pwv(std.byte_vector_const_iterator_base_base* iterator)
     {
         mxz((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.bax* pww(std.bax* iterator)
+    internal static unsafe std.byte_vector_const_iterator_base* pww(std.byte_vector_const_iterator_base* iterator)
     {
-        pwv((std.bay*)iterator);
+        pwv((std.byte_vector_const_iterator_base_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.dd* pwx(std.dd* iterator, byte* pointer, std._Container_base_aux* vector)
+    internal static unsafe std.byte_vector_const_iterator* pwx(std.byte_vector_const_iterator* iterator, byte* pointer, std._Container_base_aux* vector)
     {
-        pww((std.bax*)iterator);
+        pww((std.byte_vector_const_iterator_base*)iterator);
         if (vector == null || *(byte**)((nint)vector + 12) > pointer || !(pointer <= *(byte**)((nint)vector + 16)))
         {
             _invalid_parameter_noinfo();
@@ -878,16 +878,16 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.dd* pwy(std.adf* vector, std.dd* result)
+    internal static unsafe std.byte_vector_const_iterator* pwy(std.byte_vector* vector, std.byte_vector_const_iterator* result)
     {
         pwx(result, *(byte**)((nint)vector + 12), (std._Container_base_aux*)vector);
-        std.dd* begin = result;
+        std.byte_vector_const_iterator* begin = result;
         return begin;
     }
 
     internal static unsafe bool pxa(ml.memory_stream* stream, ml.memory_stream* other)
     {
-        bool equal = pwz((std.adf*)((nint)stream + 4), (std.adf*)((nint)other + 4));
+        bool equal = pwz((std.byte_vector*)((nint)stream + 4), (std.byte_vector*)((nint)other + 4));
         return equal;
     }
 
@@ -901,7 +901,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uint pxc(std.adf* vector)
+    internal static unsafe uint pxc(std.byte_vector* vector)
     {
         uint size = (uint)(*(byte**)((nint)vector + 16) - *(byte**)((nint)vector + 12));
         return size;
@@ -909,7 +909,7 @@ internal partial class Module1
 
     internal static unsafe int pxd(ml.memory_stream* stream)
     {
-        int size = (int)pxc((std.adf*)((nint)stream + 4));
+        int size = (int)pxc((std.byte_vector*)((nint)stream + 4));
         return size;
     }
 

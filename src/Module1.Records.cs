@@ -60,21 +60,21 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void tcb(ml.memory_stream* a, void* t, int n)
     {
-        std.adf* v = (std.adf*)((nint)a + 4);
+        std.byte_vector* v = (std.byte_vector*)((nint)a + 4);
         uint size = pxc(v);
         uint capacity = (uint)(*(int*)((nint)v + 20) - *(int*)((nint)v + 12));
         if (size + (uint)n > capacity)
         {
             uint grown = capacity + capacity / 2;
             byte* old = stackalloc byte[24];
-            *(std.adf*)old = *v;
+            *(std.byte_vector*)old = *v;
             ozs(v, grown > size + (uint)n ? grown : size + (uint)n);
             *(byte**)((nint)v + 16) = CopyBytes(*(byte**)(old + 12), *(byte**)(old + 16), *(byte**)((nint)v + 12),
-                (std.bau*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
-            ozt((std.adf*)old);
+                (std.byte_allocator*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+            ozt((std.byte_vector*)old);
         }
         *(byte**)((nint)v + 16) = CopyBytes((byte*)t, (byte*)t + n, *(byte**)((nint)v + 16),
-            (std.bau*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+            (std.byte_allocator*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
     }
 
     /// <summary>

@@ -462,8 +462,8 @@ internal partial class Module1 {
         nry((boost.detail.atomic_count*)((nint)a - 92 + 96));
     }
 
-    internal static unsafe void ojl(std.xt* a) {
-        ojn((std.gr*)a);
+    internal static unsafe void ojl(std.wide_string_map* a) {
+        ojn((std.wide_string_map_tree*)a);
     }
 
     /// <summary>
@@ -471,16 +471,16 @@ internal partial class Module1 {
     /// ola moves past the last element to that same head, so this is the one-past-the-last
     /// position.
     /// </summary>
-    internal static unsafe std.gr.iterator* ojo(std.gr* a, std.gr.iterator* b) {
-        ojz(b, *((std.zk._Node**)((nint)a + 24)), (std.gr*)a);
+    internal static unsafe std.wide_string_map_tree.iterator* ojo(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
+        ojz(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
 
-        std.gr.iterator* result = b;
+        std.wide_string_map_tree.iterator* result = b;
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ojp(std.gr.const_iterator* a, std.gr.const_iterator* _Right) {
+    internal static unsafe bool ojp(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a) || !iterator_base_same_container((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
         {
             _invalid_parameter_noinfo();
@@ -488,7 +488,7 @@ internal partial class Module1 {
 
         int same;
 
-        if (*((std.zk._Node**)((nint)a + 4)) == *((std.zk._Node**)((nint)_Right + 4))) {
+        if (*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) == *((std.wide_string_map_tree_nod._Node**)((nint)_Right + 4))) {
             same = 1;
         }
         else {
@@ -500,7 +500,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ojq(std.zh* a) {
+    internal static unsafe void ojq(std.wide_string_map_value* a) {
         wide_string_destroy((std.wide_string*)a);
     }
 
@@ -508,37 +508,37 @@ internal partial class Module1 {
     /// Each step in this chain (ojr, ojs, ojt, oju) only reinterprets the pointer, so ojx receives
     /// the original object.
     /// </summary>
-    internal static unsafe void ojr(std.zi* a) {
-        ojs((std.zj*)a);
+    internal static unsafe void ojr(std.wide_string_map_tree_val* a) {
+        ojs((std.wide_string_map_tree_ptr*)a);
     }
 
-    internal static unsafe void ojs(std.zj* a) {
-        ojt((std.zk*)a);
+    internal static unsafe void ojs(std.wide_string_map_tree_ptr* a) {
+        ojt((std.wide_string_map_tree_nod*)a);
     }
 
-    internal static unsafe void ojt(std.zk* a) {
-        oju((std.zl*)a);
+    internal static unsafe void ojt(std.wide_string_map_tree_nod* a) {
+        oju((std.wide_string_map_traits*)a);
     }
 
-    internal static unsafe void oju(std.zl* a) {
-        ojx((std.zm*)a);
+    internal static unsafe void oju(std.wide_string_map_traits* a) {
+        ojx((std.wide_string_map_container_base*)a);
     }
 
-    internal static unsafe std.zt* ojy(std.zt* a) {
+    internal static unsafe std.wide_string_map_value_allocator* ojy(std.wide_string_map_value_allocator* a) {
         return a;
     }
 
     /// <summary>
     /// Fills the iterator through okm and returns it, so callers get back the b they passed in.
     /// </summary>
-    internal static unsafe std.gr.iterator* ojz(std.gr.iterator* a, std.zk._Node* _Pnode, std.gr* _Plist) {
-        okm((std.gr.const_iterator*)a, _Pnode, _Plist);
+    internal static unsafe std.wide_string_map_tree.iterator* ojz(std.wide_string_map_tree.iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
+        okm((std.wide_string_map_tree.const_iterator*)a, _Pnode, _Plist);
 
         return a;
     }
 
-    internal static unsafe std.zk._Node* oka(std.gr.const_iterator* a) {
-        std.zk._Node* result = *((std.zk._Node**)((nint)a + 4));
+    internal static unsafe std.wide_string_map_tree_nod._Node* oka(std.wide_string_map_tree.const_iterator* a) {
+        std.wide_string_map_tree_nod._Node* result = *((std.wide_string_map_tree_nod._Node**)((nint)a + 4));
 
         return result;
     }
@@ -547,7 +547,7 @@ internal partial class Module1 {
     /// Flag byte at offset 45 of a node. It is nonzero only on the head node, which okh marks with
     /// 1, and every loop below treats a set flag as the end of a link chain.
     /// </summary>
-    internal static unsafe sbyte* okb(std.zk._Node* _Pnode) {
+    internal static unsafe sbyte* okb(std.wide_string_map_tree_nod._Node* _Pnode) {
         sbyte* result = (sbyte*)((nint)_Pnode + 45);
 
         return result;
@@ -558,20 +558,20 @@ internal partial class Module1 {
     /// rotations in oku and okw show. On the head node these slots hold the leftmost node, the root
     /// and the rightmost node.
     /// </summary>
-    internal static unsafe std.zk._Node** okc(std.zk._Node* _Pnode) {
-        std.zk._Node** result = (std.zk._Node**)_Pnode;
+    internal static unsafe std.wide_string_map_tree_nod._Node** okc(std.wide_string_map_tree_nod._Node* _Pnode) {
+        std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)_Pnode;
 
         return result;
     }
 
-    internal static unsafe std.zk._Node** okd(std.zk._Node* _Pnode) {
-        std.zk._Node** result = (std.zk._Node**)((nint)_Pnode + 4);
+    internal static unsafe std.wide_string_map_tree_nod._Node** okd(std.wide_string_map_tree_nod._Node* _Pnode) {
+        std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)((nint)_Pnode + 4);
 
         return result;
     }
 
-    internal static unsafe std.zk._Node** oke(std.zk._Node* _Pnode) {
-        std.zk._Node** result = (std.zk._Node**)((nint)_Pnode + 8);
+    internal static unsafe std.wide_string_map_tree_nod._Node** oke(std.wide_string_map_tree_nod._Node* _Pnode) {
+        std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)((nint)_Pnode + 8);
 
         return result;
     }
@@ -580,10 +580,10 @@ internal partial class Module1 {
     /// Starts an iterator at the head's offset-0 slot, which is the leftmost node. In an empty tree
     /// that slot points back at the head, so this iterator equals the one from ojo.
     /// </summary>
-    internal static unsafe std.gr.iterator* okf(std.gr* a, std.gr.iterator* b) {
-        ojz(b, *(okt((std.gr*)a)), (std.gr*)a);
+    internal static unsafe std.wide_string_map_tree.iterator* okf(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
+        ojz(b, *(okt((std.wide_string_map_tree*)a)), (std.wide_string_map_tree*)a);
 
-        std.gr.iterator* result = b;
+        std.wide_string_map_tree.iterator* result = b;
 
         return result;
     }
@@ -593,53 +593,53 @@ internal partial class Module1 {
     /// oki all read offset 24. Its flag is then set, all three links are pointed back at the head,
     /// and the element count at offset 28 is reset to 0.
     /// </summary>
-    internal static unsafe void okh(std.gr* a) {
-        *((std.zk._Node**)((nint)a + 24)) = okx((std.gr*)a);
-        *((sbyte*)okb(*((std.zk._Node**)((nint)a + 24))))  = 1;
-        *((std.zk._Node**)okv((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
-        *((std.zk._Node**)okt((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
-        *((std.zk._Node**)oki((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+    internal static unsafe void okh(std.wide_string_map_tree* a) {
+        *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = okx((std.wide_string_map_tree*)a);
+        *((sbyte*)okb(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
+        *((std.wide_string_map_tree_nod._Node**)okv((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)okt((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)oki((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
     }
 
-    internal static unsafe std.zk._Node** oki(std.gr* a) {
-        std.zk._Node** result = oke(*((std.zk._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** oki(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.zt* ojy(std.zt* a, std.zt* b) {
+    internal static unsafe std.wide_string_map_value_allocator* ojy(std.wide_string_map_value_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
     /// <summary>
     /// Frees the node memory only; the third argument is never read.
     /// </summary>
-    internal static unsafe void okk(std.zp* a, std.zk._Node* _Ptr, uint __unnamed001) {
+    internal static unsafe void okk(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void okl(std.zq* a, std.zk._Node** _Ptr) {
+    internal static unsafe void okl(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr) {
         olk(_Ptr);
     }
 
     /// <summary>
     /// Pre-increment: advances the iterator in place through ola and returns the same iterator.
     /// </summary>
-    internal static unsafe std.gr.const_iterator* okn(std.gr.const_iterator* a) {
-        ola((std.gr.const_iterator*)a);
+    internal static unsafe std.wide_string_map_tree.const_iterator* okn(std.wide_string_map_tree.const_iterator* a) {
+        ola((std.wide_string_map_tree.const_iterator*)a);
 
-        std.gr.const_iterator* result = a;
+        std.wide_string_map_tree.const_iterator* result = a;
 
         return result;
     }
 
-    internal static unsafe std.gr.const_iterator* okm(std.gr.const_iterator* a, std.zk._Node* _Pnode, std.gr* _Plist) {
+    internal static unsafe std.wide_string_map_tree.const_iterator* okm(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
         // Resets the iterator base through oko, then stores the node at offset 4. The null check
         // on _Plist comes after that store, and mya then ties the iterator to the tree.
-        oko((std.zr*)a);
-        *((std.zk._Node**)((nint)a + 4)) = _Pnode;
+        oko((std.wide_string_map_const_iterator_base*)a);
+        *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = _Pnode;
 
         if (_Plist == null) {
             _invalid_parameter_noinfo();
@@ -650,13 +650,13 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.zr* oko(std.zr* a) {
-        okp((std.zs*)a);
+    internal static unsafe std.wide_string_map_const_iterator_base* oko(std.wide_string_map_const_iterator_base* a) {
+        okp((std.wide_string_map_const_iterator_base_base*)a);
 
         return a;
     }
 
-    internal static unsafe std.zs* okp(std.zs* a) {
+    internal static unsafe std.wide_string_map_const_iterator_base_base* okp(std.wide_string_map_const_iterator_base_base* a) {
         mxz((std._Iterator_base_aux*)a);
 
         return a;
@@ -665,45 +665,45 @@ internal partial class Module1 {
     /// <summary>
     /// Byte at offset 44, just before the flag byte. None of the tree code here reads or writes it.
     /// </summary>
-    internal static unsafe sbyte* okq(std.zk._Node* _Pnode) {
+    internal static unsafe sbyte* okq(std.wide_string_map_tree_nod._Node* _Pnode) {
         sbyte* result = (sbyte*)((nint)_Pnode + 44);
 
         return result;
     }
 
-    internal static unsafe void oks(std.gr* a) {
+    internal static unsafe void oks(std.wide_string_map_tree* a) {
         // Clears the tree. olb first frees every node reachable from the root. The head is then
         // relinked to itself and the count set to 0, giving the same state okh creates while
         // keeping the existing head.
-        olb(a, *(okv((std.gr*)a)));
-        *((std.zk._Node**)okv((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        olb(a, *(okv((std.wide_string_map_tree*)a)));
+        *((std.wide_string_map_tree_nod._Node**)okv((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
-        *((std.zk._Node**)okt((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
-        *((std.zk._Node**)oki((std.gr*)a)) = *((std.zk._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)okt((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)oki((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
     }
 
-    internal static unsafe std.zk._Node** okt(std.gr* a) {
-        std.zk._Node** result = okc(*((std.zk._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** okt(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = okc(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
-    internal static unsafe void oku(std.gr* a, std.zk._Node* _Wherenode) {
+    internal static unsafe void oku(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
         // Rotates the right child up around _Wherenode. With W at the bottom and B its right
         // child, B's left subtree becomes W's right subtree, B takes W's parent, and W becomes B's
         // left child. A parent pointer is fixed only when the moved subtree is not the head.
-        std.zk._Node* b = *(oke(_Wherenode));
+        std.wide_string_map_tree_nod._Node* b = *(oke(_Wherenode));
         *(oke(_Wherenode)) = *(okc(b));
         if (*(okb(*(okc(b)))) == 0)
         {
-            *(okd(*(okc(b)))) = (std.zk._Node*)_Wherenode;
+            *(okd(*(okc(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         }
         *(okd(b)) = *(okd(_Wherenode));
 
         // When W is the root (the head's parent slot), the head is updated to point at B.
         // Otherwise the parent's left or right slot is replaced, depending on which side W hangs
         // from.
-        if (_Wherenode != *(okv((std.gr*)a)))
+        if (_Wherenode != *(okv((std.wide_string_map_tree*)a)))
         {
             if (_Wherenode != *(okc(*(okd(_Wherenode))))) 
             {
@@ -715,32 +715,32 @@ internal partial class Module1 {
         }
         else 
         {
-            *(okv((std.gr*)a)) = b;
+            *(okv((std.wide_string_map_tree*)a)) = b;
         }
 
-        *(okc(b)) = (std.zk._Node*)_Wherenode;
+        *(okc(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         *(okd(_Wherenode)) = b;
     }
 
-    internal static unsafe std.zk._Node** okv(std.gr* a) {
-        std.zk._Node** result = okd(*((std.zk._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** okv(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = okd(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
-    internal static unsafe void okw(std.gr* a, std.zk._Node* _Wherenode) {
+    internal static unsafe void okw(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
         // Mirror of oku: rotates the left child up around _Wherenode. Every left and right access
         // is swapped, and the root handling is the same.
-        std.zk._Node* b = *(okc(_Wherenode));
+        std.wide_string_map_tree_nod._Node* b = *(okc(_Wherenode));
         *(okc(_Wherenode)) = *(oke(b));
         if (*(okb(*(oke(b)))) == 0)
         {
-            *(okd(*(oke(b)))) = (std.zk._Node*)_Wherenode;
+            *(okd(*(oke(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         }
 
         *(okd(b)) = *(okd(_Wherenode));
 
-        if (_Wherenode != *(okv((std.gr*)a)))
+        if (_Wherenode != *(okv((std.wide_string_map_tree*)a)))
         {
             if (_Wherenode != *(oke(*(okd(_Wherenode))))) 
             {
@@ -752,15 +752,15 @@ internal partial class Module1 {
         }
         else 
         {
-            *(okv((std.gr*)a)) = b;
+            *(okv((std.wide_string_map_tree*)a)) = b;
         }
 
-        *(oke(b)) = (std.zk._Node*)_Wherenode;
+        *(oke(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         *(okd(_Wherenode)) = b;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool okz(std.gr.const_iterator* a, std.gr.const_iterator* _Right) {
+    internal static unsafe bool okz(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
         int different;
 
         if (!ojp(a, _Right)) {
@@ -775,7 +775,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ola(std.gr.const_iterator* a) {
+    internal static unsafe void ola(std.wide_string_map_tree.const_iterator* a) {
         // Advances to the next node in order and calls _invalid_parameter_noinfo when the iterator
         // sits on the head. With root 5, left 3 and right 8, the steps run like this. From 3 it
         // climbs to 5, because 3 is not 5's right child. From 5 it descends to the leftmost node
@@ -786,26 +786,26 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
 
-        if (*(okb(*((std.zk._Node**)((nint)a + 4)))) != 0)
+        if (*(okb(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))) != 0)
         {
             _invalid_parameter_noinfo();
         }
-        else if (*(okb(*(oke(*((std.zk._Node**)((nint)a + 4)))))) == 0)
+        else if (*(okb(*(oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))))) == 0)
         {
-            *((std.zk._Node**)((nint)a + 4)) = old(*(oke(*((std.zk._Node**)((nint)a + 4)))));
+            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = old(*(oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))));
         }
         else 
         {
-            std.zk._Node* b;
+            std.wide_string_map_tree_nod._Node* b;
             while (true) {
-                b = *(okd(*((std.zk._Node**)((nint)a + 4))));
-                if (*(okb(b)) != 0 || *((std.zk._Node**)((nint)a + 4)) != *(oke(b)))
+                b = *(okd(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4))));
+                if (*(okb(b)) != 0 || *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) != *(oke(b)))
                 {
                     break;
                 }
-                *((std.zk._Node**)((nint)a + 4)) = b;
+                *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = b;
             }
-            *((std.zk._Node**)((nint)a + 4)) = (std.zk._Node*)b;
+            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = (std.wide_string_map_tree_nod._Node*)b;
         }
     }
 
@@ -814,15 +814,15 @@ internal partial class Module1 {
     /// recursion depth grows only along chains of right links. olg destroys the stored value and
     /// okk then frees the memory. olg passes 0 to olr, so the node is freed just once.
     /// </summary>
-    internal static unsafe void olb(std.gr* a, std.zk._Node* _Rootnode) {
-        std.zk._Node* b = (std.zk._Node*) _Rootnode;
+    internal static unsafe void olb(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Rootnode) {
+        std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*) _Rootnode;
         while (*(okb(b)) == 0) 
         {
             olb(a, *(oke(b)));
             b = *(okc(b));
-            olg((std.zp*)((nint)a + 12), _Rootnode);
-            okk((std.zp*)((nint)a + 12), _Rootnode, 1u);
-            _Rootnode = (std.zk._Node*) b;
+            olg((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode);
+            okk((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode, 1u);
+            _Rootnode = (std.wide_string_map_tree_nod._Node*) b;
         }
     }
 
@@ -830,73 +830,73 @@ internal partial class Module1 {
     /// Follows right links until the next one is the head, which yields the largest node under
     /// _Pnode. old does the same with left links to find the smallest.
     /// </summary>
-    internal static unsafe std.zk._Node* olc(std.zk._Node* _Pnode) {
+    internal static unsafe std.wide_string_map_tree_nod._Node* olc(std.wide_string_map_tree_nod._Node* _Pnode) {
         while (*(okb(*(oke(_Pnode)))) == 0)
         {
             _Pnode = *(oke(_Pnode));
         }
 
-        std.zk._Node* result = _Pnode;
+        std.wide_string_map_tree_nod._Node* result = _Pnode;
 
         return result;
     }
 
-    internal static unsafe std.zk._Node* old(std.zk._Node* _Pnode) {
+    internal static unsafe std.wide_string_map_tree_nod._Node* old(std.wide_string_map_tree_nod._Node* _Pnode) {
         while (*(okb(*(okc(_Pnode)))) == 0)
         {
             _Pnode = *(okc(_Pnode));
         }
 
-        std.zk._Node* result = _Pnode;
+        std.wide_string_map_tree_nod._Node* result = _Pnode;
 
         return result;
     }
 
-    internal static unsafe std.zk._Node* olf(std.zp* a, uint _Count) {
-        std.zk._Node* result = oln(_Count, 0);
+    internal static unsafe std.wide_string_map_tree_nod._Node* olf(std.wide_string_map_node_allocator* a, uint _Count) {
+        std.wide_string_map_tree_nod._Node* result = oln(_Count, 0);
 
         return result;
     }
 
-    internal static unsafe void olg(std.zp* a, std.zk._Node* _Ptr) {
+    internal static unsafe void olg(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr) {
         olo(_Ptr);
     }
 
-    internal static unsafe void olh(std.zq* a, std.zk._Node** _Ptr, std.zk._Node** _Val) {
+    internal static unsafe void olh(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
         olp(_Ptr, _Val);
     }
 
-    internal static unsafe void olk(std.zk._Node** _Ptr) {
+    internal static unsafe void olk(std.wide_string_map_tree_nod._Node** _Ptr) {
     }
 
-    internal static unsafe std.zq* oll(std.zq* a, std.zt* b) {
+    internal static unsafe std.wide_string_map_node_pointer_allocator* oll(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
-    internal static unsafe std.zp* olm(std.zp* a, std.zt* b) {
+    internal static unsafe std.wide_string_map_node_allocator* olm(std.wide_string_map_node_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
-    internal static unsafe void olo(std.zk._Node* _Ptr) {
+    internal static unsafe void olo(std.wide_string_map_tree_nod._Node* _Ptr) {
         olr(_Ptr, (uint)0u);
     }
 
-    internal static unsafe void olp(std.zk._Node** _Ptr, std.zk._Node** _Val) {
+    internal static unsafe void olp(std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
         void* memory = @new(4u, (void*)_Ptr);
-        std.zk._Node** result;
+        std.wide_string_map_tree_nod._Node** result;
 
         if (memory != null)
         {
-            *((std.zk._Node**)memory) = *((std.zk._Node**)_Val);
-            result = (std.zk._Node**) memory;
+            *((std.wide_string_map_tree_nod._Node**)memory) = *((std.wide_string_map_tree_nod._Node**)_Val);
+            result = (std.wide_string_map_tree_nod._Node**) memory;
         }
         else 
         {
-            result = (std.zk._Node**) null;
+            result = (std.wide_string_map_tree_nod._Node**) null;
         }
     }
 
-    internal static unsafe std.gh* olq(std.gh* a, std.zt* b) {
+    internal static unsafe std.gh* olq(std.gh* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
@@ -904,7 +904,7 @@ internal partial class Module1 {
     /// Always destroys the value at offset 12 through ols, and frees the node itself only when bit
     /// 0 of b is set. For example, b = 1 destroys and frees, while b = 0 only destroys.
     /// </summary>
-    internal static unsafe void* olr(std.zk._Node* a, uint b) {
+    internal static unsafe void* olr(std.wide_string_map_tree_nod._Node* a, uint b) {
         ols(a);
         if ((b & 1u) != 0u) 
         {
@@ -916,8 +916,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ols(std.zk._Node* a) {
-        ojq((std.zh*)((nint)a + 12));
+    internal static unsafe void ols(std.wide_string_map_tree_nod._Node* a) {
+        ojq((std.wide_string_map_value*)((nint)a + 12));
     }
 
     /// <summary>
@@ -992,33 +992,33 @@ internal partial class Module1 {
     /// Takes ownership of _Ptr by storing it at offset 0. omj deletes whatever pointer is stored
     /// there, and omk reads it without changing ownership.
     /// </summary>
-    internal static unsafe std.bll* omi(std.bll* a, char* _Ptr) {
+    internal static unsafe std.wide_buffer_owner* omi(std.wide_buffer_owner* a, char* _Ptr) {
         *((char**)a) = (char*)_Ptr;
 
         return a;
     }
 
-    internal static unsafe void omj(std.bll* a) {
+    internal static unsafe void omj(std.wide_buffer_owner* a) {
         delete((void*)*((char**)a));
     }
 
-    internal static unsafe char* omk(std.bll* a) {
+    internal static unsafe char* omk(std.wide_buffer_owner* a) {
         char* result = *((char**)a);
 
         return result;
     }
 
-    internal static unsafe std.blm* oml(std.blm* a, sbyte* _Ptr) {
+    internal static unsafe std.narrow_buffer_owner* oml(std.narrow_buffer_owner* a, sbyte* _Ptr) {
         *((sbyte**)a) = (sbyte*)_Ptr;
 
         return a;
     }
 
-    internal static unsafe void omm(std.blm* a) {
+    internal static unsafe void omm(std.narrow_buffer_owner* a) {
         delete((void*)*((sbyte**)a));
     }
 
-    internal static unsafe sbyte* omn(std.blm* a) {
+    internal static unsafe sbyte* omn(std.narrow_buffer_owner* a) {
         sbyte* result = *((sbyte**)a);
 
         return result;
@@ -1028,7 +1028,7 @@ internal partial class Module1 {
     /// Hands the stored pointer back to the caller and nulls the slot, so a later omm passes null
     /// rather than the released buffer.
     /// </summary>
-    internal static unsafe sbyte* omo(std.blm* a) {
+    internal static unsafe sbyte* omo(std.narrow_buffer_owner* a) {
         sbyte* result;
         sbyte* _Tmp = *((sbyte**)a);
         *((sbyte**)a) = (sbyte*)null;

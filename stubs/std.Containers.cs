@@ -23,7 +23,7 @@ internal partial class Module1
     /// The container base's destructor: it frees what the base itself holds, and in this model a
     /// container owns no aux object (iterators name it directly), so there is nothing to free.
     /// </summary>
-    internal static unsafe void ojx(std.zm* a)
+    internal static unsafe void ojx(std.wide_string_map_container_base* a)
     {
     }
 

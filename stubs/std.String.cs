@@ -420,7 +420,7 @@ internal partial class Module1
     internal static unsafe string olx(sbyte* _str, uint _count)
     {
         uint size = olv(_str, _count);
-        std.bll buffer;
+        std.wide_buffer_owner buffer;
         omi(&buffer, (char*)Marshal.AllocHGlobal((int)(size * 2u)));
         try
         {

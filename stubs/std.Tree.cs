@@ -1,25 +1,25 @@
 // Stand-in for the C++ standard library's red-black tree (the map and set of wide strings and the
 // set of memory streams): head and node allocation, destruction, and the node accessors and
-// iterators of the memory-stream tree std.fn. A tree keeps its head node at 24 and its size at 28.
+// iterators of the memory-stream tree std.memory_stream_set_tree. A tree keeps its head node at 24 and its size at 28.
 // A node links left at 0, parent at 4 and right at 8; its value starts at 12. The head links to
 // the leftmost node, the root and the rightmost node, and is the only node with the nil flag set.
 using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    // std.gr: value std.zh (a wide string and 4 bytes), colour at 44, nil flag at 45.
+    // std.wide_string_map_tree: value std.wide_string_map_value (a wide string and 4 bytes), colour at 44, nil flag at 45.
 
-    internal static unsafe std.zk._Node* oln(uint _Count, int unused)
+    internal static unsafe std.wide_string_map_tree_nod._Node* oln(uint _Count, int unused)
     {
-        std.zk._Node* a = (std.zk._Node*)container_allocate(_Count, 48u);
+        std.wide_string_map_tree_nod._Node* a = (std.wide_string_map_tree_nod._Node*)container_allocate(_Count, 48u);
 
         return a;
     }
 
     /// <summary>Makes the head node: linked to itself, black, nil flag set, no value.</summary>
-    internal static unsafe std.zk._Node* okx(std.gr* a)
+    internal static unsafe std.wide_string_map_tree_nod._Node* okx(std.wide_string_map_tree* a)
     {
-        std.zk._Node* b = olf((std.zp*)((nint)a + 12), 1u);
+        std.wide_string_map_tree_nod._Node* b = olf((std.wide_string_map_node_allocator*)((nint)a + 12), 1u);
         *okc(b) = b;
         *okd(b) = b;
         *oke(b) = b;
@@ -30,26 +30,26 @@ internal partial class Module1
     }
 
     /// <summary>Destroys the tree: erases every node, then frees the head.</summary>
-    internal static unsafe void ojn(std.gr* a)
+    internal static unsafe void ojn(std.wide_string_map_tree* a)
     {
         olb(a, *okv(a));
-        okk((std.zp*)((nint)a + 12), *(std.zk._Node**)((nint)a + 24), 1u);
-        *(std.zk._Node**)((nint)a + 24) = null;
+        okk((std.wide_string_map_node_allocator*)((nint)a + 12), *(std.wide_string_map_tree_nod._Node**)((nint)a + 24), 1u);
+        *(std.wide_string_map_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;
     }
 
-    // std.bna: value a wide string, colour at 40, nil flag at 41.
+    // std.wide_string_set_tree: value a wide string, colour at 40, nil flag at 41.
 
-    internal static unsafe std.bpb._Node* pfp(uint _Count, int unused)
+    internal static unsafe std.wide_string_set_tree_nod._Node* pfp(uint _Count, int unused)
     {
-        std.bpb._Node* a = (std.bpb._Node*)container_allocate(_Count, 44u);
+        std.wide_string_set_tree_nod._Node* a = (std.wide_string_set_tree_nod._Node*)container_allocate(_Count, 44u);
 
         return a;
     }
 
-    internal static unsafe std.bpb._Node* oyb(std.bna* a)
+    internal static unsafe std.wide_string_set_tree_nod._Node* oyb(std.wide_string_set_tree* a)
     {
-        std.bpb._Node* b = ozk((std.bpf*)((nint)a + 12), 1u);
+        std.wide_string_set_tree_nod._Node* b = ozk((std.wide_string_set_node_allocator*)((nint)a + 12), 1u);
         *owp(b) = b;
         *oxs(b) = b;
         *owq(b) = b;
@@ -59,39 +59,39 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void owy(std.bpe* a)
+    internal static unsafe void owy(std.wide_string_container_base* a)
     {
-        std.bna* tree = (std.bna*)a;
+        std.wide_string_set_tree* tree = (std.wide_string_set_tree*)a;
         ozz(tree, *owv(tree));
-        oye((std.bpf*)((nint)a + 12), *(std.bpb._Node**)((nint)a + 24), 1u);
-        *(std.bpb._Node**)((nint)a + 24) = null;
+        oye((std.wide_string_set_node_allocator*)((nint)a + 12), *(std.wide_string_set_tree_nod._Node**)((nint)a + 24), 1u);
+        *(std.wide_string_set_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;
     }
 
-    // std.fn: value an ml.memory_stream (32 bytes, its byte vector at 4), colour at 44, nil flag at 45.
+    // std.memory_stream_set_tree: value an ml.memory_stream (32 bytes, its byte vector at 4), colour at 44, nil flag at 45.
 
-    internal static unsafe std.ft._Node** mvy(std.ft._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** mvy(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
-        std.ft._Node** a = (std.ft._Node**)_Pnode;
+        std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)_Pnode;
 
         return a;
     }
 
-    internal static unsafe std.ft._Node** mvz(std.ft._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** mvz(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
-        std.ft._Node** a = (std.ft._Node**)((nint)_Pnode + 4);
+        std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)((nint)_Pnode + 4);
 
         return a;
     }
 
-    internal static unsafe std.ft._Node** mwa(std.ft._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** mwa(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
-        std.ft._Node** a = (std.ft._Node**)((nint)_Pnode + 8);
+        std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)((nint)_Pnode + 8);
 
         return a;
     }
 
-    internal static unsafe sbyte* mwi(std.ft._Node* _Pnode)
+    internal static unsafe sbyte* mwi(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         sbyte* a = (sbyte*)((nint)_Pnode + 45);
 
@@ -99,29 +99,29 @@ internal partial class Module1
     }
 
     /// <summary>The root slot: the head's parent link.</summary>
-    internal static unsafe std.ft._Node** mwn(std.fn* a)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** mwn(std.memory_stream_set_tree* a)
     {
-        std.ft._Node** b = mvz(*(std.ft._Node**)((nint)a + 24));
+        std.memory_stream_set_tree_nod._Node** b = mvz(*(std.memory_stream_set_tree_nod._Node**)((nint)a + 24));
 
         return b;
     }
 
     /// <summary>Follows right links to the largest node under _Pnode.</summary>
-    internal static unsafe std.ft._Node* mwx(std.ft._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node* mwx(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         while (*mwi(*mwa(_Pnode)) == 0)
         {
             _Pnode = *mwa(_Pnode);
         }
-        std.ft._Node* a = _Pnode;
+        std.memory_stream_set_tree_nod._Node* a = _Pnode;
 
         return a;
     }
 
-    internal static unsafe std.fn.iterator* mwq(std.fn.iterator* a, std.ft._Node* _Pnode, std.fn* _Plist)
+    internal static unsafe std.memory_stream_set_tree.iterator* mwq(std.memory_stream_set_tree.iterator* a, std.memory_stream_set_tree_nod._Node* _Pnode, std.memory_stream_set_tree* _Plist)
     {
         mxz((std._Iterator_base_aux*)a);
-        *(std.ft._Node**)((nint)a + 4) = _Pnode;
+        *(std.memory_stream_set_tree_nod._Node**)((nint)a + 4) = _Pnode;
         if (_Plist == null)
         {
             _invalid_parameter_noinfo();
@@ -134,21 +134,21 @@ internal partial class Module1
     /// <summary>Destroys the tree: tidies each stream's bytes, frees every node, then the head.</summary>
     internal static unsafe void ozv(std.bpl* a)
     {
-        static void erase(std.ft._Node* _Rootnode)
+        static void erase(std.memory_stream_set_tree_nod._Node* _Rootnode)
         {
             while (*mwi(_Rootnode) == 0)
             {
                 erase(*mwa(_Rootnode));
-                std.ft._Node* b = *mvy(_Rootnode);
-                ozt((std.adf*)((nint)_Rootnode + 12 + 4));
+                std.memory_stream_set_tree_nod._Node* b = *mvy(_Rootnode);
+                ozt((std.byte_vector*)((nint)_Rootnode + 12 + 4));
                 delete(_Rootnode);
                 _Rootnode = b;
             }
         }
 
-        erase(*mwn((std.fn*)a));
-        delete(*(std.ft._Node**)((nint)a + 24));
-        *(std.ft._Node**)((nint)a + 24) = null;
+        erase(*mwn((std.memory_stream_set_tree*)a));
+        delete(*(std.memory_stream_set_tree_nod._Node**)((nint)a + 24));
+        *(std.memory_stream_set_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;
     }
 }

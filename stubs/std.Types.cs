@@ -41,78 +41,78 @@ namespace std
     internal struct random_access_iterator_tag { }
 
     /// <summary>vector of bytes and its checked iterator.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct adf { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dd { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bat { }
-    internal struct bau { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bax { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bay { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct byte_vector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct byte_vector_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_const_iterator_base { }
+    internal struct byte_allocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct byte_vector_const_iterator_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct byte_vector_const_iterator_base_base { }
 
     /// <summary>vector of wide strings and its checked iterators.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct bny { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bne { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqa { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bqj { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bqk { }
-    internal struct boo { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct wide_string_vector { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_vector_const_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wide_string_vector_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_vector_const_iterator_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_vector_const_iterator_base_base { }
+    internal struct wide_string_allocator { }
     internal struct foreach_container { }
 
     /// <summary>Tree of wide strings with a value (node: links at 0, 4, 8, value at 12, flags at 44 and 45).</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gr
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_tree
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zh { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct xt { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zi { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zj { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zk
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_value { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_tree_val { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_tree_ptr { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_tree_nod
     {
         [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct _Node { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zl { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct zm { }
-    internal struct zn { }
-    internal struct zp { }
-    internal struct zq { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zr { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zs { }
-    internal struct zt { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_traits { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_map_container_base { }
+    internal struct wide_string_less { }
+    internal struct wide_string_map_node_allocator { }
+    internal struct wide_string_map_node_pointer_allocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_map_const_iterator_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_map_const_iterator_base_base { }
+    internal struct wide_string_map_value_allocator { }
 
     /// <summary>Tree of wide strings (node: links at 0, 4, 8, the string at 12, flags at 40 and 41).</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bna
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_set_tree
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpb
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_set_tree_nod
     {
         [StructLayout(LayoutKind.Sequential, Size = 44)] internal struct _Node { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bon { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_set_tree_val { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bou { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct boz { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpd { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpe { }
-    internal struct bpf { }
-    internal struct bpg { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bph { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpi { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_set_tree_ptr { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_set_traits { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct wide_string_container_base { }
+    internal struct wide_string_set_node_allocator { }
+    internal struct wide_string_set_node_pointer_allocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_set_const_iterator_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_string_set_const_iterator_base_base { }
 
     /// <summary>Tree of memory streams (node: links at 0, 4, 8, the stream at 12, flags at 44 and 45).</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fn
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct memory_stream_set_tree
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ft
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct memory_stream_set_tree_nod
     {
         [StructLayout(LayoutKind.Sequential, Size = 48)] internal struct _Node { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gi { }
-    internal struct fo { }
-    internal struct fv { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct memory_stream_set_value { }
+    internal struct memory_stream_less { }
+    internal struct memory_stream_set_value_allocator { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpk { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bpl { }
 
@@ -129,8 +129,8 @@ namespace std
     internal struct bfi { }
     internal struct bfm { }
     /// <summary>Owning buffers: the pointer at 0.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bll { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct blm { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct wide_buffer_owner { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct narrow_buffer_owner { }
     /// <summary>locale: a pointer to its ctype facet (null: the classic locale).</summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct locale { }
     /// <summary>

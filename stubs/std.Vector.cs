@@ -40,14 +40,14 @@ internal partial class Module1
     }
 
     /// <summary>Destroys every element and keeps the storage.</summary>
-    internal static unsafe void pja(std.bny* a)
+    internal static unsafe void pja(std.wide_string_vector* a)
     {
         oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
         *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
     }
 
     /// <summary>Copy-constructs the range of two checked iterators into raw memory at _Dest.</summary>
-    internal static unsafe std.wide_string* pof(std.bne _First, std.bne _Last, std.wide_string* _Dest, std.boo* _Al)
+    internal static unsafe std.wide_string* pof(std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
         std.wide_string* a = poj(pqe(&_First), pqe(&_Last), _Dest, _Al);
 
@@ -55,7 +55,7 @@ internal partial class Module1
     }
 
     /// <summary>Copy-constructs [_First, _Last) into raw memory at _Dest through pqn; returns the end written.</summary>
-    internal static unsafe std.wide_string* poj(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.boo* _Al)
+    internal static unsafe std.wide_string* poj(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
         for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
         {
@@ -67,10 +67,10 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wide_string* ptx(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.boo* _Al) => poj(_First, _Last, _Dest, _Al);
+    internal static unsafe std.wide_string* ptx(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al) => poj(_First, _Last, _Dest, _Al);
 
     /// <summary>Copy-constructs _Count copies of _Val into raw memory at _First.</summary>
-    internal static unsafe void ptg(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.boo* _Al)
+    internal static unsafe void ptg(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.wide_string_allocator* _Al)
     {
         for (; _Count > 0u; _Count--)
         {
@@ -80,7 +80,7 @@ internal partial class Module1
     }
 
     /// <summary>Copies the bytes between two checked iterators to _Dest; returns the end written.</summary>
-    internal static unsafe byte* pie(std.dd _First, std.dd _Last, byte* _Dest, std.bau* _Al)
+    internal static unsafe byte* pie(std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Dest, std.byte_allocator* _Al)
     {
         byte* a = CopyBytes(pws(&_First), pws(&_Last), _Dest, _Al, default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
 
@@ -89,7 +89,7 @@ internal partial class Module1
 
     /// <summary>Byte vector less-than: lexicographic over the two vectors' bytes.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pwz(std.adf* _Left, std.adf* _Right)
+    internal static unsafe bool pwz(std.byte_vector* _Left, std.byte_vector* _Right)
     {
         bool a = pwp(*(byte**)((nint)_Left + 12), *(byte**)((nint)_Left + 16), *(byte**)((nint)_Right + 12), *(byte**)((nint)_Right + 16));
 

@@ -45,7 +45,7 @@ public unsafe class TextTests
     public void ReleasedBufferIsNotFreedByItsOwner()
     {
         var text = (sbyte*)Marshal.AllocHGlobal(4);
-        std.blm owner;
+        std.narrow_buffer_owner owner;
         oml(&owner, text);
         Assert.True(text == omo(&owner));
         Assert.True(omn(&owner) == null);

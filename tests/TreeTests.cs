@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using Xunit;
 using static Module1;
-using GrC = std.gr.const_iterator;
-using BnaC = std.bna.const_iterator;
-using FnC = std.fn.const_iterator;
+using GrC = std.wide_string_map_tree.const_iterator;
+using BnaC = std.wide_string_set_tree.const_iterator;
+using FnC = std.memory_stream_set_tree.const_iterator;
 
 public unsafe class TreeTests
 {
@@ -29,9 +29,9 @@ public unsafe class TreeTests
         for (int i = 0; i < 3; i++) srs(wide_string_construct((std.wide_string*)((byte*)n[i] + 12)), Native.Wide("538"[i].ToString()));
     }
 
-    static std.gr* Gr(out void*[] n)
+    static std.wide_string_map_tree* Gr(out void*[] n)
     {
-        var t = Native.New<std.gr>();
+        var t = Native.New<std.wide_string_map_tree>();
         okh(t);
         n = new void*[] { oln(1, 0), oln(1, 0), oln(1, 0) };
         Keys(n);
@@ -39,9 +39,9 @@ public unsafe class TreeTests
         return t;
     }
 
-    static std.bna* Bna(out void*[] n)
+    static std.wide_string_set_tree* Bna(out void*[] n)
     {
-        var t = Native.New<std.bna>();
+        var t = Native.New<std.wide_string_set_tree>();
         oxw(t);
         n = new void*[] { pfp(1, 0), pfp(1, 0), pfp(1, 0) };
         Keys(n);
@@ -49,19 +49,19 @@ public unsafe class TreeTests
         return t;
     }
 
-    static string GrWalk(std.gr* t)
+    static string GrWalk(std.wide_string_map_tree* t)
     {
-        var it = Native.New<std.gr.iterator>();
-        var end = ojo(t, Native.New<std.gr.iterator>());
+        var it = Native.New<std.wide_string_map_tree.iterator>();
+        var end = ojo(t, Native.New<std.wide_string_map_tree.iterator>());
         var s = "";
         for (okf(t, it); okz((GrC*)it, (GrC*)end); ola((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
         while (s.Length < 6) s += Native.Text((std.wide_string*)oym(IncrementGrIterator(it)));
         return s;
     }
 
-    static string BnaWalk(std.bna* t)
+    static string BnaWalk(std.wide_string_set_tree* t)
     {
-        var it = owz(Native.New<std.bna.iterator>(), *owu(t), t);
+        var it = owz(Native.New<std.wide_string_set_tree.iterator>(), *owu(t), t);
         var s = "";
         for (; oxd((BnaC*)it) != *(void**)((byte*)t + 24); oxc((BnaC*)it)) s += Native.Text(oxb((BnaC*)it));
         while (s.Length < 6) s += Native.Text(oxb((BnaC*)oxa(it)));
@@ -71,17 +71,17 @@ public unsafe class TreeTests
     [Fact]
     public void WideMapWalksBothWaysFindsAndClears()
     {
-        var t = Native.New<std.gr>();
+        var t = Native.New<std.wide_string_map_tree>();
         okh(t);
-        var b = Native.New<std.gr.iterator>();
-        var e = Native.New<std.gr.iterator>();
+        var b = Native.New<std.wide_string_map_tree.iterator>();
+        var e = Native.New<std.wide_string_map_tree.iterator>();
         Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
         t = Gr(out var n);
         Assert.Equal("358853", GrWalk(t));
-        var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.gr.iterator>(), Native.Wide(k))));
+        var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
         Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
-        ojr((std.zi*)t);
+        ojr((std.wide_string_map_tree_val*)t);
         Assert.Equal(("358853", 3u), (GrWalk(t), oyw(t)));
         oks(t);
         Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
@@ -94,7 +94,7 @@ public unsafe class TreeTests
         var t = Gr(out var n);
         foreach (var (left, at) in Turns)
         {
-            if (left) oku(t, (std.zk._Node*)n[at]); else okw(t, (std.zk._Node*)n[at]);
+            if (left) oku(t, (std.wide_string_map_tree_nod._Node*)n[at]); else okw(t, (std.wide_string_map_tree_nod._Node*)n[at]);
             Assert.Equal(("358853", (nint)n[0]), (GrWalk(t), (nint)oyy(t, Native.Wide("4"))));
         }
     }
@@ -102,14 +102,14 @@ public unsafe class TreeTests
     [Fact]
     public void WideSetWalksBothWaysFindsAndClears()
     {
-        var t = Native.New<std.bna>();
+        var t = Native.New<std.wide_string_set_tree>();
         oxw(t);
-        var head = *(std.bpb._Node**)((byte*)t + 24);
+        var head = *(std.wide_string_set_tree_nod._Node**)((byte*)t + 24);
         Assert.True(*owu(t) == head && *owv(t) == head && *oxz(t) == head);
         t = Bna(out var n);
-        head = *(std.bpb._Node**)((byte*)t + 24);
+        head = *(std.wide_string_set_tree_nod._Node**)((byte*)t + 24);
         Assert.Equal("358853", BnaWalk(t));
-        var found = Probes.Select(k => (nint)oxd((BnaC*)ows(t, Native.New<std.bna.iterator>(), Native.Wide(k))));
+        var found = Probes.Select(k => (nint)oxd((BnaC*)ows(t, Native.New<std.wide_string_set_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
         Assert.Equal(153391689u, oxu(t));
         ozh(t);
@@ -122,7 +122,7 @@ public unsafe class TreeTests
         var t = Bna(out var n);
         foreach (var (left, at) in Turns)
         {
-            if (left) oxy(t, (std.bpb._Node*)n[at]); else oya(t, (std.bpb._Node*)n[at]);
+            if (left) oxy(t, (std.wide_string_set_tree_nod._Node*)n[at]); else oya(t, (std.wide_string_set_tree_nod._Node*)n[at]);
             Assert.Equal(("358853", (nint)n[0]), (BnaWalk(t), (nint)oxx(t, Native.Wide("4"))));
         }
     }
@@ -137,18 +137,18 @@ public unsafe class TreeTests
     [Fact]
     public void StreamSetOrdersByBytesWalksBackFindsAndDestroys()
     {
-        var t = Native.New<std.fn>();
-        var head = Native.New<std.ft._Node>();
+        var t = Native.New<std.memory_stream_set_tree>();
+        var head = Native.New<std.memory_stream_set_tree_nod._Node>();
         *((byte*)head + 45) = 1;
-        *(std.ft._Node**)((byte*)t + 24) = head;
-        var n = new void*[] { Native.New<std.ft._Node>(), Native.New<std.ft._Node>(), Native.New<std.ft._Node>() };
+        *(std.memory_stream_set_tree_nod._Node**)((byte*)t + 24) = head;
+        var n = new void*[] { Native.New<std.memory_stream_set_tree_nod._Node>(), Native.New<std.memory_stream_set_tree_nod._Node>(), Native.New<std.memory_stream_set_tree_nod._Node>() };
         for (int i = 0; i < 3; i++) Stream("538"[i], (byte*)n[i] + 12);
         Link(t, 45, n);
-        var it = mwq(Native.New<std.fn.iterator>(), head, t);
+        var it = mwq(Native.New<std.memory_stream_set_tree.iterator>(), head, t);
         var s = "";
         while (s.Length < 3) s += (char)**(byte**)((byte*)oyn(IncrementFnIterator(it)) + 16);
         Assert.Equal("853", s);
-        var found = Probes.Select(k => *(nint*)((byte*)oxp(t, Native.New<std.fn.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
+        var found = Probes.Select(k => *(nint*)((byte*)oxp(t, Native.New<std.memory_stream_set_tree.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
         Assert.Equal((3u, 134217727u), (ozc(t), ozy(t)));
         ozr((std.bpk*)t);
@@ -158,32 +158,32 @@ public unsafe class TreeTests
     [Fact]
     public void EmptyTreesRejectSteppingAndReadingAtTheEnd()
     {
-        var g = Native.New<std.gr>();
+        var g = Native.New<std.wide_string_map_tree>();
         okh(g);
-        var gi = (GrC*)ojo(g, Native.New<std.gr.iterator>());
+        var gi = (GrC*)ojo(g, Native.New<std.wide_string_map_tree.iterator>());
         Assert.Throws<ArgumentException>(() => ola(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
-        Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.gr.iterator>()));
+        Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.wide_string_map_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => ozm(gi));
-        var other = Native.New<std.gr>();
+        var other = Native.New<std.wide_string_map_tree>();
         okh(other);
-        Assert.Throws<ArgumentException>(() => ojp(gi, (GrC*)ojo(other, Native.New<std.gr.iterator>())));
+        Assert.Throws<ArgumentException>(() => ojp(gi, (GrC*)ojo(other, Native.New<std.wide_string_map_tree.iterator>())));
 
-        var b = Native.New<std.bna>();
+        var b = Native.New<std.wide_string_set_tree>();
         oxw(b);
-        var bi = (BnaC*)owz(Native.New<std.bna.iterator>(), *(std.bpb._Node**)((byte*)b + 24), b);
+        var bi = (BnaC*)owz(Native.New<std.wide_string_set_tree.iterator>(), *(std.wide_string_set_tree_nod._Node**)((byte*)b + 24), b);
         Assert.Throws<ArgumentException>(() => oyi(bi));
         Assert.Throws<ArgumentException>(() => ozl(bi));
         Assert.Throws<ArgumentException>(() => oxb(bi));
 
-        var f = Native.New<std.fn>();
-        var head = Native.New<std.ft._Node>();
-        *(std.ft._Node**)head = *(std.ft._Node**)((byte*)head + 4) = *(std.ft._Node**)((byte*)head + 8) = head;
+        var f = Native.New<std.memory_stream_set_tree>();
+        var head = Native.New<std.memory_stream_set_tree_nod._Node>();
+        *(std.memory_stream_set_tree_nod._Node**)head = *(std.memory_stream_set_tree_nod._Node**)((byte*)head + 4) = *(std.memory_stream_set_tree_nod._Node**)((byte*)head + 8) = head;
         *((byte*)head + 45) = 1;
-        *(std.ft._Node**)((byte*)f + 24) = head;
-        var fi = (FnC*)mwq(Native.New<std.fn.iterator>(), head, f);
+        *(std.memory_stream_set_tree_nod._Node**)((byte*)f + 24) = head;
+        var fi = (FnC*)mwq(Native.New<std.memory_stream_set_tree.iterator>(), head, f);
         Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
-        Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.fn.iterator>()));
+        Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.memory_stream_set_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => ozo(fi));
     }
 }

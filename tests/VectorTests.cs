@@ -5,9 +5,9 @@ using Any = boost.foreach_detail_.auto_any_base;
 
 public unsafe class VectorTests
 {
-    static std.bny* Vec(uint capacity, params string[] items)
+    static std.wide_string_vector* Vec(uint capacity, params string[] items)
     {
-        var v = Native.New<std.bny>();
+        var v = Native.New<std.wide_string_vector>();
         oxe(v, capacity);
         foreach (var s in items)
         {
@@ -17,9 +17,9 @@ public unsafe class VectorTests
         return v;
     }
 
-    static std.wide_string* At(std.bny* v, int i) => (std.wide_string*)(*(byte**)((byte*)v + 12) + 28 * i);
+    static std.wide_string* At(std.wide_string_vector* v, int i) => (std.wide_string*)(*(byte**)((byte*)v + 12) + 28 * i);
 
-    static string Items(std.bny* v)
+    static string Items(std.wide_string_vector* v)
     {
         var s = "";
         for (int i = 0; i < Size(v); i++) s += Native.Text(At(v, i));
@@ -30,8 +30,8 @@ public unsafe class VectorTests
     public void ForeachVisitsEachString()
     {
         var v = Vec(3, "a", "b", "c");
-        var cur = (Any*)BeginBqa(Native.New<std.bqa>(), v);
-        var end = (Any*)EndBqa(Native.New<std.bqa>(), v);
+        var cur = (Any*)BeginBqa(Native.New<std.wide_string_vector_iterator>(), v);
+        var end = (Any*)EndBqa(Native.New<std.wide_string_vector_iterator>(), v);
         var s = "";
         for (; !ForeachDone(cur, end, null); ForeachNext(cur, null)) s += Native.Text(ForeachDeref(cur, null));
         Assert.Equal("abc", s);
@@ -50,21 +50,21 @@ public unsafe class VectorTests
         Assert.Equal(("ab", 2u), (Items(grow), Capacity(grow)));
         Assert.Equal(("ab", 3u), (Items(room), Capacity(room)));
         Assert.Equal(("ab", 3u), (Items(shrink), Capacity(shrink)));
-        Assign(shrink, Native.New<std.bny>());
+        Assign(shrink, Native.New<std.wide_string_vector>());
         Assert.Equal((0u, 3u), (Size(shrink), Capacity(shrink)));
     }
 
     [Fact]
     public void AllocationChecksTheLength()
     {
-        var v = Native.New<std.bny>();
+        var v = Native.New<std.wide_string_vector>();
         Assert.False(oxe(v, 0));
         Assert.Throws<InvalidOperationException>(() => oxe(v, 153391690));
         Assert.True(oxe(v, 2));
         Assert.Equal((0u, 2u), (Size(v), Capacity(v)));
         oxf(v);
         Assert.Equal(0u, Capacity(v));
-        var b = Native.New<std.adf>();
+        var b = Native.New<std.byte_vector>();
         Assert.False(ozs(b, 0));
         Assert.True(ozs(b, 3));
         Assert.Equal(3, *(int*)((byte*)b + 20) - *(int*)((byte*)b + 12));
@@ -76,15 +76,15 @@ public unsafe class VectorTests
     public void CheckedIteratorsStopAtTheirEnd()
     {
         var v = Vec(1, "a");
-        var it = Begin(v, Native.New<std.bne>());
-        var end = End(v, Native.New<std.bne>());
+        var it = Begin(v, Native.New<std.wide_string_vector_const_iterator>());
+        var end = End(v, Native.New<std.wide_string_vector_const_iterator>());
         Assert.Equal("a", Native.Text(DerefBne(it)));
         Assert.True(NotEqual(it, end));
         Assert.False(NotEqual(IncrementBne(it), end));
         Assert.Throws<ArgumentException>(() => IncrementBne(it));
         Assert.Throws<ArgumentException>(() => DerefBne(it));
-        Assert.Throws<ArgumentException>(() => BneEquals(it, End(Vec(1, "a"), Native.New<std.bne>())));
-        Assert.Throws<ArgumentException>(() => Construct(Native.New<std.bne>(), At(v, 2), (std._Container_base_aux*)v));
+        Assert.Throws<ArgumentException>(() => BneEquals(it, End(Vec(1, "a"), Native.New<std.wide_string_vector_const_iterator>())));
+        Assert.Throws<ArgumentException>(() => Construct(Native.New<std.wide_string_vector_const_iterator>(), At(v, 2), (std._Container_base_aux*)v));
 
         var text = Native.Wide("abc");
         var first = AssignBegin(Native.New<std.wide_string_const_iterator>(), text);
@@ -138,9 +138,9 @@ public unsafe class VectorTests
     [Fact]
     public void TransformCharsAndCopyBytesMoveBetweenByteIterators()
     {
-        var v = (std.adf*)((byte*)Stream(1, 2, 3) + 4);
+        var v = (std.byte_vector*)((byte*)Stream(1, 2, 3) + 4);
         var dest = (byte*)Native.New<long>();
-        byte* last = TransformChars(v, *pwy(v, Native.New<std.dd>()), *pwu(v, Native.New<std.dd>()), dest);
+        byte* last = TransformChars(v, *pwy(v, Native.New<std.byte_vector_const_iterator>()), *pwu(v, Native.New<std.byte_vector_const_iterator>()), dest);
         Assert.True(last == dest + 3);
         Assert.Equal(0x030201L, *(long*)dest);
         *(long*)dest = 0x0504030201L;
