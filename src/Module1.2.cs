@@ -293,9 +293,9 @@ internal partial class Module1
     internal static unsafe void ovx(std.bou* a) => owy((std.wide_string_container_base*)a);
 
     [SpecialName]
-    internal static unsafe boost.lambda.bov* ovy(boost.lambda.bov* a, boost.lambda.bov* b)
+    internal static unsafe boost.lambda.equal_lambda_functor_base* ovy(boost.lambda.equal_lambda_functor_base* a, boost.lambda.equal_lambda_functor_base* b)
     {
-        owa((boost.tuples.bpa*)a, (boost.tuples.bpa*)b);
+        owa((boost.tuples.placeholder1_char_tuple*)a, (boost.tuples.placeholder1_char_tuple*)b);
 
         return a;
     }
@@ -303,9 +303,9 @@ internal partial class Module1
     internal static unsafe void ovz(std.wide_string_set_tree_ptr* a) => owb((std.wide_string_set_tree_nod*)a);
 
     [SpecialName]
-    internal static unsafe boost.tuples.bpa* owa(boost.tuples.bpa* a, boost.tuples.bpa* b)
+    internal static unsafe boost.tuples.placeholder1_char_tuple* owa(boost.tuples.placeholder1_char_tuple* a, boost.tuples.placeholder1_char_tuple* b)
     {
-        owc((boost.tuples.bpc*)a, (boost.tuples.bpc*)b);
+        owc((boost.tuples.placeholder1_char_cons*)a, (boost.tuples.placeholder1_char_cons*)b);
 
         return a;
     }
@@ -315,7 +315,7 @@ internal partial class Module1
     internal static unsafe void owd(std.wide_string_set_traits* a) => owy((std.wide_string_container_base*)a);
 
     [SpecialName]
-    internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a, boost.lambda.azm* l) => a;
+    internal static unsafe boost.lambda.placeholder1_type* ofg(boost.lambda.placeholder1_type* a, boost.lambda.placeholder1_type* l) => a;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool owg(std.wide_string_less* a, std.wide_string* _Left, std.wide_string* _Right)

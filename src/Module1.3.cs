@@ -824,9 +824,9 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal static boost.algorithm.detail.bpz* AssignBpz(boost.algorithm.detail.bpz* a, boost.algorithm.detail.bpz* b)
+	internal static boost.algorithm.detail.token_finderF* AssignBpz(boost.algorithm.detail.token_finderF* a, boost.algorithm.detail.token_finderF* b)
 	{
-		Module1.AssignLambdaBnq((boost.lambda.bnq*)a, (boost.lambda.bov*)b);
+		Module1.AssignLambdaBnq((boost.lambda.equal_lambda_functor*)a, (boost.lambda.equal_lambda_functor_base*)b);
 		*(int*)((byte*)a + 4) = *(int*)((byte*)b + 4);
 		return a;
 	}
@@ -836,15 +836,15 @@ internal unsafe partial class Module1
 		Module1.wide_string_destroy((std.wide_string*)((byte*)a + 12));
 	}
 
-	internal static boost.lambda.bnq* AssignLambdaBnq(boost.lambda.bnq* a, boost.lambda.bov* t)
+	internal static boost.lambda.equal_lambda_functor* AssignLambdaBnq(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor_base* t)
 	{
-		Module1.AssignLambdaBov((boost.lambda.bov*)a, (boost.tuples.bpa*)t);
+		Module1.AssignLambdaBov((boost.lambda.equal_lambda_functor_base*)a, (boost.tuples.placeholder1_char_tuple*)t);
 		return a;
 	}
 
-	internal static boost.lambda.bov* AssignLambdaBov(boost.lambda.bov* b, boost.tuples.bpa* h)
+	internal static boost.lambda.equal_lambda_functor_base* AssignLambdaBov(boost.lambda.equal_lambda_functor_base* b, boost.tuples.placeholder1_char_tuple* h)
 	{
-		Module1.owa((boost.tuples.bpa*)b, h);
+		Module1.owa((boost.tuples.placeholder1_char_tuple*)b, h);
 		return b;
 	}
 
@@ -878,7 +878,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.algorithm.detail.bnb* InitBnb(boost.algorithm.detail.bnb* a, std.locale* Loc)
+	internal static boost.algorithm.detail.to_lowerF* InitBnb(boost.algorithm.detail.to_lowerF* a, std.locale* Loc)
 	{
 		*(std.locale**)a = Loc;
 		return a;

@@ -67,34 +67,34 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static void Destroy(boost.algorithm.bqb* finder) => Destroy((boost.algorithm.detail.bqe*)(void*)finder);
+    internal unsafe static void Destroy(boost.algorithm.split_iterator* finder) => Destroy((boost.algorithm.detail.find_iterator_base*)(void*)finder);
 
-    internal unsafe static void Destroy(boost.bqc* iterator) => Destroy((boost.bqd*)(void*)iterator);
+    internal unsafe static void Destroy(boost.split_transform_iterator* iterator) => Destroy((boost.split_transform_iterator_adaptor*)(void*)iterator);
 
-    internal unsafe static boost.bqc* Construct(boost.bqc* target, boost.bqc* other)
+    internal unsafe static boost.split_transform_iterator* Construct(boost.split_transform_iterator* target, boost.split_transform_iterator* other)
     {
-        Construct((boost.bqd*)(void*)target, (boost.bqd*)(void*)other);
+        Construct((boost.split_transform_iterator_adaptor*)(void*)target, (boost.split_transform_iterator_adaptor*)(void*)other);
         return target;
     }
 
-    internal unsafe static void Destroy(boost.bqd* iterator) => Destroy((boost.algorithm.bqb*)(void*)iterator);
+    internal unsafe static void Destroy(boost.split_transform_iterator_adaptor* iterator) => Destroy((boost.algorithm.split_iterator*)(void*)iterator);
 
-    internal unsafe static boost.bqd* Construct(boost.bqd* target, boost.bqd* other)
+    internal unsafe static boost.split_transform_iterator_adaptor* Construct(boost.split_transform_iterator_adaptor* target, boost.split_transform_iterator_adaptor* other)
     {
-        pin((boost.algorithm.bqb*)(void*)target, (boost.algorithm.bqb*)(void*)other);
+        pin((boost.algorithm.split_iterator*)(void*)target, (boost.algorithm.split_iterator*)(void*)other);
         return target;
     }
 
     internal unsafe static void DestroyElement(std.wide_string_allocator* allocator, std.wide_string* _Ptr) => DestroyObject(_Ptr);
 
-    internal unsafe static boost.algorithm.detail.bpz* Construct(boost.algorithm.detail.bpz* finder, boost.lambda.bnq* Pred, boost.algorithm.token_compress_mode_type eCompress)
+    internal unsafe static boost.algorithm.detail.token_finderF* Construct(boost.algorithm.detail.token_finderF* finder, boost.lambda.equal_lambda_functor* Pred, boost.algorithm.token_compress_mode_type eCompress)
     {
-        ote((boost.lambda.bnq*)(void*)finder, Pred);
+        ote((boost.lambda.equal_lambda_functor*)(void*)finder, Pred);
         *(int*)((IntPtr)(void*)finder + 4) = (int)eCompress;
         return finder;
     }
 
-    internal unsafe static void Destroy(boost.algorithm.detail.bqe* finder) => Destroy((boost.bqh*)(void*)finder);
+    internal unsafe static void Destroy(boost.algorithm.detail.find_iterator_base* finder) => Destroy((boost.function2*)(void*)finder);
 
     internal unsafe static std.wide_string_vector* PassThrough(std.wide_string_vector* v, int unused) => v;
 
@@ -158,26 +158,26 @@ internal static partial class Module1
         return target;
     }
 
-    internal unsafe static boost.bqg* Construct(boost.bqg* range)
+    internal unsafe static boost.iterator_range* Construct(boost.iterator_range* range)
     {
         Construct((std.wide_string_iterator*)(void*)range);
         Construct((std.wide_string_iterator*)((IntPtr)(void*)range + 8));
         return range;
     }
 
-    internal unsafe static boost.algorithm.detail.bqe* Construct(boost.algorithm.detail.bqe* finder)
+    internal unsafe static boost.algorithm.detail.find_iterator_base* Construct(boost.algorithm.detail.find_iterator_base* finder)
     {
-        Construct((boost.bqh*)(void*)finder);
+        Construct((boost.function2*)(void*)finder);
         return finder;
     }
 
-    internal unsafe static boost.algorithm.detail.bqe* Construct(boost.algorithm.detail.bqe* finder, boost.algorithm.detail.bqe* Other)
+    internal unsafe static boost.algorithm.detail.find_iterator_base* Construct(boost.algorithm.detail.find_iterator_base* finder, boost.algorithm.detail.find_iterator_base* Other)
     {
-        Construct((boost.bqh*)(void*)finder, (boost.bqh*)(void*)Other);
+        Construct((boost.function2*)(void*)finder, (boost.function2*)(void*)Other);
         return finder;
     }
 
-    internal unsafe static void Destroy(boost.bqh* function) => Clear(function);
+    internal unsafe static void Destroy(boost.function2* function) => Clear(function);
 
     internal unsafe static uint Capacity(std.wide_string_vector* vector)
     {
@@ -213,24 +213,24 @@ internal static partial class Module1
         return size;
     }
 
-    internal unsafe static boost.bqh* Construct(boost.bqh* function)
+    internal unsafe static boost.function2* Construct(boost.function2* function)
     {
         nur((boost.function_base*)(void*)function);
         return function;
     }
 
-    internal unsafe static boost.bqh* Construct(boost.bqh* function, boost.bqh* f)
+    internal unsafe static boost.function2* Construct(boost.function2* function, boost.function2* f)
     {
         nur((boost.function_base*)(void*)function);
         pjf(function, f);
         return function;
     }
 
-    internal unsafe static void Clear(boost.bqh* function)
+    internal unsafe static void Clear(boost.function2* function)
     {
         if (*(int*)function != 0)
         {
-            pjg((boost.detail.function.bqi*)*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
+            pjg((boost.detail.function.basic_vtable2*)*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
             *(int*)function = 0;
         }
     }
@@ -350,13 +350,13 @@ internal static partial class Module1
     {
     }
 
-    internal unsafe static std.wide_string_iterator* AssignBegin(std.wide_string_iterator* iterator, boost.bqg* r)
+    internal unsafe static std.wide_string_iterator* AssignBegin(std.wide_string_iterator* iterator, boost.iterator_range* r)
     {
         AssignBeginCore(iterator, r);
         return iterator;
     }
 
-    internal unsafe static std.wide_string_iterator* AssignEnd(std.wide_string_iterator* iterator, boost.bqg* r)
+    internal unsafe static std.wide_string_iterator* AssignEnd(std.wide_string_iterator* iterator, boost.iterator_range* r)
     {
         AssignEndCore(iterator, r);
         return iterator;
@@ -425,7 +425,7 @@ internal static partial class Module1
         return (byte*)destEnd;
     }
 
-    internal unsafe static boost.tuples.bqm* Construct(boost.tuples.bqm* tuple, char* t1, boost.tuples.null_type* null1, boost.tuples.null_type* null2, boost.tuples.null_type* null3, boost.tuples.null_type* null4, boost.tuples.null_type* null5, boost.tuples.null_type* null6, boost.tuples.null_type* null7, boost.tuples.null_type* null8, boost.tuples.null_type* null9)
+    internal unsafe static boost.tuples.char_cons* Construct(boost.tuples.char_cons* tuple, char* t1, boost.tuples.null_type* null1, boost.tuples.null_type* null2, boost.tuples.null_type* null3, boost.tuples.null_type* null4, boost.tuples.null_type* null5, boost.tuples.null_type* null6, boost.tuples.null_type* null7, boost.tuples.null_type* null8, boost.tuples.null_type* null9)
     {
         *(ushort*)tuple = *(ushort*)t1;
         return tuple;
@@ -472,23 +472,23 @@ internal static partial class Module1
         return (void*)target;
     }
 
-    internal unsafe static boost.bqc* Construct(boost.bqc* iterator, boost.algorithm.bqb* x, boost.algorithm.detail.bnd f)
+    internal unsafe static boost.split_transform_iterator* Construct(boost.split_transform_iterator* iterator, boost.algorithm.split_iterator* x, boost.algorithm.detail.bnd f)
     {
-        Construct((boost.bqd*)(void*)iterator, x);
+        Construct((boost.split_transform_iterator_adaptor*)(void*)iterator, x);
         return iterator;
     }
 
-    internal unsafe static boost.bqd* Construct(boost.bqd* iterator, boost.algorithm.bqb* iter)
+    internal unsafe static boost.split_transform_iterator_adaptor* Construct(boost.split_transform_iterator_adaptor* iterator, boost.algorithm.split_iterator* iter)
     {
-        pin((boost.algorithm.bqb*)(void*)iterator, iter);
+        pin((boost.algorithm.split_iterator*)(void*)iterator, iter);
         return iterator;
     }
 
-    internal unsafe static boost.bqg* Find(boost.algorithm.detail.bqe* finder, boost.bqg* result, std.wide_string_iterator Begin, std.wide_string_iterator End)
+    internal unsafe static boost.iterator_range* Find(boost.algorithm.detail.find_iterator_base* finder, boost.iterator_range* result, std.wide_string_iterator Begin, std.wide_string_iterator End)
     {
         if (!nuj((boost.function_base*)(void*)finder))
         {
-            pol((boost.bqh*)(void*)finder, result, Begin, End);
+            pol((boost.function2*)(void*)finder, result, Begin, End);
         }
         else
         {
@@ -535,19 +535,19 @@ internal static partial class Module1
         return matches;
     }
 
-    internal unsafe static boost.bqg* Construct(boost.bqg* range, std.wide_string* r, int unused)
+    internal unsafe static boost.iterator_range* Construct(boost.iterator_range* range, std.wide_string* r, int unused)
     {
         pow(range, r);
         return range;
     }
 
-    internal unsafe static std.wide_string_iterator* AssignBeginCore(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal unsafe static std.wide_string_iterator* AssignBeginCore(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         pmd(range, iterator);
         return iterator;
     }
 
-    internal unsafe static std.wide_string_iterator* AssignEndCore(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal unsafe static std.wide_string_iterator* AssignEndCore(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         pmc(range, iterator);
         return iterator;
@@ -1023,32 +1023,32 @@ internal static partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U2)]
-    internal unsafe static char Dereference(boost.bqr* iterator)
+    internal unsafe static char Dereference(boost.to_lower_transform_iterator_facade* iterator)
     {
         var ch = pql(BaseConst(iterator));
         return ch;
     }
 
-    internal unsafe static boost.bnc* Increment(boost.bqr* iterator)
+    internal unsafe static boost.to_lower_transform_iterator* Increment(boost.to_lower_transform_iterator_facade* iterator)
     {
         pqm(Base(iterator));
         return Base(iterator);
     }
 
-    internal unsafe static boost.bnc* Base(boost.bqr* iterator)
+    internal unsafe static boost.to_lower_transform_iterator* Base(boost.to_lower_transform_iterator_facade* iterator)
     {
-        return (boost.bnc*)(void*)iterator;
+        return (boost.to_lower_transform_iterator*)(void*)iterator;
     }
 
-    internal unsafe static boost.bnc* BaseConst(boost.bqr* iterator)
+    internal unsafe static boost.to_lower_transform_iterator* BaseConst(boost.to_lower_transform_iterator_facade* iterator)
     {
-        return (boost.bnc*)(void*)iterator;
+        return (boost.to_lower_transform_iterator*)(void*)iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool NotEqual(boost.bqr* lhs, boost.bqr* rhs)
+    internal unsafe static bool NotEqual(boost.to_lower_transform_iterator_facade* lhs, boost.to_lower_transform_iterator_facade* rhs)
     {
-        bool notEqual = (!pqs((boost.bnc*)(void*)lhs, (boost.bnc*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
+        bool notEqual = (!pqs((boost.to_lower_transform_iterator*)(void*)lhs, (boost.to_lower_transform_iterator*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
         return notEqual;
     }
 

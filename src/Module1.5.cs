@@ -197,15 +197,15 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe char pql(boost.bnc* functor)
+    internal static unsafe char pql(boost.to_lower_transform_iterator* functor)
     {
         char result = pqo(functor);
         return result;
     }
 
-    internal static unsafe void pqm(boost.bnc* functor)
+    internal static unsafe void pqm(boost.to_lower_transform_iterator* functor)
     {
-        pqp((boost.bqn*)functor);
+        pqp((boost.to_lower_transform_iterator_adaptor*)functor);
     }
 
     internal static unsafe void pqn(std.wide_string_allocator* allocator, std.wide_string* pointer, std.wide_string* value)
@@ -213,36 +213,36 @@ internal partial class Module1
         psf(pointer, value);
     }
 
-    internal static unsafe char pqo(boost.bnc* functor)
+    internal static unsafe char pqo(boost.to_lower_transform_iterator* functor)
     {
-        char result = pqq((boost.algorithm.detail.bnb*)((nint)functor + 8), (char)(*(ushort*)wide_string_const_iterator_dereference(pqr((boost.bqn*)functor))));
+        char result = pqq((boost.algorithm.detail.to_lowerF*)((nint)functor + 8), (char)(*(ushort*)wide_string_const_iterator_dereference(pqr((boost.to_lower_transform_iterator_adaptor*)functor))));
         return result;
     }
 
-    internal static unsafe void pqp(boost.bqn* iterator)
+    internal static unsafe void pqp(boost.to_lower_transform_iterator_adaptor* iterator)
     {
         Decrement((std.wide_string_const_iterator*)iterator);
     }
 
-    internal static unsafe char pqq(boost.algorithm.detail.bnb* converter, char ch)
+    internal static unsafe char pqq(boost.algorithm.detail.to_lowerF* converter, char ch)
     {
         char result = psg(ch, *(std.locale**)converter);
         return result;
     }
 
-    internal static unsafe std.wide_string_const_iterator* pqr(boost.bqn* iterator)
+    internal static unsafe std.wide_string_const_iterator* pqr(boost.to_lower_transform_iterator_adaptor* iterator)
     {
         std.wide_string_const_iterator* baseIterator = (std.wide_string_const_iterator*)iterator;
         return baseIterator;
     }
 
-    internal static unsafe bool pqs(boost.bnc* first, boost.bnc* second, boost.mpl.eh tag)
+    internal static unsafe bool pqs(boost.to_lower_transform_iterator* first, boost.to_lower_transform_iterator* second, boost.mpl.eh tag)
     {
-        bool equal = psp((boost.bqn*)first, (boost.bqn*)second);
+        bool equal = psp((boost.to_lower_transform_iterator_adaptor*)first, (boost.to_lower_transform_iterator_adaptor*)second);
         return equal;
     }
 
-    internal static unsafe boost.bqg* pqt(boost.bqg* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
+    internal static unsafe boost.iterator_range* pqt(boost.iterator_range* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
     {
         pjo((std.wide_string_iterator*)range, source);
         pjq((std.wide_string_iterator*)((nint)range + 8), source);
@@ -261,7 +261,7 @@ internal partial class Module1
         return current;
     }
 
-    internal static unsafe char* psc(char* first, char* last, boost.lambda.bnq* predicate)
+    internal static unsafe char* psc(char* first, char* last, boost.lambda.equal_lambda_functor* predicate)
     {
         while (first != last)
         {
@@ -280,9 +280,9 @@ internal partial class Module1
         psh(destination, *source);
     }
 
-    internal static unsafe bool pse(boost.lambda.bov* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe bool pse(boost.lambda.equal_lambda_functor_base* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        bool equal = *(ushort*)psx(psw((boost.tuples.bpc*)expression), argument1, argument2, argument3, environment) == *(ushort*)psz(psy((boost.tuples.bpc*)expression), argument1, argument2, argument3, environment);
+        bool equal = *(ushort*)psx(psw((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment) == *(ushort*)psz(psy((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment);
         return equal;
     }
 
@@ -317,10 +317,10 @@ internal partial class Module1
         return current;
     }
 
-    internal static unsafe boost.bqc* psm(boost.bqs* functor)
+    internal static unsafe boost.split_transform_iterator* psm(boost.split_transform_iterator_facade* functor)
     {
         ptf(pso(functor));
-        boost.bqc* result = pso(functor);
+        boost.split_transform_iterator* result = pso(functor);
         return result;
     }
 
@@ -331,27 +331,27 @@ internal partial class Module1
         return end;
     }
 
-    internal static unsafe boost.bqc* pso(boost.bqs* functor)
+    internal static unsafe boost.split_transform_iterator* pso(boost.split_transform_iterator_facade* functor)
     {
-        boost.bqc* result = (boost.bqc*)functor;
+        boost.split_transform_iterator* result = (boost.split_transform_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.bqc* tgl(boost.bqs* functor)
+    internal static unsafe boost.split_transform_iterator* tgl(boost.split_transform_iterator_facade* functor)
     {
-        boost.bqc* result = (boost.bqc*)functor;
+        boost.split_transform_iterator* result = (boost.split_transform_iterator*)functor;
         return result;
     }
 
-    internal static unsafe bool psp(boost.bqn* left, boost.bqn* right)
+    internal static unsafe bool psp(boost.to_lower_transform_iterator_adaptor* left, boost.to_lower_transform_iterator_adaptor* right)
     {
         bool equal = pwa((std.wide_string_const_iterator*)left, pqr(right));
         return equal;
     }
 
-    internal static unsafe bool psu(boost.bqs* lhs, boost.bqs* rhs)
+    internal static unsafe bool psu(boost.split_transform_iterator_facade* lhs, boost.split_transform_iterator_facade* rhs)
     {
-        bool different = !ptq((boost.bqc*)lhs, (boost.bqc*)rhs, default(boost.mpl.eh));
+        bool different = !ptq((boost.split_transform_iterator*)lhs, (boost.split_transform_iterator*)rhs, default(boost.mpl.eh));
         return different;
     }
 
@@ -361,19 +361,19 @@ internal partial class Module1
         return current;
     }
 
-    internal static unsafe boost.lambda.azm* psw(boost.tuples.bpc* arguments)
+    internal static unsafe boost.lambda.placeholder1_type* psw(boost.tuples.placeholder1_char_cons* arguments)
     {
-        boost.lambda.azm* head = pts(arguments);
+        boost.lambda.placeholder1_type* head = pts(arguments);
         return head;
     }
 
-    internal static unsafe char* psx(boost.lambda.azm* operand, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe char* psx(boost.lambda.placeholder1_type* operand, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        char* result = ptt((boost.lambda.bqw*)operand, argument1, argument2, argument3, environment);
+        char* result = ptt((boost.lambda.placeholder1*)operand, argument1, argument2, argument3, environment);
         return result;
     }
 
-    internal static unsafe char* psy(boost.tuples.bpc* arguments)
+    internal static unsafe char* psy(boost.tuples.placeholder1_char_cons* arguments)
     {
         char* tail = ptu(arguments);
         return tail;
@@ -397,9 +397,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ptf(boost.bqc* functor)
+    internal static unsafe void ptf(boost.split_transform_iterator* functor)
     {
-        ptj((boost.bqd*)functor);
+        ptj((boost.split_transform_iterator_adaptor*)functor);
     }
 
     internal static unsafe char* pth(std.wide_string_iterator* iterator)
@@ -408,39 +408,39 @@ internal partial class Module1
         return current;
     }
 
-    internal static unsafe void ptj(boost.bqd* functor)
+    internal static unsafe void ptj(boost.split_transform_iterator_adaptor* functor)
     {
-        ptn((boost.bqu*)functor);
+        ptn((boost.split_iterator_facade*)functor);
     }
 
-    internal static unsafe boost.algorithm.bqb* ptl(boost.bqd* functor)
+    internal static unsafe boost.algorithm.split_iterator* ptl(boost.split_transform_iterator_adaptor* functor)
     {
-        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.bqg* ptm(boost.bqu* functor)
+    internal static unsafe boost.iterator_range* ptm(boost.split_iterator_facade* functor)
     {
-        boost.bqg* range = pud(tgm(functor));
+        boost.iterator_range* range = pud(tgm(functor));
         return range;
     }
 
-    internal static unsafe boost.algorithm.bqb* ptn(boost.bqu* functor)
+    internal static unsafe boost.algorithm.split_iterator* ptn(boost.split_iterator_facade* functor)
     {
         pue(pto(functor));
-        boost.algorithm.bqb* result = pto(functor);
+        boost.algorithm.split_iterator* result = pto(functor);
         return result;
     }
 
-    internal static unsafe boost.algorithm.bqb* pto(boost.bqu* functor)
+    internal static unsafe boost.algorithm.split_iterator* pto(boost.split_iterator_facade* functor)
     {
-        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.algorithm.bqb* tgm(boost.bqu* functor)
+    internal static unsafe boost.algorithm.split_iterator* tgm(boost.split_iterator_facade* functor)
     {
-        boost.algorithm.bqb* result = (boost.algorithm.bqb*)functor;
+        boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
@@ -458,28 +458,28 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool ptq(boost.bqc* first, boost.bqc* second, boost.mpl.eh tag)
+    internal static unsafe bool ptq(boost.split_transform_iterator* first, boost.split_transform_iterator* second, boost.mpl.eh tag)
     {
-        bool equal = puk((boost.bqd*)first, (boost.bqd*)second);
+        bool equal = puk((boost.split_transform_iterator_adaptor*)first, (boost.split_transform_iterator_adaptor*)second);
         return equal;
     }
 
-    internal static unsafe boost.lambda.azm* pts(boost.tuples.bpc* tuple)
+    internal static unsafe boost.lambda.placeholder1_type* pts(boost.tuples.placeholder1_char_cons* tuple)
     {
-        boost.lambda.azm* head = (boost.lambda.azm*)tuple;
+        boost.lambda.placeholder1_type* head = (boost.lambda.placeholder1_type*)tuple;
         return head;
     }
 
-    internal static unsafe char* ptt(boost.lambda.bqw* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe char* ptt(boost.lambda.placeholder1* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
         ptv(argument1, argument2, argument3, environment);
         char* result = argument1;
         return result;
     }
 
-    internal static unsafe char* ptu(boost.tuples.bpc* tuple)
+    internal static unsafe char* ptu(boost.tuples.placeholder1_char_cons* tuple)
     {
-        char* tail = pul((boost.tuples.bqm*)((nint)tuple + 2));
+        char* tail = pul((boost.tuples.char_cons*)((nint)tuple + 2));
         return tail;
     }
 
@@ -506,20 +506,20 @@ internal partial class Module1
         return default(std._Swap_move_tag);
     }
 
-    internal static unsafe boost.bqg* pud(boost.algorithm.bqb* finder)
+    internal static unsafe boost.iterator_range* pud(boost.algorithm.split_iterator* finder)
     {
-        boost.bqg* range = puf(finder);
+        boost.iterator_range* range = puf(finder);
         return range;
     }
 
-    internal static unsafe void pue(boost.algorithm.bqb* finder)
+    internal static unsafe void pue(boost.algorithm.split_iterator* finder)
     {
         plz(finder);
     }
 
-    internal static unsafe boost.bqg* puf(boost.algorithm.bqb* finder)
+    internal static unsafe boost.iterator_range* puf(boost.algorithm.split_iterator* finder)
     {
-        boost.bqg* range = (boost.bqg*)((nint)finder + 32);
+        boost.iterator_range* range = (boost.iterator_range*)((nint)finder + 32);
         return range;
     }
 
@@ -537,25 +537,25 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ptp(boost.detail.function.bqi* function, boost.algorithm.detail.bpz* finder, boost.detail.function.function_obj_tag tag)
+    internal static unsafe void ptp(boost.detail.function.basic_vtable2* function, boost.algorithm.detail.token_finderF* finder, boost.detail.function.function_obj_tag tag)
     {
         *(void**)((nint)function + 4) = fye;
         *(void**)function = fyd;
     }
 
-    internal static unsafe boost.algorithm.detail.bpz* pui(boost.algorithm.detail.bpz* finder)
+    internal static unsafe boost.algorithm.detail.token_finderF* pui(boost.algorithm.detail.token_finderF* finder)
     {
-        boost.algorithm.detail.bpz* result = pur(finder, 0);
+        boost.algorithm.detail.token_finderF* result = pur(finder, 0);
         return result;
     }
 
-    internal static unsafe bool puk(boost.bqd* left, boost.bqd* right)
+    internal static unsafe bool puk(boost.split_transform_iterator_adaptor* left, boost.split_transform_iterator_adaptor* right)
     {
-        bool equal = puu((boost.bqu*)left, (boost.bqu*)ptl(right));
+        bool equal = puu((boost.split_iterator_facade*)left, (boost.split_iterator_facade*)ptl(right));
         return equal;
     }
 
-    internal static unsafe char* pul(boost.tuples.bqm* tuple)
+    internal static unsafe char* pul(boost.tuples.char_cons* tuple)
     {
         char* head = (char*)tuple;
         return head;
@@ -573,31 +573,31 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* tgj(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* tgj(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         puv(iterator, range);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* tgi(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* tgi(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         puw(iterator, range);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe boost.bqg* pup(boost.bqg* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* pup(boost.iterator_range* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
-        boost.algorithm.detail.bpz* finder = (boost.algorithm.detail.bpz*)function_obj_ptr;
+        boost.algorithm.detail.token_finderF* finder = (boost.algorithm.detail.token_finderF*)function_obj_ptr;
         pok(finder, result, a0, a1);
-        boost.bqg* found = result;
+        boost.iterator_range* found = result;
         return found;
     }
 
-    internal static unsafe boost.algorithm.detail.bpz* pur(boost.algorithm.detail.bpz* value, int tag)
+    internal static unsafe boost.algorithm.detail.token_finderF* pur(boost.algorithm.detail.token_finderF* value, int tag)
     {
-        boost.algorithm.detail.bpz* result = value;
+        boost.algorithm.detail.token_finderF* result = value;
         return result;
     }
 
@@ -606,20 +606,20 @@ internal partial class Module1
         put(in_buffer, out_buffer, op);
     }
 
-    internal static unsafe bool puu(boost.bqu* lhs, boost.bqu* rhs)
+    internal static unsafe bool puu(boost.split_iterator_facade* lhs, boost.split_iterator_facade* rhs)
     {
-        bool equal = puz((boost.algorithm.bqb*)lhs, (boost.algorithm.bqb*)rhs, default(boost.mpl.eh));
+        bool equal = puz((boost.algorithm.split_iterator*)lhs, (boost.algorithm.split_iterator*)rhs, default(boost.mpl.eh));
         return equal;
     }
 
-    internal static unsafe std.wide_string_iterator* puv(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* puv(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         pmc(range, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* puw(std.wide_string_iterator* iterator, boost.bqg* range)
+    internal static unsafe std.wide_string_iterator* puw(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         pmd(range, iterator);
         std.wide_string_iterator* result = iterator;
@@ -632,20 +632,20 @@ internal partial class Module1
         return category;
     }
 
-    internal static unsafe bool puz(boost.algorithm.bqb* first, boost.algorithm.bqb* second, boost.mpl.eh tag)
+    internal static unsafe bool puz(boost.algorithm.split_iterator* first, boost.algorithm.split_iterator* second, boost.mpl.eh tag)
     {
         bool equal = pvb(first, second);
         return equal;
     }
 
-    internal static unsafe bool pvb(boost.algorithm.bqb* left, boost.algorithm.bqb* right)
+    internal static unsafe bool pvb(boost.algorithm.split_iterator* left, boost.algorithm.split_iterator* right)
     {
         bool equal;
         bool leftEnded = pvc(left);
         bool rightEnded = pvc(right);
         if (!leftEnded && !rightEnded)
         {
-            equal = pvf((boost.bqg*)((nint)left + 32), (boost.bqg*)((nint)right + 32))
+            equal = pvf((boost.iterator_range*)((nint)left + 32), (boost.iterator_range*)((nint)right + 32))
                 && pwa((std.wide_string_const_iterator*)((nint)left + 48), (std.wide_string_const_iterator*)((nint)right + 48))
                 && pwa((std.wide_string_const_iterator*)((nint)left + 56), (std.wide_string_const_iterator*)((nint)right + 56));
         }
@@ -656,19 +656,19 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe bool pvc(boost.algorithm.bqb* finder)
+    internal static unsafe bool pvc(boost.algorithm.split_iterator* finder)
     {
-        bool ended = !(!pvd((boost.algorithm.detail.bqe*)finder) && *(byte*)((nint)finder + 64) == 0);
+        bool ended = !(!pvd((boost.algorithm.detail.find_iterator_base*)finder) && *(byte*)((nint)finder + 64) == 0);
         return ended;
     }
 
-    internal static unsafe bool pvd(boost.algorithm.detail.bqe* finder)
+    internal static unsafe bool pvd(boost.algorithm.detail.find_iterator_base* finder)
     {
         bool empty = nuj((boost.function_base*)finder);
         return empty;
     }
 
-    internal static unsafe bool pvf(boost.bqg* left, boost.bqg* right)
+    internal static unsafe bool pvf(boost.iterator_range* left, boost.iterator_range* right)
     {
         bool equal = pvg(left, right);
         return equal;

@@ -66,7 +66,7 @@ internal partial class Module1 {
     /// Returns its argument unchanged and writes nothing into the pointed-to object. The identity
     /// setups that follow behave the same way for their own types.
     /// </summary>
-    internal static unsafe boost.lambda.azm* ofg(boost.lambda.azm* a) {
+    internal static unsafe boost.lambda.placeholder1_type* ofg(boost.lambda.placeholder1_type* a) {
         return a;
     }
 
@@ -118,7 +118,7 @@ internal partial class Module1 {
     /// Stores ch_ in the first byte of the object and returns the same pointer. Passing 'x', for
     /// example, leaves 'x' at offset 0 and every other byte untouched.
     /// </summary>
-    internal static unsafe boost.spirit.ayb* oew(boost.spirit.ayb* a, sbyte ch_) {
+    internal static unsafe boost.spirit.chlit* oew(boost.spirit.chlit* a, sbyte ch_) {
         *((sbyte*)a) = ch_;
 
         return a;
@@ -258,18 +258,18 @@ internal partial class Module1 {
     /// starts 12 bytes earlier; for example, if a is at address 112, nzf reads the bad_weak_ptr at
     /// 100. Both results are then combined by ntd.
     /// </summary>
-    internal static unsafe sbyte* oge(boost.exception_detail.bbx* a) {
+    internal static unsafe sbyte* oge(boost.exception_detail.bad_weak_ptr_error_info_injector* a) {
         sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), nzf((boost.bad_weak_ptr*)((nint)a - 12)));
 
         return result;
     }
 
     /// <summary>
-    /// Steps back 20 bytes from the bbw part to the start of the enclosing bbx before calling ogq.
+    /// Steps back 20 bytes from the bad_weak_ptr_clone_impl part to the start of the enclosing bad_weak_ptr_error_info_injector before calling ogq.
     /// For example, if a is at address 120, ogq receives 100.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ogf(boost.exception_detail.bbw* a) {
-        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bbx*)((nint)a - 20));
+    internal static unsafe boost.exception_detail.clone_base* ogf(boost.exception_detail.bad_weak_ptr_clone_impl* a) {
+        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bad_weak_ptr_error_info_injector*)((nint)a - 20));
 
         return result;
     }
@@ -278,32 +278,32 @@ internal partial class Module1 {
     /// Same layout as oge: the exception view is a itself, and the illegal_backtracking object that
     /// ocb reads begins 12 bytes earlier.
     /// </summary>
-    internal static unsafe sbyte* ogh(boost.exception_detail.bbz* a) {
+    internal static unsafe sbyte* ogh(boost.exception_detail.illegal_backtracking_error_info_injector* a) {
         sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), ocb((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
 
         return result;
     }
 
-    internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.bby* a) {
-        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.bbz*)((nint)a - 20));
+    internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.illegal_backtracking_clone_impl* a) {
+        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.illegal_backtracking_error_info_injector*)((nint)a - 20));
 
         return result;
     }
 
     /// <summary>
-    /// Reads the m_imp pointer held 76 bytes into the bcv. When it is null, the text from nys is
+    /// Reads the m_imp pointer held 76 bytes into the wfilesystem_error. When it is null, the text from nys is
     /// returned directly. Otherwise ogs also receives the m_imp's two awr members at offsets 0 and
     /// 28 and the std.narrow_string at offset 56. Since ogs returns its first argument unchanged, both
     /// branches yield the same nys text.
     /// </summary>
-    internal static unsafe sbyte* ogk(boost.filesystem.bcv* a) {
+    internal static unsafe sbyte* ogk(boost.filesystem.wfilesystem_error* a) {
         sbyte* result;
 
-        if (ogp((boost.bcw*)((nint)a + 76)) == null) {
+        if (ogp((boost.m_imp_shared_ptr*)((nint)a + 76)) == null) {
             result = nys((boost.system.system_error*)a);
         }
         else {
-            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.bcw*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.bcw*)((nint)a + 76)) + 56));
+            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 56));
         }
 
         return result;
@@ -312,7 +312,7 @@ internal partial class Module1 {
     /// <summary>
     /// The shared_count sits 4 bytes after the stored m_imp pointer, and nuc receives that member.
     /// </summary>
-    internal static unsafe void ogm(boost.bcw* a) {
+    internal static unsafe void ogm(boost.m_imp_shared_ptr* a) {
         nuc((boost.detail.shared_count*)((nint)a + 4));
     }
 
@@ -324,14 +324,14 @@ internal partial class Module1 {
     /// Reads the m_imp pointer stored at offset 0. ogp performs the same read and is used for the
     /// null test in ogk.
     /// </summary>
-    internal static unsafe boost.filesystem.bcv.m_imp* ogo(boost.bcw* a) {
-        boost.filesystem.bcv.m_imp* result = *((boost.filesystem.bcv.m_imp**)a);
+    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* ogo(boost.m_imp_shared_ptr* a) {
+        boost.filesystem.wfilesystem_error.m_imp* result = *((boost.filesystem.wfilesystem_error.m_imp**)a);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.bcv.m_imp* ogp(boost.bcw* a) {
-        boost.filesystem.bcv.m_imp* result = *((boost.filesystem.bcv.m_imp**)a);
+    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* ogp(boost.m_imp_shared_ptr* a) {
+        boost.filesystem.wfilesystem_error.m_imp* result = *((boost.filesystem.wfilesystem_error.m_imp**)a);
 
         return result;
     }
@@ -347,8 +347,8 @@ internal partial class Module1 {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.bcw* ohj(boost.bcw* a, boost.bcw* b) {
-        *((boost.filesystem.bcv.m_imp**)a) = *((boost.filesystem.bcv.m_imp**)b);
+    internal static unsafe boost.m_imp_shared_ptr* ohj(boost.m_imp_shared_ptr* a, boost.m_imp_shared_ptr* b) {
+        *((boost.filesystem.wfilesystem_error.m_imp**)a) = *((boost.filesystem.wfilesystem_error.m_imp**)b);
         nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
@@ -379,21 +379,21 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Again the offset arithmetic cancels for the exception view. ogk receives the bcv that starts
+    /// Again the offset arithmetic cancels for the exception view. ogk receives the wfilesystem_error that starts
     /// 84 bytes before a, so the message comes from the filesystem error part of the same object.
     /// </summary>
-    internal static unsafe sbyte* ohp(boost.exception_detail.bdj* a) {
-        sbyte* result = ntd((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.bcv*)((nint)a - 84)));
+    internal static unsafe sbyte* ohp(boost.exception_detail.wfilesystem_error_error_info_injector* a) {
+        sbyte* result = ntd((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
 
         return result;
     }
 
     /// <summary>
-    /// Moves back 92 bytes to reach the enclosing bdj and calls oim. For example, a at address 192
+    /// Moves back 92 bytes to reach the enclosing wfilesystem_error_error_info_injector and calls oim. For example, a at address 192
     /// gives 100.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ohq(boost.exception_detail.bdi* a) {
-        boost.exception_detail.clone_base* result = oim((boost.exception_detail.bdj*)((nint)a - 92));
+    internal static unsafe boost.exception_detail.clone_base* ohq(boost.exception_detail.wfilesystem_error_clone_impl* a) {
+        boost.exception_detail.clone_base* result = oim((boost.exception_detail.wfilesystem_error_error_info_injector*)((nint)a - 92));
 
         return result;
     }
@@ -1079,7 +1079,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omw(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* omw(boost.wpath_iterator_facade* a) {
         onl(omz(a));
 
         boost.filesystem.wpath.iterator* result = omz(a);
@@ -1093,13 +1093,13 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omz(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* omz(boost.wpath_iterator_facade* a) {
         boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omv(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* omv(boost.wpath_iterator_facade* a) {
         oni(omz(a));
 
         boost.filesystem.wpath.iterator* result = omz(a);
@@ -1112,8 +1112,8 @@ internal partial class Module1 {
     /// yields a itself viewed as a std.wide_string. That needs the std.wide_string to sit at offset 0 of the
     /// iterator.
     /// </summary>
-    internal static unsafe std.wide_string* omu(boost.beb* a) {
-        std.wide_string* result = ona(ooc((boost.beb*)tgh(a)));
+    internal static unsafe std.wide_string* omu(boost.wpath_iterator_facade* a) {
+        std.wide_string* result = ona(ooc((boost.wpath_iterator_facade*)tgh(a)));
 
         return result;
     }
@@ -1145,7 +1145,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onf(boost.beb* lhs, boost.beb* rhs) {
+    internal static unsafe bool onf(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
         bool result;
 
         int different;
@@ -1162,7 +1162,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ong(boost.beb* lhs, boost.beb* rhs) {
+    internal static unsafe bool ong(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
         bool result;
 
         result = ons((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh));
@@ -1282,13 +1282,13 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* tgh(boost.beb* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* tgh(boost.wpath_iterator_facade* a) {
         boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
 
         return result;
     }
 
-    internal static unsafe std.wide_string* ooc(boost.beb* a) {
+    internal static unsafe std.wide_string* ooc(boost.wpath_iterator_facade* a) {
         std.wide_string* result = oob(tgh(a));
 
         return result;

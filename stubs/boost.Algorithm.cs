@@ -12,14 +12,14 @@ internal partial class Module1
     private static unsafe std.ctype* classic_ctype_facet;
 
     /// <summary>Copy-constructs the `_1 == c` lambda.</summary>
-    internal static unsafe boost.lambda.bnq* ote(boost.lambda.bnq* a, boost.lambda.bnq* other)
+    internal static unsafe boost.lambda.equal_lambda_functor* ote(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor* other)
     {
         *(ushort*)((nint)a + 2) = *(ushort*)((nint)other + 2);
         return a;
     }
 
     /// <summary>Assigns the lambda's tuple (placeholder, character): only the character holds a value.</summary>
-    internal static unsafe boost.tuples.bpc* owc(boost.tuples.bpc* a, boost.tuples.bpc* b)
+    internal static unsafe boost.tuples.placeholder1_char_cons* owc(boost.tuples.placeholder1_char_cons* a, boost.tuples.placeholder1_char_cons* b)
     {
         *(ushort*)((nint)a + 2) = *(ushort*)((nint)b + 2);
         return a;
@@ -27,18 +27,18 @@ internal partial class Module1
 
     /// <summary>Calls the `_1 == c` lambda on the character at first.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pqk(boost.lambda.bnq* predicate, char* first)
+    internal static unsafe bool pqk(boost.lambda.equal_lambda_functor* predicate, char* first)
     {
-        return pse((boost.lambda.bov*)predicate, first, null, null, null);
+        return pse((boost.lambda.equal_lambda_functor_base*)predicate, first, null, null, null);
     }
 
     /// <summary>
     /// The token finder: the range of the first character in [a0, a1) that the predicate accepts,
     /// stretched over the accepted characters after it when compression is on; (a1, a1) when none.
     /// </summary>
-    internal static unsafe boost.bqg* pok(boost.algorithm.detail.bpz* finder, boost.bqg* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* pok(boost.algorithm.detail.token_finderF* finder, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
-        boost.lambda.bnq* predicate = (boost.lambda.bnq*)finder;
+        boost.lambda.equal_lambda_functor* predicate = (boost.lambda.equal_lambda_functor*)finder;
         char* last = *(char**)((nint)(&a1) + 4);
         char* found = psc(*(char**)((nint)(&a0) + 4), last, predicate);
         if (found == last)
@@ -69,7 +69,7 @@ internal partial class Module1
     }
 
     /// <summary>Makes the range (Begin, End).</summary>
-    internal static unsafe boost.bqg* pmt(boost.bqg* range, std.wide_string_iterator Begin, std.wide_string_iterator End)
+    internal static unsafe boost.iterator_range* pmt(boost.iterator_range* range, std.wide_string_iterator Begin, std.wide_string_iterator End)
     {
         *(std.wide_string_iterator*)range = Begin;
         *(std.wide_string_iterator*)((nint)range + 8) = End;
@@ -77,28 +77,28 @@ internal partial class Module1
     }
 
     /// <summary>The range's begin, into iterator.</summary>
-    internal static unsafe std.wide_string_iterator* pmd(boost.bqg* range, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* pmd(boost.iterator_range* range, std.wide_string_iterator* iterator)
     {
         *iterator = *(std.wide_string_iterator*)range;
         return iterator;
     }
 
     /// <summary>The range's end, into iterator.</summary>
-    internal static unsafe std.wide_string_iterator* pmc(boost.bqg* range, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* pmc(boost.iterator_range* range, std.wide_string_iterator* iterator)
     {
         *iterator = *(std.wide_string_iterator*)((nint)range + 8);
         return iterator;
     }
 
     /// <summary>Makes the range over the whole string r.</summary>
-    internal static unsafe boost.bqg* pow(boost.bqg* range, std.wide_string* r)
+    internal static unsafe boost.iterator_range* pow(boost.iterator_range* range, std.wide_string* r)
     {
         return pqt(range, r, default(boost.iterator_range_detail.range_tag));
     }
 
     /// <summary>Range equality: the same number of characters, and the same characters.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pvg(boost.bqg* left, boost.bqg* right)
+    internal static unsafe bool pvg(boost.iterator_range* left, boost.iterator_range* right)
     {
         char* leftBegin = *(char**)((nint)left + 4);
         char* leftEnd = *(char**)((nint)left + 12);
@@ -112,9 +112,9 @@ internal partial class Module1
     }
 
     /// <summary>Copy-constructs a split iterator: its finder function, match, next, end and end flag.</summary>
-    internal static unsafe boost.algorithm.bqb* pin(boost.algorithm.bqb* a, boost.algorithm.bqb* other)
+    internal static unsafe boost.algorithm.split_iterator* pin(boost.algorithm.split_iterator* a, boost.algorithm.split_iterator* other)
     {
-        Construct((boost.algorithm.detail.bqe*)a, (boost.algorithm.detail.bqe*)other);
+        Construct((boost.algorithm.detail.find_iterator_base*)a, (boost.algorithm.detail.find_iterator_base*)other);
         Buffer.MemoryCopy((byte*)other + 32, (byte*)a + 32, 33, 33);
         return a;
     }
@@ -124,14 +124,14 @@ internal partial class Module1
     /// moves past that token; with no token left the match runs to the end, and once a match has
     /// ended at the end the iterator is at its end.
     /// </summary>
-    internal static unsafe void plz(boost.algorithm.bqb* a)
+    internal static unsafe void plz(boost.algorithm.split_iterator* a)
     {
         std.wide_string_iterator* next = (std.wide_string_iterator*)((nint)a + 48);
         std.wide_string_iterator* end = (std.wide_string_iterator*)((nint)a + 56);
-        boost.bqg* match = (boost.bqg*)((nint)a + 32);
+        boost.iterator_range* match = (boost.iterator_range*)((nint)a + 32);
 
-        boost.bqg found;
-        Find((boost.algorithm.detail.bqe*)a, &found, *next, *end);
+        boost.iterator_range found;
+        Find((boost.algorithm.detail.find_iterator_base*)a, &found, *next, *end);
 
         std.wide_string_const_iterator* foundBegin = (std.wide_string_const_iterator*)&found;
         std.wide_string_const_iterator* foundEnd = (std.wide_string_const_iterator*)((nint)(&found) + 8);

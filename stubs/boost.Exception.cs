@@ -32,7 +32,7 @@ internal partial class Module1
     /// Clones an exception object over a 12-byte std exception (bad_weak_ptr, illegal_backtracking;
     /// 40 bytes in all) and returns the new object's clone_base (at 32); the clone's count starts at 0.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ogq(boost.exception_detail.bbx* a)
+    internal static unsafe boost.exception_detail.clone_base* ogq(boost.exception_detail.bad_weak_ptr_error_info_injector* a)
     {
         byte* source = (byte*)a - 12;
         byte* copy = exception_clone_allocate(source, 40);
@@ -41,14 +41,14 @@ internal partial class Module1
     }
 
     /// <summary>Clones an illegal_backtracking exception object: the same 40-byte layout as ogq's.</summary>
-    internal static unsafe boost.exception_detail.clone_base* ogr(boost.exception_detail.bbz* a) => ogq((boost.exception_detail.bbx*)a);
+    internal static unsafe boost.exception_detail.clone_base* ogr(boost.exception_detail.illegal_backtracking_error_info_injector* a) => ogq((boost.exception_detail.bad_weak_ptr_error_info_injector*)a);
 
     /// <summary>
     /// Clones a filesystem error object (112 bytes) and returns the new object's clone_base (at
     /// 104): the runtime_error text at 12 and the what text at 48 are copied as strings and the
     /// m_imp shared count at 80 gets one more use; the clone's count starts at 0.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* oim(boost.exception_detail.bdj* a)
+    internal static unsafe boost.exception_detail.clone_base* oim(boost.exception_detail.wfilesystem_error_error_info_injector* a)
     {
         byte* source = (byte*)a - 12;
         byte* copy = exception_clone_allocate(source, 112);

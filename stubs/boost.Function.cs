@@ -11,7 +11,7 @@ internal partial class Module1
     internal static unsafe void* fyd => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
 
     /// <summary>The token finder's invoker (pup), as a function pointer.</summary>
-    internal static unsafe void* fye => (void*)(delegate*<boost.bqg*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.bqg*>)&pup;
+    internal static unsafe void* fye => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&pup;
 
     private static unsafe void token_finder_manage(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
     {
@@ -33,18 +33,18 @@ internal partial class Module1
     }
 
     /// <summary>Copies f into the empty function a: the same vtable, the functor cloned by f's manager.</summary>
-    internal static unsafe void pjf(boost.bqh* a, boost.bqh* f)
+    internal static unsafe void pjf(boost.function2* a, boost.function2* f)
     {
         if (!nuj((boost.function_base*)f))
         {
             *(int*)a = *(int*)f;
-            function_manager(*(boost.detail.function.bqi**)f)(
+            function_manager(*(boost.detail.function.basic_vtable2**)f)(
                 (FunctionBuffer*)((nint)f + 8), (FunctionBuffer*)((nint)a + 8), ManagerOperation.clone_functor_tag);
         }
     }
 
     /// <summary>Destroys the functor in the buffer through the vtable's manager.</summary>
-    internal static unsafe void pjg(boost.detail.function.bqi* vtable, FunctionBuffer* functor)
+    internal static unsafe void pjg(boost.detail.function.basic_vtable2* vtable, FunctionBuffer* functor)
     {
         var manager = function_manager(vtable);
         if (manager != null)
@@ -53,15 +53,15 @@ internal partial class Module1
         }
     }
 
-    private static unsafe delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void> function_manager(boost.detail.function.bqi* vtable)
+    private static unsafe delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void> function_manager(boost.detail.function.basic_vtable2* vtable)
     {
         return (delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)*(void**)vtable;
     }
 
     /// <summary>Calls the function through the vtable's invoker; the found range goes to result.</summary>
-    internal static unsafe boost.bqg* pol(boost.bqh* a, boost.bqg* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* pol(boost.function2* a, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
-        var invoker = (delegate*<boost.bqg*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.bqg*>)
+        var invoker = (delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)
             *(void**)(*(byte**)a + 4);
         return invoker(result, (FunctionBuffer*)((nint)a + 8), a0, a1);
     }
@@ -74,7 +74,7 @@ internal partial class Module1
     {
         if (op == ManagerOperation.clone_functor_tag)
         {
-            Construct((boost.algorithm.detail.bpz*)out_buffer, (boost.lambda.bnq*)in_buffer,
+            Construct((boost.algorithm.detail.token_finderF*)out_buffer, (boost.lambda.equal_lambda_functor*)in_buffer,
                 (boost.algorithm.token_compress_mode_type)(*(int*)((nint)in_buffer + 4)));
         }
     }

@@ -21,44 +21,44 @@ namespace boost
     /// <summary>boost::exception: vtable, error info, throw function, file and line.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct exception { }
     /// <summary>Pointer and shared count pairs (shared_ptr).</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bcw { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct m_imp_shared_ptr { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdo { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bdp { }
     /// <summary>Path iterator facades: element string at 0, path pointer at 28, position at 32.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct path_iterator_facade { }
-    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct beb { }
+    [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct wpath_iterator_facade { }
     /// <summary>Case-converting iterator: string iterator at 0, converter at 8.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bnc { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct bqr { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqn { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct to_lower_transform_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct to_lower_transform_iterator_facade { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct to_lower_transform_iterator_adaptor { }
     internal struct bpm { }
     internal struct bpw { }
-    /// <summary>Split iterators over a wide string, laid out as boost.algorithm.bqb.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqc { }
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqd { }
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqs { }
-    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqu { }
+    /// <summary>Split iterators over a wide string, laid out as boost.algorithm.split_iterator.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct split_transform_iterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct split_transform_iterator_adaptor { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct split_transform_iterator_facade { }
+    [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct split_iterator_facade { }
     /// <summary>Range of two wide string iterators.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct bqg { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct iterator_range { }
     /// <summary>boost::function: vtable pointer at 0, function buffer at 8.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bqh { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct function2 { }
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct function_base { }
 
     namespace algorithm
     {
         /// <summary>Split iterator: finder at 0, match at 32, next at 48, end at 56, end flag at 64.</summary>
-        [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct bqb { }
+        [StructLayout(LayoutKind.Sequential, Size = 72)] internal struct split_iterator { }
         internal struct bql { }
         internal enum token_compress_mode_type { token_compress_on, token_compress_off }
 
         namespace detail
         {
             /// <summary>Case converter: the locale pointer at 0.</summary>
-            [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bnb { }
+            [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct to_lowerF { }
             internal struct bnd { }
             /// <summary>Token finder: predicate at 0, compress mode at 4.</summary>
-            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bpz { }
-            [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bqe { }
+            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct token_finderF { }
+            [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct find_iterator_base { }
             /// <summary>Classifier: the type mask at 0, the locale at 4.</summary>
             [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct is_classifiedF { }
         }
@@ -78,7 +78,7 @@ namespace boost
         namespace function
         {
             /// <summary>vtable: manager at 0, invoker at 4.</summary>
-            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bqi { }
+            [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct basic_vtable2 { }
             [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct function_buffer { }
             internal struct function_obj_tag { }
             internal enum functor_manager_operation_type { clone_functor_tag, destroy_functor_tag }
@@ -88,12 +88,12 @@ namespace boost
 
     namespace exception_detail
     {
-        internal struct bbw { }
-        internal struct bbx { }
-        internal struct bby { }
-        internal struct bbz { }
-        internal struct bdi { }
-        internal struct bdj { }
+        internal struct bad_weak_ptr_clone_impl { }
+        internal struct bad_weak_ptr_error_info_injector { }
+        internal struct illegal_backtracking_clone_impl { }
+        internal struct illegal_backtracking_error_info_injector { }
+        internal struct wfilesystem_error_clone_impl { }
+        internal struct wfilesystem_error_error_info_injector { }
         internal struct bee { }
         internal struct bef { }
         internal struct bgw { }
@@ -112,7 +112,7 @@ namespace boost
             [StructLayout(LayoutKind.Sequential, Size = 36)] internal struct iterator { }
         }
         /// <summary>filesystem_error: a system_error, then its m_imp pointer and count at 76.</summary>
-        [StructLayout(LayoutKind.Sequential, Size = 84)] internal struct bcv
+        [StructLayout(LayoutKind.Sequential, Size = 84)] internal struct wfilesystem_error
         {
             /// <summary>Two wide paths at 0 and 28, a narrow string at 56.</summary>
             [StructLayout(LayoutKind.Sequential, Size = 84)] internal struct m_imp { }
@@ -152,13 +152,13 @@ namespace boost
 
     namespace lambda
     {
-        internal struct azm { }
+        internal struct placeholder1_type { }
         internal struct azn { }
         internal struct azo { }
         /// <summary>The lambda _1 == c: the compared character at 2.</summary>
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bnq { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bov { }
-        internal struct bqw { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct equal_lambda_functor { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct equal_lambda_functor_base { }
+        internal struct placeholder1 { }
         [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct lambda_functor { }
     }
 
@@ -176,7 +176,7 @@ namespace boost
     namespace spirit
     {
         internal struct anychar_parser { }
-        internal struct ayb { }
+        internal struct chlit { }
         internal struct ayd { }
         internal struct aye { }
         internal struct ayf { }
@@ -197,9 +197,9 @@ namespace boost
 
     namespace tuples
     {
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpa { }
-        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct bpc { }
-        [StructLayout(LayoutKind.Sequential, Size = 2)] internal struct bqm { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct placeholder1_char_tuple { }
+        [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct placeholder1_char_cons { }
+        [StructLayout(LayoutKind.Sequential, Size = 2)] internal struct char_cons { }
         internal struct null_type { }
     }
 }

@@ -6,42 +6,42 @@ using boost.algorithm.detail;
 
 public unsafe class AlgorithmTests
 {
-    static boost.lambda.bnq* EqualsTo(char c)
+    static boost.lambda.equal_lambda_functor* EqualsTo(char c)
     {
-        var p = Native.New<boost.lambda.bnq>();
+        var p = Native.New<boost.lambda.equal_lambda_functor>();
         *(char*)((byte*)p + 2) = c;
         return p;
     }
 
     // A split iterator over text: the token finder assigned into a function, copied in, then one step.
-    static bqb* Split(string text, token_compress_mode_type mode)
+    static split_iterator* Split(string text, token_compress_mode_type mode)
     {
-        var vtable = Native.New<boost.detail.function.bqi>();
+        var vtable = Native.New<boost.detail.function.basic_vtable2>();
         ptp(vtable, null, default);
-        var f = Construct(Native.New<boost.bqh>());
+        var f = Construct(Native.New<boost.function2>());
         *(int*)f = (int)vtable;
-        AssignBpz((bpz*)((byte*)f + 8), Construct(Native.New<bpz>(), EqualsTo(','), mode));
-        var it = Native.New<bqb>();
-        Construct((bqe*)it, (bqe*)f);
-        pqt((boost.bqg*)((byte*)it + 48), Native.Wide(text), default);
+        AssignBpz((token_finderF*)((byte*)f + 8), Construct(Native.New<token_finderF>(), EqualsTo(','), mode));
+        var it = Native.New<split_iterator>();
+        Construct((find_iterator_base*)it, (find_iterator_base*)f);
+        pqt((boost.iterator_range*)((byte*)it + 48), Native.Wide(text), default);
         var begin = *(std.wide_string_iterator*)((byte*)it + 48);
-        pmt((boost.bqg*)((byte*)it + 32), begin, begin);
-        psm((boost.bqs*)it);
+        pmt((boost.iterator_range*)((byte*)it + 32), begin, begin);
+        psm((boost.split_transform_iterator_facade*)it);
         return it;
     }
 
-    static string Match(bqb* it)
+    static string Match(split_iterator* it)
     {
-        var r = (byte*)ptm((boost.bqu*)it);
+        var r = (byte*)ptm((boost.split_iterator_facade*)it);
         char* b = *(char**)(r + 4), e = *(char**)(r + 12);
         return new string(b, 0, (int)(e - b));
     }
 
-    static string Steps(bqb* it)
+    static string Steps(split_iterator* it)
     {
-        var end = (boost.bqs*)Native.New<bqb>();
+        var end = (boost.split_transform_iterator_facade*)Native.New<split_iterator>();
         var parts = "";
-        for (; psu((boost.bqs*)it, end) && parts.Length < 20; psm((boost.bqs*)it)) parts += "[" + Match(it) + "]";
+        for (; psu((boost.split_transform_iterator_facade*)it, end) && parts.Length < 20; psm((boost.split_transform_iterator_facade*)it)) parts += "[" + Match(it) + "]";
         return parts;
     }
 
@@ -61,11 +61,11 @@ public unsafe class AlgorithmTests
     public void SplitIteratorCopyEqualsUntilStepped()
     {
         var it = Split("a,b", token_compress_mode_type.token_compress_on);
-        var copy = (boost.bqs*)Construct(Native.New<boost.bqc>(), (boost.bqc*)it);
-        Assert.False(psu((boost.bqs*)it, copy));
+        var copy = (boost.split_transform_iterator_facade*)Construct(Native.New<boost.split_transform_iterator>(), (boost.split_transform_iterator*)it);
+        Assert.False(psu((boost.split_transform_iterator_facade*)it, copy));
         psm(copy);
-        Assert.True(psu((boost.bqs*)it, copy));
-        Assert.Equal("b", Match((bqb*)copy));
+        Assert.True(psu((boost.split_transform_iterator_facade*)it, copy));
+        Assert.Equal("b", Match((split_iterator*)copy));
     }
 
     [Fact]
@@ -73,9 +73,9 @@ public unsafe class AlgorithmTests
     {
         var it = Split("a,b", token_compress_mode_type.token_compress_on);
         var end = *(std.wide_string_iterator*)((byte*)it + 56);
-        Clear((boost.bqh*)it);
-        boost.bqg found;
-        Find((bqe*)it, &found, *(std.wide_string_iterator*)((byte*)it + 48), end);
+        Clear((boost.function2*)it);
+        boost.iterator_range found;
+        Find((find_iterator_base*)it, &found, *(std.wide_string_iterator*)((byte*)it + 48), end);
         Assert.True(*(char**)((byte*)&found + 4) == *(char**)((byte*)&end + 4));
         Assert.True(*(char**)((byte*)&found + 12) == *(char**)((byte*)&end + 4));
         Assert.True(pvc(it));
@@ -108,8 +108,8 @@ public unsafe class AlgorithmTests
     public void CaseIteratorLowersAndStepsBack()
     {
         var text = Native.Wide("AB");
-        var it = (boost.bqr*)Native.New<boost.bnc>();
-        var first = (boost.bqr*)Native.New<boost.bnc>();
+        var it = (boost.to_lower_transform_iterator_facade*)Native.New<boost.to_lower_transform_iterator>();
+        var first = (boost.to_lower_transform_iterator_facade*)Native.New<boost.to_lower_transform_iterator>();
         sru(text, (std.wide_string_iterator*)first);
         sru(text, (std.wide_string_iterator*)it);
         *(char**)((byte*)it + 4) += 1;

@@ -56,11 +56,11 @@ public unsafe class PathTests
         return (boost.path_iterator_facade*)At(it, p, pos);
     }
 
-    static boost.beb* WIt(std.wide_string* p, string text, uint pos, uint size)
+    static boost.wpath_iterator_facade* WIt(std.wide_string* p, string text, uint pos, uint size)
     {
         var it = oip(Native.New<WPath.iterator>());
         foreach (char c in text.Substring((int)pos, (int)size)) wide_string_push_back((std.wide_string*)it, c);
-        return (boost.beb*)At(it, p, pos);
+        return (boost.wpath_iterator_facade*)At(it, p, pos);
     }
 
     // Walks begin to end and end back to begin, narrow and wide; gives the elements joined by '|'.

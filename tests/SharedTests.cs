@@ -13,18 +13,18 @@ public unsafe class SharedTests
     static void Dispose(void* owned) => disposed++;
 
     // A counted object with one use, owning a byte and disposing it through Dispose.
-    static boost.bcw* Shared()
+    static boost.m_imp_shared_ptr* Shared()
     {
         var counted = (int*)Native.New<boost.detail.sp_counted_base>();
         counted[0] = counted[1] = 1;
         counted[3] = (int)(void*)(delegate*<void*, void>)&Dispose;
-        var p = Native.New<boost.bcw>();
+        var p = Native.New<boost.m_imp_shared_ptr>();
         *(int*)p = (int)Native.New<byte>();
         ((int*)p)[1] = (int)counted;
         return p;
     }
 
-    static int Uses(boost.bcw* p) => *(int*)((int*)p)[1];
+    static int Uses(boost.m_imp_shared_ptr* p) => *(int*)((int*)p)[1];
 
     [Fact]
     public void SharedCountAssignedAndReleasedTwiceDisposesOnce()
@@ -33,14 +33,14 @@ public unsafe class SharedTests
         {
             ((a, b) => ohc((boost.filesystem.bdl*)a, (boost.filesystem.bdl*)b), a => ohb((boost.filesystem.bdl*)a)),
             ((a, b) => ohg((boost.filesystem.bdn*)a, (boost.filesystem.bdn*)b), a => ohf((boost.filesystem.bdn*)a)),
-            ((a, b) => ohj((boost.bcw*)a, (boost.bcw*)b), a => ogm((boost.bcw*)a)),
+            ((a, b) => ohj((boost.m_imp_shared_ptr*)a, (boost.m_imp_shared_ptr*)b), a => ogm((boost.m_imp_shared_ptr*)a)),
             ((a, b) => ohl((boost.bdo*)a, (boost.bdo*)b), a => ohk((boost.bdo*)a)),
             ((a, b) => ohn((boost.bdp*)a, (boost.bdp*)b), a => ohm((boost.bdp*)a)),
         };
         foreach (var (assign, release) in pairs)
         {
             var b = Shared();
-            var a = Native.New<boost.bcw>();
+            var a = Native.New<boost.m_imp_shared_ptr>();
             assign((IntPtr)a, (IntPtr)b);
             Assert.Equal(*(int*)b, *(int*)a);
             Assert.Equal(2, Uses(b));
@@ -62,7 +62,7 @@ public unsafe class SharedTests
         Assert.Equal(0, disposed);
         ohj(a, b);
         Assert.Equal(1, disposed);
-        ohj(a, Native.New<boost.bcw>());
+        ohj(a, Native.New<boost.m_imp_shared_ptr>());
         Assert.Equal(1, Uses(b));
         Assert.Equal(0, ((int*)a)[1]);
     }
@@ -84,8 +84,8 @@ public unsafe class SharedTests
     {
         var cases = new (string text, Func<IntPtr, IntPtr> what, Func<IntPtr, IntPtr> clone)[]
         {
-            ("tr1::bad_weak_ptr", a => (IntPtr)oge((bbx*)a), a => (IntPtr)ogf((bbw*)(a + 20))),
-            ("boost::spirit::multi_pass::illegal_backtracking", a => (IntPtr)ogh((bbz*)a), a => (IntPtr)ogi((bby*)(a + 20))),
+            ("tr1::bad_weak_ptr", a => (IntPtr)oge((bad_weak_ptr_error_info_injector*)a), a => (IntPtr)ogf((bad_weak_ptr_clone_impl*)(a + 20))),
+            ("boost::spirit::multi_pass::illegal_backtracking", a => (IntPtr)ogh((illegal_backtracking_error_info_injector*)a), a => (IntPtr)ogi((illegal_backtracking_clone_impl*)(a + 20))),
         };
         foreach (var (text, what, clone) in cases)
         {
@@ -115,14 +115,14 @@ public unsafe class SharedTests
     {
         const string message = "No such file or directory";
         var e = FsError("open", 2);
-        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.bcv*)e)));
+        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.wfilesystem_error*)e)));
         var withImp = FsError("open", 2);
         var imp = Shared();
-        ohj((boost.bcw*)(withImp + 76), imp);
-        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.bcv*)withImp)));
-        Assert.Equal("open: " + message, Text(ohp((bdj*)(withImp + 84))));
-        Assert.Equal(message, Text(ogk((boost.filesystem.bcv*)FsError("", 2))));
-        Assert.Equal("open", Text(ogk((boost.filesystem.bcv*)FsError("open", 0))));
+        ohj((boost.m_imp_shared_ptr*)(withImp + 76), imp);
+        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.wfilesystem_error*)withImp)));
+        Assert.Equal("open: " + message, Text(ohp((wfilesystem_error_error_info_injector*)(withImp + 84))));
+        Assert.Equal(message, Text(ogk((boost.filesystem.wfilesystem_error*)FsError("", 2))));
+        Assert.Equal("open", Text(ogk((boost.filesystem.wfilesystem_error*)FsError("open", 0))));
     }
 
     [Fact]
@@ -130,10 +130,10 @@ public unsafe class SharedTests
     {
         var e = FsError("open", 2);
         var imp = Shared();
-        ohj((boost.bcw*)(e + 76), imp);
-        var text = Text(ogk((boost.filesystem.bcv*)e));
-        var copy = (byte*)ohq((bdi*)(e + 104)) - 104;
-        Assert.Equal(text, Text(ohp((bdj*)(copy + 84))));
+        ohj((boost.m_imp_shared_ptr*)(e + 76), imp);
+        var text = Text(ogk((boost.filesystem.wfilesystem_error*)e));
+        var copy = (byte*)ohq((wfilesystem_error_clone_impl*)(e + 104)) - 104;
+        Assert.Equal(text, Text(ohp((wfilesystem_error_error_info_injector*)(copy + 84))));
         Assert.NotEqual(*(int*)(e + 48), *(int*)(copy + 48));
         Assert.Equal(3, Uses(imp));
         Assert.Equal(0, *(int*)(copy + 108));
