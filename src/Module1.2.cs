@@ -12,163 +12,163 @@ using std;
 
 internal partial class Module1
 {
-    internal static unsafe void otm(Gap.me* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void otm(Gap.igVec3fListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Math.igVec3fList* otn(Gap.me* a)
+    internal static unsafe Gap.Math.igVec3fList* otn(Gap.igVec3fListRef* a)
     {
         Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Math.igVec3fList* oto(Gap.me* a)
+    internal static unsafe Gap.Math.igVec3fList* oto(Gap.igVec3fListRef* a)
     {
         Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otp(Gap.mu* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void otp(Gap.igTextureAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.mu* otq(Gap.mu* a, Gap.Attrs.igTextureAttr* ptr)
+    internal static unsafe Gap.igTextureAttrRef* otq(Gap.igTextureAttrRef* a, Gap.Attrs.igTextureAttr* ptr)
     {
         tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
-        Gap.mu* b = a;
+        Gap.igTextureAttrRef* b = a;
         return b;
     }
 
-    internal static unsafe Gap.Attrs.igTextureAttr* otr(Gap.mu* a)
+    internal static unsafe Gap.Attrs.igTextureAttr* otr(Gap.igTextureAttrRef* a)
     {
         Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Attrs.igTextureAttr* ots(Gap.mu* a)
+    internal static unsafe Gap.Attrs.igTextureAttr* ots(Gap.igTextureAttrRef* a)
     {
         Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ott(Gap.qb* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ott(Gap.igIntListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Core.igIntList* otu(Gap.qb* a)
+    internal static unsafe Gap.Core.igIntList* otu(Gap.igIntListRef* a)
     {
         Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Core.igIntList* otv(Gap.qb* a)
+    internal static unsafe Gap.Core.igIntList* otv(Gap.igIntListRef* a)
     {
         Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otw(Gap.wl* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void otw(Gap.igFloatListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Core.igFloatList* otx(Gap.wl* a)
+    internal static unsafe Gap.Core.igFloatList* otx(Gap.igFloatListRef* a)
     {
         Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Core.igFloatList* oty(Gap.wl* a)
+    internal static unsafe Gap.Core.igFloatList* oty(Gap.igFloatListRef* a)
     {
         Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void otz(Gap.wp* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void otz(Gap.igVec2fListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Math.igVec2fList* oua(Gap.wp* a)
+    internal static unsafe Gap.Math.igVec2fList* oua(Gap.igVec2fListRef* a)
     {
         Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Math.igVec2fList* oub(Gap.wp* a)
+    internal static unsafe Gap.Math.igVec2fList* oub(Gap.igVec2fListRef* a)
     {
         Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouc(Gap.ws* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouc(Gap.igVec3ucListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Math.igVec3ucList* oud(Gap.ws* a)
+    internal static unsafe Gap.Math.igVec3ucList* oud(Gap.igVec3ucListRef* a)
     {
         Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Math.igVec3ucList* oue(Gap.ws* a)
+    internal static unsafe Gap.Math.igVec3ucList* oue(Gap.igVec3ucListRef* a)
     {
         Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouf(Gap.ww* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouf(Gap.igBlendMagic3KeyFrameFloatRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameFloat* oug(Gap.ww* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameFloat* oug(Gap.igBlendMagic3KeyFrameFloatRef* a)
     {
         Gap.igBlendMagic3KeyFrameFloat* b = (Gap.igBlendMagic3KeyFrameFloat*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouh(Gap.wy* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouh(Gap.igBlendMagic3KeyFrameVec3fRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* oui(Gap.wy* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* oui(Gap.igBlendMagic3KeyFrameVec3fRef* a)
     {
         Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* ouj(Gap.wy* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* ouj(Gap.igBlendMagic3KeyFrameVec3fRef* a)
     {
         Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouk(Gap.xb* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouk(Gap.igBlendMagic3KeyFrameIntRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameInt* oul(Gap.xb* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameInt* oul(Gap.igBlendMagic3KeyFrameIntRef* a)
     {
         Gap.igBlendMagic3KeyFrameInt* b = (Gap.igBlendMagic3KeyFrameInt*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void oum(Gap.xd* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void oum(Gap.igBlendMagic3TexturePatternAnimationRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3TexturePatternAnimation* oun(Gap.xd* a)
+    internal static unsafe Gap.igBlendMagic3TexturePatternAnimation* oun(Gap.igBlendMagic3TexturePatternAnimationRef* a)
     {
         Gap.igBlendMagic3TexturePatternAnimation* b = (Gap.igBlendMagic3TexturePatternAnimation*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouo(Gap.xf* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouo(Gap.igBlendMagic3KeyFrameVec3ucRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameVec3uc* oup(Gap.xf* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec3uc* oup(Gap.igBlendMagic3KeyFrameVec3ucRef* a)
     {
         Gap.igBlendMagic3KeyFrameVec3uc* b = (Gap.igBlendMagic3KeyFrameVec3uc*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouq(Gap.xg* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouq(Gap.igBlendMagic3KeyFrameVec2fRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3KeyFrameVec2f* our(Gap.xg* a)
+    internal static unsafe Gap.igBlendMagic3KeyFrameVec2f* our(Gap.igBlendMagic3KeyFrameVec2fRef* a)
     {
         Gap.igBlendMagic3KeyFrameVec2f* b = (Gap.igBlendMagic3KeyFrameVec2f*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.xj* ous(Gap.xj* a, Gap.Attrs.igGeometryAttr* ptr)
+    internal static unsafe Gap.igGeometryAttrRef* ous(Gap.igGeometryAttrRef* a, Gap.Attrs.igGeometryAttr* ptr)
     {
         tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
-        Gap.xj* b = a;
+        Gap.igGeometryAttrRef* b = a;
         return b;
     }
 
-    internal static unsafe void ouu(Gap.bob* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouu(Gap.igSceneInfoRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.bob* ouv(Gap.bob* a, Gap.Sg.igSceneInfo* ptr)
+    internal static unsafe Gap.igSceneInfoRef* ouv(Gap.igSceneInfoRef* a, Gap.Sg.igSceneInfo* ptr)
     {
         *(int*)a = (int)ptr;
 
@@ -176,113 +176,113 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Gap.Sg.igSceneInfo* ouw(Gap.bob* a)
+    internal static unsafe Gap.Sg.igSceneInfo* ouw(Gap.igSceneInfoRef* a)
     {
         Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.Sg.igSceneInfo* oux(Gap.bob* a)
+    internal static unsafe Gap.Sg.igSceneInfo* oux(Gap.igSceneInfoRef* a)
     {
         Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ouy(Gap.boc* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ouy(Gap.igBlendMagic3AttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3Attr* ouz(Gap.boc* a)
+    internal static unsafe Gap.igBlendMagic3Attr* ouz(Gap.igBlendMagic3AttrRef* a)
     {
         Gap.igBlendMagic3Attr* b = (Gap.igBlendMagic3Attr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ova(Gap.bod* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ova(Gap.igBlendMagic3QuadAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3QuadAttr* ovb(Gap.bod* a)
+    internal static unsafe Gap.igBlendMagic3QuadAttr* ovb(Gap.igBlendMagic3QuadAttrRef* a)
     {
         Gap.igBlendMagic3QuadAttr* b = (Gap.igBlendMagic3QuadAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovc(Gap.boe* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovc(Gap.igBlendMagic3ParticleAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3ParticleAttr* ovd(Gap.boe* a)
+    internal static unsafe Gap.igBlendMagic3ParticleAttr* ovd(Gap.igBlendMagic3ParticleAttrRef* a)
     {
         Gap.igBlendMagic3ParticleAttr* b = (Gap.igBlendMagic3ParticleAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ove(Gap.bof* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ove(Gap.igBlendMagic3ModelAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3ModelAttr* ovf(Gap.bof* a)
+    internal static unsafe Gap.igBlendMagic3ModelAttr* ovf(Gap.igBlendMagic3ModelAttrRef* a)
     {
         Gap.igBlendMagic3ModelAttr* b = (Gap.igBlendMagic3ModelAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovg(Gap.bog* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovg(Gap.igBlendMagic3StripeAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3StripeAttr* ovh(Gap.bog* a)
+    internal static unsafe Gap.igBlendMagic3StripeAttr* ovh(Gap.igBlendMagic3StripeAttrRef* a)
     {
         Gap.igBlendMagic3StripeAttr* b = (Gap.igBlendMagic3StripeAttr*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovi(Gap.boh* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovi(Gap.igBlendMagic3FieldGravityRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3FieldGravity* ovj(Gap.boh* a)
+    internal static unsafe Gap.igBlendMagic3FieldGravity* ovj(Gap.igBlendMagic3FieldGravityRef* a)
     {
         Gap.igBlendMagic3FieldGravity* b = (Gap.igBlendMagic3FieldGravity*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovk(Gap.boi* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovk(Gap.igBlendMagic3FieldRadialPowerRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3FieldRadialPower* ovl(Gap.boi* a)
+    internal static unsafe Gap.igBlendMagic3FieldRadialPower* ovl(Gap.igBlendMagic3FieldRadialPowerRef* a)
     {
         Gap.igBlendMagic3FieldRadialPower* b = (Gap.igBlendMagic3FieldRadialPower*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovm(Gap.boj* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovm(Gap.igBlendMagic3FieldDecelerationRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3FieldDeceleration* ovn(Gap.boj* a)
+    internal static unsafe Gap.igBlendMagic3FieldDeceleration* ovn(Gap.igBlendMagic3FieldDecelerationRef* a)
     {
         Gap.igBlendMagic3FieldDeceleration* b = (Gap.igBlendMagic3FieldDeceleration*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovo(Gap.bok* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovo(Gap.igBlendMagic3Ref* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3* ovp(Gap.bok* a)
+    internal static unsafe Gap.igBlendMagic3* ovp(Gap.igBlendMagic3Ref* a)
     {
         Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.igBlendMagic3* ovq(Gap.bok* a)
+    internal static unsafe Gap.igBlendMagic3* ovq(Gap.igBlendMagic3Ref* a)
     {
         Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovr(Gap.bol* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovr(Gap.igBlendMagic3InfoRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.igBlendMagic3Info* ovs(Gap.bol* a)
+    internal static unsafe Gap.igBlendMagic3Info* ovs(Gap.igBlendMagic3InfoRef* a)
     {
         Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
         return b;
     }
 
-    internal static unsafe Gap.igBlendMagic3Info* ovt(Gap.bol* a)
+    internal static unsafe Gap.igBlendMagic3Info* ovt(Gap.igBlendMagic3InfoRef* a)
     {
         Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
         return b;
     }
 
-    internal static unsafe void ovu(Gap.bom* a) => object_release((Gap.Core.igObject*)*(int*)a);
+    internal static unsafe void ovu(Gap.igIGBFileRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
-    internal static unsafe Gap.Core.igIGBFile* ovv(Gap.bom* a)
+    internal static unsafe Gap.Core.igIGBFile* ovv(Gap.igIGBFileRef* a)
     {
         Gap.Core.igIGBFile* b = (Gap.Core.igIGBFile*)*(int*)a;
         return b;

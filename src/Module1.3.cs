@@ -338,13 +338,13 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static Gap.wl* InitWlConverter(Gap.wl* conv, Gap.ape* tag)
+	internal static Gap.igFloatListRef* InitWlConverter(Gap.igFloatListRef* conv, Gap.ape* tag)
 	{
 		*(int*)conv = Module1.ssr();
 		return conv;
 	}
 
-	internal static Gap.qb* InitQbConverter(Gap.qb* conv, Gap.apq* tag)
+	internal static Gap.igIntListRef* InitQbConverter(Gap.igIntListRef* conv, Gap.apq* tag)
 	{
 		*(int*)conv = Module1.ssp();
 		return conv;
@@ -356,19 +356,19 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static Gap.me* InitMeConverter(Gap.me* conv, Gap.afo* tag)
+	internal static Gap.igVec3fListRef* InitMeConverter(Gap.igVec3fListRef* conv, Gap.afo* tag)
 	{
 		*(int*)conv = Module1.sty();
 		return conv;
 	}
 
-	internal static Gap.wp* InitWpConverter(Gap.wp* conv, Gap.aft* tag)
+	internal static Gap.igVec2fListRef* InitWpConverter(Gap.igVec2fListRef* conv, Gap.aft* tag)
 	{
 		*(int*)conv = Module1.stw();
 		return conv;
 	}
 
-	internal static Gap.ws* InitWsConverter(Gap.ws* conv, Gap.afm* tag)
+	internal static Gap.igVec3ucListRef* InitWsConverter(Gap.igVec3ucListRef* conv, Gap.afm* tag)
 	{
 		*(int*)conv = Module1.sua();
 		return conv;
@@ -442,13 +442,13 @@ internal unsafe partial class Module1
 		Module1.StoreEndian(Module1.myu(), dst, src);
 	}
 
-	internal static Gap.xb* InitXbConverter(Gap.xb* conv, Gap.aed* tag)
+	internal static Gap.igBlendMagic3KeyFrameIntRef* InitXbConverter(Gap.igBlendMagic3KeyFrameIntRef* conv, Gap.aed* tag)
 	{
 		*(int*)conv = Module1.sug();
 		return conv;
 	}
 
-	internal static Gap.wy* InitWyConverter(Gap.wy* conv, Gap.aea* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec3fRef* InitWyConverter(Gap.igBlendMagic3KeyFrameVec3fRef* conv, Gap.aea* tag)
 	{
 		*(int*)conv = Module1.sup();
 		return conv;
@@ -509,13 +509,13 @@ internal unsafe partial class Module1
 		*dst = Module1.ConvertEndian((bm3.QuadTypeConst)src);
 	}
 
-	internal static Gap.xf* InitXfConverter(Gap.xf* conv, Gap.adz* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec3ucRef* InitXfConverter(Gap.igBlendMagic3KeyFrameVec3ucRef* conv, Gap.adz* tag)
 	{
 		*(int*)conv = Module1.sut();
 		return conv;
 	}
 
-	internal static Gap.ww* InitWwConverter(Gap.ww* conv, Gap.aec* tag)
+	internal static Gap.igBlendMagic3KeyFrameFloatRef* InitWwConverter(Gap.igBlendMagic3KeyFrameFloatRef* conv, Gap.aec* tag)
 	{
 		*(int*)conv = Module1.suj();
 		return conv;
@@ -533,19 +533,19 @@ internal unsafe partial class Module1
 		return conv;
 	}
 
-	internal static Gap.mu* InitMuConverter(Gap.mu* conv, Gap.amg* tag)
+	internal static Gap.igTextureAttrRef* InitMuConverter(Gap.igTextureAttrRef* conv, Gap.amg* tag)
 	{
 		*(int*)conv = Module1.stb();
 		return conv;
 	}
 
-	internal static Gap.xd* InitXdConverter(Gap.xd* conv, Gap.ady* tag)
+	internal static Gap.igBlendMagic3TexturePatternAnimationRef* InitXdConverter(Gap.igBlendMagic3TexturePatternAnimationRef* conv, Gap.ady* tag)
 	{
 		*(int*)conv = Module1.suw();
 		return conv;
 	}
 
-	internal static Gap.xg* InitXgConverter(Gap.xg* conv, Gap.aeb* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec2fRef* InitXgConverter(Gap.igBlendMagic3KeyFrameVec2fRef* conv, Gap.aeb* tag)
 	{
 		*(int*)conv = Module1.sum();
 		return conv;
@@ -591,7 +591,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 548u);
 	}
 
-	internal static Gap.boc* InitBocConverter(Gap.boc* conv, Gap.adt* tag)
+	internal static Gap.igBlendMagic3AttrRef* InitBocConverter(Gap.igBlendMagic3AttrRef* conv, Gap.adt* tag)
 	{
 		*(int*)conv = Module1.svx();
 		return conv;
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 968u);
 	}
 
-	internal static Gap.bod* InitBodConverter(Gap.bod* conv, Gap.adr* tag)
+	internal static Gap.igBlendMagic3QuadAttrRef* InitBodConverter(Gap.igBlendMagic3QuadAttrRef* conv, Gap.adr* tag)
 	{
 		*(int*)conv = Module1.syy();
 		return conv;
@@ -629,7 +629,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 668u);
 	}
 
-	internal static Gap.boe* InitBoeConverter(Gap.boe* conv, Gap.adq* tag)
+	internal static Gap.igBlendMagic3ParticleAttrRef* InitBoeConverter(Gap.igBlendMagic3ParticleAttrRef* conv, Gap.adq* tag)
 	{
 		*(int*)conv = Module1.taa();
 		return conv;
@@ -645,7 +645,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 648u);
 	}
 
-	internal static Gap.bof* InitBofConverter(Gap.bof* conv, Gap.adp* tag)
+	internal static Gap.igBlendMagic3ModelAttrRef* InitBofConverter(Gap.igBlendMagic3ModelAttrRef* conv, Gap.adp* tag)
 	{
 		*(int*)conv = Module1.taf();
 		return conv;
@@ -661,7 +661,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 712u);
 	}
 
-	internal static Gap.bog* InitBogConverter(Gap.bog* conv, Gap.ado* tag)
+	internal static Gap.igBlendMagic3StripeAttrRef* InitBogConverter(Gap.igBlendMagic3StripeAttrRef* conv, Gap.ado* tag)
 	{
 		*(int*)conv = Module1.tas();
 		return conv;
@@ -677,7 +677,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 100u);
 	}
 
-	internal static Gap.boh* InitBohConverter(Gap.boh* conv, Gap.adv* tag)
+	internal static Gap.igBlendMagic3FieldGravityRef* InitBohConverter(Gap.igBlendMagic3FieldGravityRef* conv, Gap.adv* tag)
 	{
 		*(int*)conv = Module1.svi();
 		return conv;
@@ -693,7 +693,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 124u);
 	}
 
-	internal static Gap.boi* InitBoiConverter(Gap.boi* conv, Gap.adu* tag)
+	internal static Gap.igBlendMagic3FieldRadialPowerRef* InitBoiConverter(Gap.igBlendMagic3FieldRadialPowerRef* conv, Gap.adu* tag)
 	{
 		*(int*)conv = Module1.svn();
 		return conv;
@@ -709,7 +709,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 72u);
 	}
 
-	internal static Gap.boj* InitBojConverter(Gap.boj* conv, Gap.adw* tag)
+	internal static Gap.igBlendMagic3FieldDecelerationRef* InitBojConverter(Gap.igBlendMagic3FieldDecelerationRef* conv, Gap.adw* tag)
 	{
 		*(int*)conv = Module1.svc();
 		return conv;
@@ -720,19 +720,19 @@ internal unsafe partial class Module1
 		Module1.tcb(a, (void*)t, 72);
 	}
 
-	internal static Gap.bok* InitBokConverter(Gap.bok* conv, Gap.adl* tag)
+	internal static Gap.igBlendMagic3Ref* InitBokConverter(Gap.igBlendMagic3Ref* conv, Gap.adl* tag)
 	{
 		*(int*)conv = Module1.tbc();
 		return conv;
 	}
 
-	internal static Gap.bol* InitBolConverter(Gap.bol* conv, Gap.adk* tag)
+	internal static Gap.igBlendMagic3InfoRef* InitBolConverter(Gap.igBlendMagic3InfoRef* conv, Gap.adk* tag)
 	{
 		*(int*)conv = Module1.tbe();
 		return conv;
 	}
 
-	internal static Gap.bom* InitBomConverter(Gap.bom* conv, Gap.ajm* tag)
+	internal static Gap.igIGBFileRef* InitBomConverter(Gap.igIGBFileRef* conv, Gap.ajm* tag)
 	{
 		*(int*)conv = Module1.stn();
 		return conv;

@@ -891,13 +891,13 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe ml.azr* pxb(ml.azr* color, float r, float g, float b, float a)
+    internal static unsafe ml.color* pxb(ml.color* color, float r, float g, float b, float a)
     {
         *(float*)color = r;
         *(float*)((nint)color + 4) = g;
         *(float*)((nint)color + 8) = b;
         *(float*)((nint)color + 12) = a;
-        ml.azr* result = color;
+        ml.color* result = color;
         return result;
     }
 

@@ -89,7 +89,7 @@ namespace ml
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct vector3d { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct vector4d { }
     /// <summary>A colour: r, g, b and a.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct azr { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct color { }
     /// <summary>A stream of bytes: its byte vector at 4.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct memory_stream { }
 }

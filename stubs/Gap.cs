@@ -157,29 +157,29 @@ internal partial class Module1
 
     // The makers stored by the Init*Converter functions: each returns the address of a new object
     // of the type that its holder's getter returns.
-    internal static unsafe int ssr() => (int)object_create<Gap.Core.igFloatList>();                          // wl
-    internal static unsafe int ssp() => (int)object_create<Gap.Core.igIntList>();                            // qb
-    internal static unsafe int sty() => (int)object_create<Gap.Math.igVec3fList>();                          // me
-    internal static unsafe int stw() => (int)object_create<Gap.Math.igVec2fList>();                          // wp
-    internal static unsafe int sua() => (int)object_create<Gap.Math.igVec3ucList>();                         // ws
-    internal static unsafe int sug() => (int)object_create<Gap.igBlendMagic3KeyFrameInt>();                  // xb
-    internal static unsafe int sup() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3f>();                // wy
-    internal static unsafe int sut() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3uc>();               // xf
-    internal static unsafe int suj() => (int)object_create<Gap.igBlendMagic3KeyFrameFloat>();                // ww
-    internal static unsafe int sum() => (int)object_create<Gap.igBlendMagic3KeyFrameVec2f>();                // xg
-    internal static unsafe int suw() => (int)object_create<Gap.igBlendMagic3TexturePatternAnimation>();      // xd
-    internal static unsafe int stb() => (int)object_create<Gap.Attrs.igTextureAttr>();                       // mu
-    internal static unsafe int svx() => (int)object_create<Gap.igBlendMagic3Attr>();                         // boc
-    internal static unsafe int syy() => (int)object_create<Gap.igBlendMagic3QuadAttr>();                     // bod
-    internal static unsafe int taa() => (int)object_create<Gap.igBlendMagic3ParticleAttr>();                 // boe
-    internal static unsafe int taf() => (int)object_create<Gap.igBlendMagic3ModelAttr>();                    // bof
-    internal static unsafe int tas() => (int)object_create<Gap.igBlendMagic3StripeAttr>();                   // bog
-    internal static unsafe int svi() => (int)object_create<Gap.igBlendMagic3FieldGravity>();                 // boh
-    internal static unsafe int svn() => (int)object_create<Gap.igBlendMagic3FieldRadialPower>();             // boi
-    internal static unsafe int svc() => (int)object_create<Gap.igBlendMagic3FieldDeceleration>();            // boj
-    internal static unsafe int tbc() => (int)object_create<Gap.igBlendMagic3>();                             // bok
-    internal static unsafe int tbe() => (int)object_create<Gap.igBlendMagic3Info>();                         // bol
-    internal static unsafe int stn() => (int)object_create<Gap.Core.igIGBFile>();                            // bom
+    internal static unsafe int ssr() => (int)object_create<Gap.Core.igFloatList>();                          // igFloatListRef
+    internal static unsafe int ssp() => (int)object_create<Gap.Core.igIntList>();                            // igIntListRef
+    internal static unsafe int sty() => (int)object_create<Gap.Math.igVec3fList>();                          // igVec3fListRef
+    internal static unsafe int stw() => (int)object_create<Gap.Math.igVec2fList>();                          // igVec2fListRef
+    internal static unsafe int sua() => (int)object_create<Gap.Math.igVec3ucList>();                         // igVec3ucListRef
+    internal static unsafe int sug() => (int)object_create<Gap.igBlendMagic3KeyFrameInt>();                  // igBlendMagic3KeyFrameIntRef
+    internal static unsafe int sup() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3f>();                // igBlendMagic3KeyFrameVec3fRef
+    internal static unsafe int sut() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3uc>();               // igBlendMagic3KeyFrameVec3ucRef
+    internal static unsafe int suj() => (int)object_create<Gap.igBlendMagic3KeyFrameFloat>();                // igBlendMagic3KeyFrameFloatRef
+    internal static unsafe int sum() => (int)object_create<Gap.igBlendMagic3KeyFrameVec2f>();                // igBlendMagic3KeyFrameVec2fRef
+    internal static unsafe int suw() => (int)object_create<Gap.igBlendMagic3TexturePatternAnimation>();      // igBlendMagic3TexturePatternAnimationRef
+    internal static unsafe int stb() => (int)object_create<Gap.Attrs.igTextureAttr>();                       // igTextureAttrRef
+    internal static unsafe int svx() => (int)object_create<Gap.igBlendMagic3Attr>();                         // igBlendMagic3AttrRef
+    internal static unsafe int syy() => (int)object_create<Gap.igBlendMagic3QuadAttr>();                     // igBlendMagic3QuadAttrRef
+    internal static unsafe int taa() => (int)object_create<Gap.igBlendMagic3ParticleAttr>();                 // igBlendMagic3ParticleAttrRef
+    internal static unsafe int taf() => (int)object_create<Gap.igBlendMagic3ModelAttr>();                    // igBlendMagic3ModelAttrRef
+    internal static unsafe int tas() => (int)object_create<Gap.igBlendMagic3StripeAttr>();                   // igBlendMagic3StripeAttrRef
+    internal static unsafe int svi() => (int)object_create<Gap.igBlendMagic3FieldGravity>();                 // igBlendMagic3FieldGravityRef
+    internal static unsafe int svn() => (int)object_create<Gap.igBlendMagic3FieldRadialPower>();             // igBlendMagic3FieldRadialPowerRef
+    internal static unsafe int svc() => (int)object_create<Gap.igBlendMagic3FieldDeceleration>();            // igBlendMagic3FieldDecelerationRef
+    internal static unsafe int tbc() => (int)object_create<Gap.igBlendMagic3>();                             // igBlendMagic3Ref
+    internal static unsafe int tbe() => (int)object_create<Gap.igBlendMagic3Info>();                         // igBlendMagic3InfoRef
+    internal static unsafe int stn() => (int)object_create<Gap.Core.igIGBFile>();                            // igIGBFileRef
 
     internal static unsafe int stp() => (int)object_create<Gap.Gfx.igImage>();                               // igImageRef
     internal static unsafe int sst() => (int)object_create<Gap.Core.igObjectList>();                         // igObjectListRef

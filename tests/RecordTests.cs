@@ -62,7 +62,7 @@ public unsafe class RecordTests
         effect_emitter_stripe_construct(st);
         i = (int*)st;
         Assert.Equal(new[] { -1, 0, 0, 0, -1 }, new[] { i[109], i[110], i[111], i[112], i[113] });
-        var c = Native.New<ml.azr>();
+        var c = Native.New<ml.color>();
         pxb(c, 1f, 2f, 3f, 4f);
         Assert.Equal(new[] { 1f, 2f, 3f, 4f }, new[] { ((float*)c)[0], ((float*)c)[1], ((float*)c)[2], ((float*)c)[3] });
     }

@@ -49,7 +49,7 @@ public unsafe class SceneGraphTests
     public void HolderFromRawPointerAddsAndReleasesOneReference()
     {
         var info = object_create<igSceneInfo>();
-        var holder = ouv(Native.New<Gap.bob>(), info);
+        var holder = ouv(Native.New<Gap.igSceneInfoRef>(), info);
         Assert.True(ouw(holder) == info);
         Assert.Equal(2, Count(info));
         ouu(holder);
@@ -60,7 +60,7 @@ public unsafe class SceneGraphTests
     public void HolderAssignMovesTheReference()
     {
         var x = object_create<Gap.Attrs.igTextureAttr>();
-        var holder = otq(Native.New<Gap.mu>(), x);
+        var holder = otq(Native.New<Gap.igTextureAttrRef>(), x);
         var leaf = object_create<igNode>();
         // a group releases its child when freed, so the child's count shows a wrongful free
         var y = (Gap.Attrs.igTextureAttr*)Group(leaf);
@@ -77,12 +77,12 @@ public unsafe class SceneGraphTests
     {
         var cases = new (Func<IntPtr> made, IntPtr meta)[]
         {
-            (() => (IntPtr)otx(InitWlConverter(Native.New<Gap.wl>(), null)), (IntPtr)object_meta<igFloatList>()),
-            (() => (IntPtr)oud(InitWsConverter(Native.New<Gap.ws>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
-            (() => (IntPtr)otr(InitMuConverter(Native.New<Gap.mu>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
-            (() => (IntPtr)oun(InitXdConverter(Native.New<Gap.xd>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
-            (() => (IntPtr)ovp(InitBokConverter(Native.New<Gap.bok>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
-            (() => (IntPtr)ovv(InitBomConverter(Native.New<Gap.bom>(), null)), (IntPtr)object_meta<igIGBFile>()),
+            (() => (IntPtr)otx(InitWlConverter(Native.New<Gap.igFloatListRef>(), null)), (IntPtr)object_meta<igFloatList>()),
+            (() => (IntPtr)oud(InitWsConverter(Native.New<Gap.igVec3ucListRef>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
+            (() => (IntPtr)otr(InitMuConverter(Native.New<Gap.igTextureAttrRef>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
+            (() => (IntPtr)oun(InitXdConverter(Native.New<Gap.igBlendMagic3TexturePatternAnimationRef>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
+            (() => (IntPtr)ovp(InitBokConverter(Native.New<Gap.igBlendMagic3Ref>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
+            (() => (IntPtr)ovv(InitBomConverter(Native.New<Gap.igIGBFileRef>(), null)), (IntPtr)object_meta<igIGBFile>()),
             (() => (IntPtr)image_ref_get(InitJvConverter(Native.New<Gap.igImageRef>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
         };
         foreach (var (made, meta) in cases)
