@@ -30,7 +30,7 @@ internal partial class Module1
 
     internal static unsafe Gap.igTextureAttrRef* otq(Gap.igTextureAttrRef* a, Gap.Attrs.igTextureAttr* ptr)
     {
-        tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
+        object_ref_assign((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
         Gap.igTextureAttrRef* b = a;
         return b;
@@ -160,7 +160,7 @@ internal partial class Module1
 
     internal static unsafe Gap.igGeometryAttrRef* ous(Gap.igGeometryAttrRef* a, Gap.Attrs.igGeometryAttr* ptr)
     {
-        tcd((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
+        object_ref_assign((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
         Gap.igGeometryAttrRef* b = a;
         return b;
@@ -172,7 +172,7 @@ internal partial class Module1
     {
         *(int*)a = (int)ptr;
 
-        spa(*(int*)a);
+        object_add_reference(*(int*)a);
         return a;
     }
 
@@ -290,7 +290,7 @@ internal partial class Module1
 
     internal static unsafe void ovw(std.wide_string_set_tree_val* a) => ovz((std.wide_string_set_tree_ptr*)a);
 
-    internal static unsafe void ovx(std.bou* a) => owy((std.wide_string_container_base*)a);
+    internal static unsafe void ovx(std.bou* a) => wide_string_set_tidy((std.wide_string_container_base*)a);
 
     [SpecialName]
     internal static unsafe boost.lambda.equal_lambda_functor_base* ovy(boost.lambda.equal_lambda_functor_base* a, boost.lambda.equal_lambda_functor_base* b)
@@ -305,14 +305,14 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe boost.tuples.placeholder1_char_tuple* owa(boost.tuples.placeholder1_char_tuple* a, boost.tuples.placeholder1_char_tuple* b)
     {
-        owc((boost.tuples.placeholder1_char_cons*)a, (boost.tuples.placeholder1_char_cons*)b);
+        placeholder1_char_cons_assign((boost.tuples.placeholder1_char_cons*)a, (boost.tuples.placeholder1_char_cons*)b);
 
         return a;
     }
 
     internal static unsafe void owb(std.wide_string_set_tree_nod* a) => owd((std.wide_string_set_traits*)a);
 
-    internal static unsafe void owd(std.wide_string_set_traits* a) => owy((std.wide_string_container_base*)a);
+    internal static unsafe void owd(std.wide_string_set_traits* a) => wide_string_set_tidy((std.wide_string_container_base*)a);
 
     [SpecialName]
     internal static unsafe boost.lambda.placeholder1_type* ofg(boost.lambda.placeholder1_type* a, boost.lambda.placeholder1_type* l) => a;
@@ -320,7 +320,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool owg(std.wide_string_less* a, std.wide_string* _Left, std.wide_string* _Right)
     {
-        bool b = tcc(_Left, _Right);
+        bool b = wide_string_less_than(_Left, _Right);
 
         return b;
     }
@@ -457,7 +457,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        if (*(int*)((nint)a + 4) == *(int*)((nint)iterator_base_get_container((std._Iterator_base_aux*)a) + 24))
         {
             _invalid_parameter_noinfo();
         }
@@ -495,7 +495,7 @@ internal partial class Module1
         {
             if (oyj(a) < _Capacity)
             {
-                oyl();
+                vector_length_error();
             }
             else
             {
@@ -539,7 +539,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string* oxm(std.wide_string_allocator* a, uint _Count)
     {
-        std.wide_string* b = pfj(_Count, 0);
+        std.wide_string* b = wide_string_allocate(_Count, 0);
 
         return b;
     }
@@ -553,7 +553,7 @@ internal partial class Module1
 
     internal static unsafe std.memory_stream_set_tree.iterator* oxp(std.memory_stream_set_tree* a, std.memory_stream_set_tree.iterator* b, ml.memory_stream* _Keyval)
     {
-        mwq(b, oze(a, _Keyval), a);
+        memory_stream_set_iterator_construct(b, oze(a, _Keyval), a);
 
         std.memory_stream_set_tree.iterator* c = b;
         return c;
@@ -592,7 +592,7 @@ internal partial class Module1
 
     internal static unsafe void oxw(std.wide_string_set_tree* a)
     {
-        *(int*)((nint)a + 24) = (int)oyb(a);
+        *(int*)((nint)a + 24) = (int)wide_string_set_create_head_node(a);
         *own((std.wide_string_set_tree_nod._Node*)*(int*)((nint)a + 24)) = 1;
         *(int*)owv(a) = *(int*)((nint)a + 24);
         *(int*)owu(a) = *(int*)((nint)a + 24);
@@ -696,7 +696,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+        iterator_base_set_container((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
 
         return a;
     }
@@ -758,7 +758,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_set_const_iterator_base_base* oyr(std.wide_string_set_const_iterator_base_base* a)
     {
-        mxz((std._Iterator_base_aux*)a);
+        iterator_base_construct((std._Iterator_base_aux*)a);
 
         return a;
     }
@@ -828,18 +828,18 @@ internal partial class Module1
 
     internal static unsafe std.memory_stream_set_tree_nod._Node* oze(std.memory_stream_set_tree* a, ml.memory_stream* _Keyval) 
     {
-        std.memory_stream_set_tree_nod._Node* b = (std.memory_stream_set_tree_nod._Node*)*(int*)mwn(a);
+        std.memory_stream_set_tree_nod._Node* b = (std.memory_stream_set_tree_nod._Node*)*(int*)memory_stream_set_root(a);
         std.memory_stream_set_tree_nod._Node* c = (std.memory_stream_set_tree_nod._Node*)*(int*)((nint)a + 24);
-        while (*mwi(b) == 0)
+        while (*memory_stream_set_node_is_nil(b) == 0)
         {
             if (oxq((std.memory_stream_less*)((nint)a + 8), oxn(b), _Keyval))
             {
-                b = (std.memory_stream_set_tree_nod._Node*)*(int*)mwa(b);
+                b = (std.memory_stream_set_tree_nod._Node*)*(int*)memory_stream_set_node_right(b);
             }
             else
             {
                 c = b;
-                b = (std.memory_stream_set_tree_nod._Node*)*(int*)mvy(b);
+                b = (std.memory_stream_set_tree_nod._Node*)*(int*)memory_stream_set_node_left(b);
             }
         }
         std.memory_stream_set_tree_nod._Node* e = c;
@@ -876,7 +876,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_set_tree_nod._Node* ozk(std.wide_string_set_node_allocator* a, uint _Count)
     {
-        std.wide_string_set_tree_nod._Node* b = pfp(_Count, 0);
+        std.wide_string_set_tree_nod._Node* b = wide_string_set_node_allocate(_Count, 0);
 
         return b;
     }
@@ -937,7 +937,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        if (*(int*)((nint)a + 4) == *(int*)((nint)iterator_base_get_container((std._Iterator_base_aux*)a) + 24))
         {
             _invalid_parameter_noinfo();
         }
@@ -959,7 +959,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        if (*(int*)((nint)a + 4) == *(int*)((nint)iterator_base_get_container((std._Iterator_base_aux*)a) + 24))
         {
             _invalid_parameter_noinfo();
         }
@@ -970,7 +970,7 @@ internal partial class Module1
 
     internal static unsafe std.memory_stream_set_tree.const_iterator* mxe(std.memory_stream_set_tree.const_iterator* a)
     {
-        mxz((std._Iterator_base_aux*)a);
+        iterator_base_construct((std._Iterator_base_aux*)a);
         *(int*)((nint)a + 4) = 0;
 
         return a;
@@ -983,7 +983,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void ozr(std.bpk* a) => ozv((std.bpl*)a);
+    internal static unsafe void ozr(std.bpk* a) => memory_stream_set_tidy((std.bpl*)a);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ozs(std.byte_vector* a, uint _Capacity)
@@ -1000,7 +1000,7 @@ internal partial class Module1
         {
             if (pwo(a) < _Capacity)
             {
-                oyl();
+                vector_length_error();
             }
             else
             {

@@ -74,33 +74,33 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		if (*Module1.mwi(*node) != 0)
+		if (*Module1.memory_stream_set_node_is_nil(*node) != 0)
 		{
-			*node = *Module1.mwa(*node);
-			if (*Module1.mwi(*node) != 0)
+			*node = *Module1.memory_stream_set_node_right(*node);
+			if (*Module1.memory_stream_set_node_is_nil(*node) != 0)
 			{
 				Module1._invalid_parameter_noinfo();
 			}
 		}
 		else
 		{
-			if (*Module1.mwi(*Module1.mvy(*node)) == 0)
+			if (*Module1.memory_stream_set_node_is_nil(*Module1.memory_stream_set_node_left(*node)) == 0)
 			{
-				*node = Module1.mwx(*Module1.mvy(*node));
+				*node = Module1.memory_stream_set_max(*Module1.memory_stream_set_node_left(*node));
 			}
 			else
 			{
 				std.memory_stream_set_tree_nod._Node* _Ptr;
 				while (true)
 				{
-					_Ptr = *Module1.mvz(*node);
-					if (*Module1.mwi(_Ptr) != 0 || *node != *Module1.mvy(_Ptr))
+					_Ptr = *Module1.memory_stream_set_node_parent(*node);
+					if (*Module1.memory_stream_set_node_is_nil(_Ptr) != 0 || *node != *Module1.memory_stream_set_node_left(_Ptr))
 					{
 						break;
 					}
 					*node = _Ptr;
 				}
-				if (*Module1.mwi(*node) != 0)
+				if (*Module1.memory_stream_set_node_is_nil(*node) != 0)
 				{
 					Module1._invalid_parameter_noinfo();
 				}
@@ -340,13 +340,13 @@ internal unsafe partial class Module1
 
 	internal static Gap.igFloatListRef* InitWlConverter(Gap.igFloatListRef* conv, Gap.ape* tag)
 	{
-		*(int*)conv = Module1.ssr();
+		*(int*)conv = Module1.float_list_create();
 		return conv;
 	}
 
 	internal static Gap.igIntListRef* InitQbConverter(Gap.igIntListRef* conv, Gap.apq* tag)
 	{
-		*(int*)conv = Module1.ssp();
+		*(int*)conv = Module1.int_list_create();
 		return conv;
 	}
 
@@ -358,19 +358,19 @@ internal unsafe partial class Module1
 
 	internal static Gap.igVec3fListRef* InitMeConverter(Gap.igVec3fListRef* conv, Gap.afo* tag)
 	{
-		*(int*)conv = Module1.sty();
+		*(int*)conv = Module1.vec3f_list_create();
 		return conv;
 	}
 
 	internal static Gap.igVec2fListRef* InitWpConverter(Gap.igVec2fListRef* conv, Gap.aft* tag)
 	{
-		*(int*)conv = Module1.stw();
+		*(int*)conv = Module1.vec2f_list_create();
 		return conv;
 	}
 
 	internal static Gap.igVec3ucListRef* InitWsConverter(Gap.igVec3ucListRef* conv, Gap.afm* tag)
 	{
-		*(int*)conv = Module1.sua();
+		*(int*)conv = Module1.vec3uc_list_create();
 		return conv;
 	}
 
@@ -444,13 +444,13 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3KeyFrameIntRef* InitXbConverter(Gap.igBlendMagic3KeyFrameIntRef* conv, Gap.aed* tag)
 	{
-		*(int*)conv = Module1.sug();
+		*(int*)conv = Module1.blend_magic3_key_frame_int_create();
 		return conv;
 	}
 
 	internal static Gap.igBlendMagic3KeyFrameVec3fRef* InitWyConverter(Gap.igBlendMagic3KeyFrameVec3fRef* conv, Gap.aea* tag)
 	{
-		*(int*)conv = Module1.sup();
+		*(int*)conv = Module1.blend_magic3_key_frame_vec3f_create();
 		return conv;
 	}
 
@@ -511,43 +511,43 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3KeyFrameVec3ucRef* InitXfConverter(Gap.igBlendMagic3KeyFrameVec3ucRef* conv, Gap.adz* tag)
 	{
-		*(int*)conv = Module1.sut();
+		*(int*)conv = Module1.blend_magic3_key_frame_vec3uc_create();
 		return conv;
 	}
 
 	internal static Gap.igBlendMagic3KeyFrameFloatRef* InitWwConverter(Gap.igBlendMagic3KeyFrameFloatRef* conv, Gap.aec* tag)
 	{
-		*(int*)conv = Module1.suj();
+		*(int*)conv = Module1.blend_magic3_key_frame_float_create();
 		return conv;
 	}
 
 	internal static Gap.igImageRef* InitJvConverter(Gap.igImageRef* conv, Gap.aif* tag)
 	{
-		*(int*)conv = Module1.stp();
+		*(int*)conv = Module1.image_create();
 		return conv;
 	}
 
 	internal static Gap.igObjectListRef* InitBoaConverter(Gap.igObjectListRef* conv, Gap.aoq* tag)
 	{
-		*(int*)conv = Module1.sst();
+		*(int*)conv = Module1.object_list_create();
 		return conv;
 	}
 
 	internal static Gap.igTextureAttrRef* InitMuConverter(Gap.igTextureAttrRef* conv, Gap.amg* tag)
 	{
-		*(int*)conv = Module1.stb();
+		*(int*)conv = Module1.texture_attr_create();
 		return conv;
 	}
 
 	internal static Gap.igBlendMagic3TexturePatternAnimationRef* InitXdConverter(Gap.igBlendMagic3TexturePatternAnimationRef* conv, Gap.ady* tag)
 	{
-		*(int*)conv = Module1.suw();
+		*(int*)conv = Module1.blend_magic3_texture_pattern_animation_create();
 		return conv;
 	}
 
 	internal static Gap.igBlendMagic3KeyFrameVec2fRef* InitXgConverter(Gap.igBlendMagic3KeyFrameVec2fRef* conv, Gap.aeb* tag)
 	{
-		*(int*)conv = Module1.sum();
+		*(int*)conv = Module1.blend_magic3_key_frame_vec2f_create();
 		return conv;
 	}
 
@@ -593,7 +593,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3AttrRef* InitBocConverter(Gap.igBlendMagic3AttrRef* conv, Gap.adt* tag)
 	{
-		*(int*)conv = Module1.svx();
+		*(int*)conv = Module1.blend_magic3_attr_create();
 		return conv;
 	}
 
@@ -615,7 +615,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3QuadAttrRef* InitBodConverter(Gap.igBlendMagic3QuadAttrRef* conv, Gap.adr* tag)
 	{
-		*(int*)conv = Module1.syy();
+		*(int*)conv = Module1.blend_magic3_quad_attr_create();
 		return conv;
 	}
 
@@ -631,7 +631,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3ParticleAttrRef* InitBoeConverter(Gap.igBlendMagic3ParticleAttrRef* conv, Gap.adq* tag)
 	{
-		*(int*)conv = Module1.taa();
+		*(int*)conv = Module1.blend_magic3_particle_attr_create();
 		return conv;
 	}
 
@@ -647,7 +647,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3ModelAttrRef* InitBofConverter(Gap.igBlendMagic3ModelAttrRef* conv, Gap.adp* tag)
 	{
-		*(int*)conv = Module1.taf();
+		*(int*)conv = Module1.blend_magic3_model_attr_create();
 		return conv;
 	}
 
@@ -663,7 +663,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3StripeAttrRef* InitBogConverter(Gap.igBlendMagic3StripeAttrRef* conv, Gap.ado* tag)
 	{
-		*(int*)conv = Module1.tas();
+		*(int*)conv = Module1.blend_magic3_stripe_attr_create();
 		return conv;
 	}
 
@@ -679,7 +679,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3FieldGravityRef* InitBohConverter(Gap.igBlendMagic3FieldGravityRef* conv, Gap.adv* tag)
 	{
-		*(int*)conv = Module1.svi();
+		*(int*)conv = Module1.blend_magic3_field_gravity_create();
 		return conv;
 	}
 
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3FieldRadialPowerRef* InitBoiConverter(Gap.igBlendMagic3FieldRadialPowerRef* conv, Gap.adu* tag)
 	{
-		*(int*)conv = Module1.svn();
+		*(int*)conv = Module1.blend_magic3_field_radial_power_create();
 		return conv;
 	}
 
@@ -711,7 +711,7 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3FieldDecelerationRef* InitBojConverter(Gap.igBlendMagic3FieldDecelerationRef* conv, Gap.adw* tag)
 	{
-		*(int*)conv = Module1.svc();
+		*(int*)conv = Module1.blend_magic3_field_deceleration_create();
 		return conv;
 	}
 
@@ -722,19 +722,19 @@ internal unsafe partial class Module1
 
 	internal static Gap.igBlendMagic3Ref* InitBokConverter(Gap.igBlendMagic3Ref* conv, Gap.adl* tag)
 	{
-		*(int*)conv = Module1.tbc();
+		*(int*)conv = Module1.blend_magic3_create();
 		return conv;
 	}
 
 	internal static Gap.igBlendMagic3InfoRef* InitBolConverter(Gap.igBlendMagic3InfoRef* conv, Gap.adk* tag)
 	{
-		*(int*)conv = Module1.tbe();
+		*(int*)conv = Module1.blend_magic3_info_create();
 		return conv;
 	}
 
 	internal static Gap.igIGBFileRef* InitBomConverter(Gap.igIGBFileRef* conv, Gap.ajm* tag)
 	{
-		*(int*)conv = Module1.stn();
+		*(int*)conv = Module1.igb_file_create();
 		return conv;
 	}
 
@@ -771,7 +771,7 @@ internal unsafe partial class Module1
 
 	internal static byte* TransformChars(std.byte_vector* a, std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Ptr)
 	{
-		byte* result = Module1.pie(_First, _Last, _Ptr, (std.byte_allocator*)((byte*)a + 8));
+		byte* result = Module1.byte_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.byte_allocator*)((byte*)a + 8));
 		return result;
 	}
 
@@ -819,7 +819,7 @@ internal unsafe partial class Module1
 	internal static boost.algorithm.detail.is_classifiedF* AssignIsClassified(boost.algorithm.detail.is_classifiedF* a, boost.algorithm.detail.is_classifiedF* b)
 	{
 		*(short*)a = *(short*)b;
-		Module1.spi((std.locale*)((byte*)a + 4), (std.locale*)((byte*)b + 4));
+		Module1.locale_copy((std.locale*)((byte*)a + 4), (std.locale*)((byte*)b + 4));
 		return a;
 	}
 
@@ -890,7 +890,7 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.nui((std._Iterator_base_aux*)a) + 16))
+		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.iterator_base_get_container((std._Iterator_base_aux*)a) + 16))
 		{
 			Module1._invalid_parameter_noinfo();
 		}
@@ -904,7 +904,7 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.nui((std._Iterator_base_aux*)a) + 16))
+		if (*(uint*)((byte*)a + 4) >= *(uint*)((byte*)Module1.iterator_base_get_container((std._Iterator_base_aux*)a) + 16))
 		{
 			Module1._invalid_parameter_noinfo();
 		}

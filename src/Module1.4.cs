@@ -81,7 +81,7 @@ internal static partial class Module1
 
     internal unsafe static boost.split_transform_iterator_adaptor* Construct(boost.split_transform_iterator_adaptor* target, boost.split_transform_iterator_adaptor* other)
     {
-        pin((boost.algorithm.split_iterator*)(void*)target, (boost.algorithm.split_iterator*)(void*)other);
+        split_iterator_copy_construct((boost.algorithm.split_iterator*)(void*)target, (boost.algorithm.split_iterator*)(void*)other);
         return target;
     }
 
@@ -89,7 +89,7 @@ internal static partial class Module1
 
     internal unsafe static boost.algorithm.detail.token_finderF* Construct(boost.algorithm.detail.token_finderF* finder, boost.lambda.equal_lambda_functor* Pred, boost.algorithm.token_compress_mode_type eCompress)
     {
-        ote((boost.lambda.equal_lambda_functor*)(void*)finder, Pred);
+        equal_lambda_functor_copy_construct((boost.lambda.equal_lambda_functor*)(void*)finder, Pred);
         *(int*)((IntPtr)(void*)finder + 4) = (int)eCompress;
         return finder;
     }
@@ -102,8 +102,8 @@ internal static partial class Module1
     {
         if (*(int*)iterator != -4)
         {
-            if (!nrv((std._Iterator_base_secure*)(void*)iterator) ||
-                !nrq((std._Iterator_base_secure*)(void*)iterator, (std._Iterator_base_secure*)(void*)_Right))
+            if (!iterator_base_secure_has_container((std._Iterator_base_secure*)(void*)iterator) ||
+                !iterator_base_secure_same_container((std._Iterator_base_secure*)(void*)iterator, (std._Iterator_base_secure*)(void*)_Right))
             {
                 _invalid_parameter_noinfo();
             }
@@ -125,11 +125,11 @@ internal static partial class Module1
         {
             if (Size(_Right) == 0)
             {
-                pja(target);
+                wide_string_vector_clear(target);
             }
             else if (Size(_Right) <= Size(target))
             {
-                std.wide_string* newLast = plv(
+                std.wide_string* newLast = wide_string_unchecked_copy(
                     (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12),
                     (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 16),
                     (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
@@ -139,7 +139,7 @@ internal static partial class Module1
             else if (Size(_Right) <= Capacity(target))
             {
                 middle = (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 12) + ((int)(Size(target) * (4 + 4 + 4 + 4 + 4 + 4 + 4))));
-                plv((std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12), middle, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
+                wide_string_unchecked_copy((std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12), middle, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
                 *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, middle, (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.wide_string*)(*(int*)((IntPtr)(void*)target + 16)));
             }
             else
@@ -215,14 +215,14 @@ internal static partial class Module1
 
     internal unsafe static boost.function2* Construct(boost.function2* function)
     {
-        nur((boost.function_base*)(void*)function);
+        function_base_construct((boost.function_base*)(void*)function);
         return function;
     }
 
     internal unsafe static boost.function2* Construct(boost.function2* function, boost.function2* f)
     {
-        nur((boost.function_base*)(void*)function);
-        pjf(function, f);
+        function_base_construct((boost.function_base*)(void*)function);
+        function2_assign_to_own(function, f);
         return function;
     }
 
@@ -230,7 +230,7 @@ internal static partial class Module1
     {
         if (*(int*)function != 0)
         {
-            pjg((boost.detail.function.basic_vtable2*)*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
+            basic_vtable2_clear((boost.detail.function.basic_vtable2*)*(int*)function, (boost.detail.function.function_buffer*)((IntPtr)(void*)function + 8));
             *(int*)function = 0;
         }
     }
@@ -255,7 +255,7 @@ internal static partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        mya((std._Iterator_base_aux*)(void*)iterator, _Pvector);
+        iterator_base_set_container((std._Iterator_base_aux*)(void*)iterator, _Pvector);
         *(int*)((IntPtr)(void*)iterator + 4) = (int)_Ptr;
         return iterator;
     }
@@ -268,7 +268,7 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string_vector_const_iterator_base_base* Construct(std.wide_string_vector_const_iterator_base_base* iterator)
     {
-        mxz((std._Iterator_base_aux*)(void*)iterator);
+        iterator_base_construct((std._Iterator_base_aux*)(void*)iterator);
         return iterator;
     }
 
@@ -452,13 +452,13 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Ptr)
     {
-        var result = pof(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
+        var result = wide_string_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
         return result;
     }
 
     internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
     {
-        var result = poj(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
+        var result = wide_string_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
         return result;
     }
 
@@ -480,19 +480,19 @@ internal static partial class Module1
 
     internal unsafe static boost.split_transform_iterator_adaptor* Construct(boost.split_transform_iterator_adaptor* iterator, boost.algorithm.split_iterator* iter)
     {
-        pin((boost.algorithm.split_iterator*)(void*)iterator, iter);
+        split_iterator_copy_construct((boost.algorithm.split_iterator*)(void*)iterator, iter);
         return iterator;
     }
 
     internal unsafe static boost.iterator_range* Find(boost.algorithm.detail.find_iterator_base* finder, boost.iterator_range* result, std.wide_string_iterator Begin, std.wide_string_iterator End)
     {
-        if (!nuj((boost.function_base*)(void*)finder))
+        if (!function_base_empty((boost.function_base*)(void*)finder))
         {
-            pol((boost.function2*)(void*)finder, result, Begin, End);
+            function2_call((boost.function2*)(void*)finder, result, Begin, End);
         }
         else
         {
-            pmt(result, End, End);
+            iterator_range_construct(result, End, End);
         }
         return result;
     }
@@ -505,13 +505,13 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string_const_iterator* AssignBeginCore(std.wide_string_const_iterator* iterator, std.wide_string* text)
     {
-        sru(text, iterator);
+        wide_string_begin(text, iterator);
         return iterator;
     }
 
     internal unsafe static std.wide_string_const_iterator* AssignEndCore(std.wide_string_const_iterator* iterator, std.wide_string* text)
     {
-        ssb(text, iterator);
+        wide_string_end(text, iterator);
         return iterator;
     }
 
@@ -531,25 +531,25 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsClassified(boost.algorithm.detail.is_classifiedF* classifier, [MarshalAs(UnmanagedType.U2)] char Ch)
     {
-        var matches = ((tby(pvs((std.locale*)((IntPtr)classifier + 4)), *(short*)classifier, Ch) == false) ? false : true);
+        var matches = ((ctype_is(locale_use_facet((std.locale*)((IntPtr)classifier + 4)), *(short*)classifier, Ch) == false) ? false : true);
         return matches;
     }
 
     internal unsafe static boost.iterator_range* Construct(boost.iterator_range* range, std.wide_string* r, int unused)
     {
-        pow(range, r);
+        iterator_range_construct_from_string(range, r);
         return range;
     }
 
     internal unsafe static std.wide_string_iterator* AssignBeginCore(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        pmd(range, iterator);
+        iterator_range_begin(range, iterator);
         return iterator;
     }
 
     internal unsafe static std.wide_string_iterator* AssignEndCore(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        pmc(range, iterator);
+        iterator_range_end(range, iterator);
         return iterator;
     }
 
@@ -1003,7 +1003,7 @@ internal static partial class Module1
     {
         if (*(int*)iterator != -4)
         {
-            if (!nrv((std._Iterator_base_secure*)(void*)iterator))
+            if (!iterator_base_secure_has_container((std._Iterator_base_secure*)(void*)iterator))
             {
                 _invalid_parameter_noinfo();
             }

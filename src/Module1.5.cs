@@ -189,7 +189,7 @@ internal partial class Module1
     {
         while (first != last)
         {
-            srs(destination, first);
+            wide_string_assign_element(destination, first);
             destination = (std.wide_string*)((nint)destination + 28);
             first = (std.wide_string*)((nint)first + 28);
         }
@@ -210,7 +210,7 @@ internal partial class Module1
 
     internal static unsafe void pqn(std.wide_string_allocator* allocator, std.wide_string* pointer, std.wide_string* value)
     {
-        psf(pointer, value);
+        wide_string_copy_construct(pointer, value);
     }
 
     internal static unsafe char pqo(boost.to_lower_transform_iterator* functor)
@@ -265,7 +265,7 @@ internal partial class Module1
     {
         while (first != last)
         {
-            if (pqk(predicate, first))
+            if (equal_lambda_functor_call(predicate, first))
             {
                 break;
             }
@@ -288,7 +288,7 @@ internal partial class Module1
 
     internal static unsafe char psg(char ch, std.locale* locale)
     {
-        char converted = tbs(pvs(locale), ch);
+        char converted = ctype_tolower(locale_use_facet(locale), ch);
         return converted;
     }
 
@@ -326,7 +326,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string* psn(std.wide_string_vector* vector, std.wide_string* pointer, uint count, std.wide_string* value)
     {
-        ptg(pointer, count, value, (std.wide_string_allocator*)((nint)vector + 8));
+        wide_string_uninitialized_fill_n(pointer, count, value, (std.wide_string_allocator*)((nint)vector + 8));
         std.wide_string* end = (std.wide_string*)((nint)pointer + (int)(count * 28u));
         return end;
     }
@@ -393,7 +393,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string* ptb(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
     {
-        std.wide_string* result = ptx(first, last, pointer, (std.wide_string_allocator*)((nint)vector + 8));
+        std.wide_string* result = wide_string_unchecked_uninitialized_copy(first, last, pointer, (std.wide_string_allocator*)((nint)vector + 8));
         return result;
     }
 
@@ -489,14 +489,14 @@ internal partial class Module1
 
     internal static unsafe void ptw(std.wide_string* left, std.wide_string* right)
     {
-        tbp(left, right);
+        wide_string_swap(left, right);
     }
 
     internal static unsafe void pty(std.wide_string* first, std.wide_string* last, std.wide_string* value)
     {
         while (first != last)
         {
-            srs(first, value);
+            wide_string_assign_element(first, value);
             first = (std.wide_string*)((nint)first + 28);
         }
     }
@@ -514,7 +514,7 @@ internal partial class Module1
 
     internal static unsafe void pue(boost.algorithm.split_iterator* finder)
     {
-        plz(finder);
+        split_iterator_increment(finder);
     }
 
     internal static unsafe boost.iterator_range* puf(boost.algorithm.split_iterator* finder)
@@ -525,22 +525,22 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_iterator* pug(std.wide_string_iterator* iterator, std.wide_string* container)
     {
-        sru(container, iterator);
+        wide_string_begin(container, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
     internal static unsafe std.wide_string_iterator* puh(std.wide_string_iterator* iterator, std.wide_string* container)
     {
-        ssb(container, iterator);
+        wide_string_end(container, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
     internal static unsafe void ptp(boost.detail.function.basic_vtable2* function, boost.algorithm.detail.token_finderF* finder, boost.detail.function.function_obj_tag tag)
     {
-        *(void**)((nint)function + 4) = fye;
-        *(void**)function = fyd;
+        *(void**)((nint)function + 4) = token_finder_invoker_pointer;
+        *(void**)function = token_finder_manager_pointer;
     }
 
     internal static unsafe boost.algorithm.detail.token_finderF* pui(boost.algorithm.detail.token_finderF* finder)
@@ -590,7 +590,7 @@ internal partial class Module1
     internal static unsafe boost.iterator_range* pup(boost.iterator_range* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
         boost.algorithm.detail.token_finderF* finder = (boost.algorithm.detail.token_finderF*)function_obj_ptr;
-        pok(finder, result, a0, a1);
+        token_finder_call(finder, result, a0, a1);
         boost.iterator_range* found = result;
         return found;
     }
@@ -603,7 +603,7 @@ internal partial class Module1
 
     internal static unsafe void pus(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.mpl.eh tag)
     {
-        put(in_buffer, out_buffer, op);
+        token_finder_manage_small(in_buffer, out_buffer, op);
     }
 
     internal static unsafe bool puu(boost.split_iterator_facade* lhs, boost.split_iterator_facade* rhs)
@@ -614,14 +614,14 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_iterator* puv(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        pmc(range, iterator);
+        iterator_range_end(range, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
     internal static unsafe std.wide_string_iterator* puw(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        pmd(range, iterator);
+        iterator_range_begin(range, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
@@ -664,13 +664,13 @@ internal partial class Module1
 
     internal static unsafe bool pvd(boost.algorithm.detail.find_iterator_base* finder)
     {
-        bool empty = nuj((boost.function_base*)finder);
+        bool empty = function_base_empty((boost.function_base*)finder);
         return empty;
     }
 
     internal static unsafe bool pvf(boost.iterator_range* left, boost.iterator_range* right)
     {
-        bool equal = pvg(left, right);
+        bool equal = iterator_range_detail_equal(left, right);
         return equal;
     }
 
@@ -734,14 +734,14 @@ internal partial class Module1
     internal static unsafe void pvz(std._Container_base_aux* container, std._Container_base_aux* right)
     {
         pvx((std._Aux_cont**)container, (std._Aux_cont**)right);
-        pvy(*(std._Container_proxy**)container, *(std._Container_proxy**)right);
+        container_proxy_swap(*(std._Container_proxy**)container, *(std._Container_proxy**)right);
     }
 
     internal static unsafe bool pwa(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
     {
         if (*(int*)iterator != -4)
         {
-            if (!nrv((std._Iterator_base_secure*)iterator) || !nrq((std._Iterator_base_secure*)iterator, (std._Iterator_base_secure*)right))
+            if (!iterator_base_secure_has_container((std._Iterator_base_secure*)iterator) || !iterator_base_secure_same_container((std._Iterator_base_secure*)iterator, (std._Iterator_base_secure*)right))
             {
                 _invalid_parameter_noinfo();
             }
@@ -763,13 +763,13 @@ internal partial class Module1
     internal static unsafe boost.algorithm.detail.is_classifiedF* pfv(boost.algorithm.detail.is_classifiedF* classifier, short Type, std.locale* Loc)
     {
         *(short*)classifier = Type;
-        spi((std.locale*)((nint)classifier + 4), Loc);
+        locale_copy((std.locale*)((nint)classifier + 4), Loc);
         return classifier;
     }
 
     internal static unsafe void pwe(boost.algorithm.detail.is_classifiedF* classifier)
     {
-        sph((std.locale*)((nint)classifier + 4));
+        locale_destroy((std.locale*)((nint)classifier + 4));
     }
 
     internal static unsafe void pwg(std.byte_allocator* allocator, byte* pointer, uint count)
@@ -793,7 +793,7 @@ internal partial class Module1
 
     internal static unsafe byte* pwl(std.byte_allocator* allocator, uint count)
     {
-        byte* memory = pwk(count, (byte*)null);
+        byte* memory = byte_allocate(count, (byte*)null);
         return memory;
     }
 
@@ -856,7 +856,7 @@ internal partial class Module1
 
     internal static unsafe std.byte_vector_const_iterator_base_base* pwv(std.byte_vector_const_iterator_base_base* iterator)
     {
-        mxz((std._Iterator_base_aux*)iterator);
+        iterator_base_construct((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
@@ -873,7 +873,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        mya((std._Iterator_base_aux*)iterator, vector);
+        iterator_base_set_container((std._Iterator_base_aux*)iterator, vector);
         *(byte**)((nint)iterator + 4) = pointer;
         return iterator;
     }
@@ -887,7 +887,7 @@ internal partial class Module1
 
     internal static unsafe bool pxa(ml.memory_stream* stream, ml.memory_stream* other)
     {
-        bool equal = pwz((std.byte_vector*)((nint)stream + 4), (std.byte_vector*)((nint)other + 4));
+        bool equal = byte_vector_less_than((std.byte_vector*)((nint)stream + 4), (std.byte_vector*)((nint)other + 4));
         return equal;
     }
 

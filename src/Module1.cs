@@ -6,22 +6,22 @@ internal partial class Module1 {
     /// each with its own call to srq.
     /// </summary>
     internal static unsafe void odi() {
-        drr = srq();
+        drr = generic_category();
     }
 
     internal static unsafe void odj() {
-        dpy = srq();
+        dpy = generic_category();
     }
 
     internal static unsafe void odk() {
-        eid = srq();
+        eid = generic_category();
     }
 
     /// <summary>
     /// Fills the shared field dtc from srl rather than srq.
     /// </summary>
     internal static unsafe void odl() {
-        dtc = srl();
+        dtc = system_category();
     }
 
     /// <summary>
@@ -177,7 +177,7 @@ internal partial class Module1 {
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe boost.filesystem.path* nwe(boost.filesystem.path* a, boost.filesystem.path* b) {
-        sol((std.narrow_string*)a, (std.narrow_string*)b);
+        narrow_string_assign((std.narrow_string*)a, (std.narrow_string*)b);
 
         return a;
     }
@@ -221,7 +221,7 @@ internal partial class Module1 {
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe boost.filesystem.wpath* ofw(boost.filesystem.wpath* a, boost.filesystem.wpath* b) {
-        spg((std.wide_string*)a, (std.wide_string*)b);
+        wide_string_assign((std.wide_string*)a, (std.wide_string*)b);
 
         return a;
     }
@@ -259,7 +259,7 @@ internal partial class Module1 {
     /// 100. Both results are then combined by ntd.
     /// </summary>
     internal static unsafe sbyte* oge(boost.exception_detail.bad_weak_ptr_error_info_injector* a) {
-        sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), nzf((boost.bad_weak_ptr*)((nint)a - 12)));
+        sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), bad_weak_ptr_get_what((boost.bad_weak_ptr*)((nint)a - 12)));
 
         return result;
     }
@@ -269,7 +269,7 @@ internal partial class Module1 {
     /// For example, if a is at address 120, ogq receives 100.
     /// </summary>
     internal static unsafe boost.exception_detail.clone_base* ogf(boost.exception_detail.bad_weak_ptr_clone_impl* a) {
-        boost.exception_detail.clone_base* result = ogq((boost.exception_detail.bad_weak_ptr_error_info_injector*)((nint)a - 20));
+        boost.exception_detail.clone_base* result = bad_weak_ptr_error_info_injector_clone((boost.exception_detail.bad_weak_ptr_error_info_injector*)((nint)a - 20));
 
         return result;
     }
@@ -279,13 +279,13 @@ internal partial class Module1 {
     /// ocb reads begins 12 bytes earlier.
     /// </summary>
     internal static unsafe sbyte* ogh(boost.exception_detail.illegal_backtracking_error_info_injector* a) {
-        sbyte* result = ntd((boost.exception*)((nint)a - 12 + 12), ocb((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
+        sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), illegal_backtracking_get_what((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
 
         return result;
     }
 
     internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.illegal_backtracking_clone_impl* a) {
-        boost.exception_detail.clone_base* result = ogr((boost.exception_detail.illegal_backtracking_error_info_injector*)((nint)a - 20));
+        boost.exception_detail.clone_base* result = illegal_backtracking_error_info_injector_clone((boost.exception_detail.illegal_backtracking_error_info_injector*)((nint)a - 20));
 
         return result;
     }
@@ -300,10 +300,10 @@ internal partial class Module1 {
         sbyte* result;
 
         if (ogp((boost.m_imp_shared_ptr*)((nint)a + 76)) == null) {
-            result = nys((boost.system.system_error*)a);
+            result = system_error_what((boost.system.system_error*)a);
         }
         else {
-            result = ogs(nys((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 56));
+            result = ogs(system_error_what((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 56));
         }
 
         return result;
@@ -313,7 +313,7 @@ internal partial class Module1 {
     /// The shared_count sits 4 bytes after the stored m_imp pointer, and nuc receives that member.
     /// </summary>
     internal static unsafe void ogm(boost.m_imp_shared_ptr* a) {
-        nuc((boost.detail.shared_count*)((nint)a + 4));
+        shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
     internal static unsafe boost.spirit.bcx* ogn(boost.spirit.bcx* a, boost.spirit.anychar_parser* subj_) {
@@ -349,31 +349,31 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe boost.m_imp_shared_ptr* ohj(boost.m_imp_shared_ptr* a, boost.m_imp_shared_ptr* b) {
         *((boost.filesystem.wfilesystem_error.m_imp**)a) = *((boost.filesystem.wfilesystem_error.m_imp**)b);
-        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+        shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
     }
 
     internal static unsafe void ohk(boost.bdo* a) {
-        nuc((boost.detail.shared_count*)((nint)a + 4));
+        shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe boost.bdo* ohl(boost.bdo* a, boost.bdo* b) {
         *((void**)a) = *((void**)b);
-        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+        shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
     }
 
     internal static unsafe void ohm(boost.bdp* a) {
-        nuc((boost.detail.shared_count*)((nint)a + 4));
+        shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe boost.bdp* ohn(boost.bdp* a, boost.bdp* b) {
         *((void**)a) = *((void**)b);
-        nxe((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
+        shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
     }
@@ -383,7 +383,7 @@ internal partial class Module1 {
     /// 84 bytes before a, so the message comes from the filesystem error part of the same object.
     /// </summary>
     internal static unsafe sbyte* ohp(boost.exception_detail.wfilesystem_error_error_info_injector* a) {
-        sbyte* result = ntd((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
+        sbyte* result = boost_exception_what((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
 
         return result;
     }
@@ -393,7 +393,7 @@ internal partial class Module1 {
     /// gives 100.
     /// </summary>
     internal static unsafe boost.exception_detail.clone_base* ohq(boost.exception_detail.wfilesystem_error_clone_impl* a) {
-        boost.exception_detail.clone_base* result = oim((boost.exception_detail.wfilesystem_error_error_info_injector*)((nint)a - 92));
+        boost.exception_detail.clone_base* result = wfilesystem_error_error_info_injector_clone((boost.exception_detail.wfilesystem_error_error_info_injector*)((nint)a - 92));
 
         return result;
     }
@@ -403,11 +403,11 @@ internal partial class Module1 {
     /// a. ohw uses the same arithmetic.
     /// </summary>
     internal static unsafe void ohs(boost.exception_detail.bee* a) {
-        nry((boost.detail.atomic_count*)((nint)a - 20 + 24));
+        atomic_count_increment((boost.detail.atomic_count*)((nint)a - 20 + 24));
     }
 
     internal static unsafe void ohw(boost.exception_detail.bef* a) {
-        nry((boost.detail.atomic_count*)((nint)a - 20 + 24));
+        atomic_count_increment((boost.detail.atomic_count*)((nint)a - 20 + 24));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -459,11 +459,11 @@ internal partial class Module1 {
     /// Back 92 and forward 96 again nets +4, so nry gets the atomic_count just past a.
     /// </summary>
     internal static unsafe void oir(boost.exception_detail.bgw* a) {
-        nry((boost.detail.atomic_count*)((nint)a - 92 + 96));
+        atomic_count_increment((boost.detail.atomic_count*)((nint)a - 92 + 96));
     }
 
     internal static unsafe void ojl(std.wide_string_map* a) {
-        ojn((std.wide_string_map_tree*)a);
+        wide_string_map_tidy((std.wide_string_map_tree*)a);
     }
 
     /// <summary>
@@ -521,7 +521,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void oju(std.wide_string_map_traits* a) {
-        ojx((std.wide_string_map_container_base*)a);
+        wide_string_map_container_base_destroy((std.wide_string_map_container_base*)a);
     }
 
     internal static unsafe std.wide_string_map_value_allocator* ojy(std.wide_string_map_value_allocator* a) {
@@ -594,7 +594,7 @@ internal partial class Module1 {
     /// and the element count at offset 28 is reset to 0.
     /// </summary>
     internal static unsafe void okh(std.wide_string_map_tree* a) {
-        *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = okx((std.wide_string_map_tree*)a);
+        *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = wide_string_map_create_head_node((std.wide_string_map_tree*)a);
         *((sbyte*)okb(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
         *((std.wide_string_map_tree_nod._Node**)okv((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((std.wide_string_map_tree_nod._Node**)okt((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
@@ -645,7 +645,7 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
 
-        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+        iterator_base_set_container((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
 
         return a;
     }
@@ -657,7 +657,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wide_string_map_const_iterator_base_base* okp(std.wide_string_map_const_iterator_base_base* a) {
-        mxz((std._Iterator_base_aux*)a);
+        iterator_base_construct((std._Iterator_base_aux*)a);
 
         return a;
     }
@@ -853,7 +853,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wide_string_map_tree_nod._Node* olf(std.wide_string_map_node_allocator* a, uint _Count) {
-        std.wide_string_map_tree_nod._Node* result = oln(_Count, 0);
+        std.wide_string_map_tree_nod._Node* result = wide_string_map_node_allocate(_Count, 0);
 
         return result;
     }
@@ -977,7 +977,7 @@ internal partial class Module1 {
     /// omb forwards to this.
     /// </summary>
     internal static unsafe string oly(std.narrow_string* _from_obj) {
-        string result = olx(narrow_string_c_str(_from_obj), narrow_string_size(_from_obj));
+        string result = narrow_text_to_managed_string(narrow_string_c_str(_from_obj), narrow_string_size(_from_obj));
 
         return result;
     }
@@ -1199,19 +1199,19 @@ internal partial class Module1 {
     }
 
     internal static unsafe void onn(boost.filesystem.path.iterator* a) {
-        ont((boost.filesystem.path.iterator*)a);
+        path_iterator_do_decrement((boost.filesystem.path.iterator*)a);
     }
 
     internal static unsafe void ono(boost.filesystem.path.iterator* a) {
-        onu((boost.filesystem.path.iterator*)a);
+        path_iterator_do_increment((boost.filesystem.path.iterator*)a);
     }
 
     internal static unsafe void onp(boost.filesystem.wpath.iterator* a) {
-        onv((boost.filesystem.wpath.iterator*)a);
+        wpath_iterator_do_decrement((boost.filesystem.wpath.iterator*)a);
     }
 
     internal static unsafe void onq(boost.filesystem.wpath.iterator* a) {
-        onw((boost.filesystem.wpath.iterator*)a);
+        wpath_iterator_do_increment((boost.filesystem.wpath.iterator*)a);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -73,7 +73,7 @@ internal partial class Module1
     }
 
     /// <summary>Adds a reference to the object at address a (0 holds nothing).</summary>
-    internal static unsafe void spa(int a)
+    internal static unsafe void object_add_reference(int a)
     {
         if (a != 0)
         {
@@ -103,9 +103,9 @@ internal partial class Module1
     }
 
     /// <summary>Assigns obj to the holder slot: adds a reference to obj, then releases the old one.</summary>
-    internal static unsafe void tcd(Gap.Core.igObject** slot, Gap.Core.igObject* obj)
+    internal static unsafe void object_ref_assign(Gap.Core.igObject** slot, Gap.Core.igObject* obj)
     {
-        spa((int)obj);
+        object_add_reference((int)obj);
         object_release(*slot);
         *slot = obj;
     }
@@ -139,7 +139,7 @@ internal partial class Module1
             items[i] = old[i];
         }
         items[count] = (int)obj;
-        spa((int)obj);
+        object_add_reference((int)obj);
         delete(old);
         *(int*)(list + 4) = (int)items;
         *(int*)list = count + 1;
@@ -157,30 +157,30 @@ internal partial class Module1
 
     // The makers stored by the Init*Converter functions: each returns the address of a new object
     // of the type that its holder's getter returns.
-    internal static unsafe int ssr() => (int)object_create<Gap.Core.igFloatList>();                          // igFloatListRef
-    internal static unsafe int ssp() => (int)object_create<Gap.Core.igIntList>();                            // igIntListRef
-    internal static unsafe int sty() => (int)object_create<Gap.Math.igVec3fList>();                          // igVec3fListRef
-    internal static unsafe int stw() => (int)object_create<Gap.Math.igVec2fList>();                          // igVec2fListRef
-    internal static unsafe int sua() => (int)object_create<Gap.Math.igVec3ucList>();                         // igVec3ucListRef
-    internal static unsafe int sug() => (int)object_create<Gap.igBlendMagic3KeyFrameInt>();                  // igBlendMagic3KeyFrameIntRef
-    internal static unsafe int sup() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3f>();                // igBlendMagic3KeyFrameVec3fRef
-    internal static unsafe int sut() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3uc>();               // igBlendMagic3KeyFrameVec3ucRef
-    internal static unsafe int suj() => (int)object_create<Gap.igBlendMagic3KeyFrameFloat>();                // igBlendMagic3KeyFrameFloatRef
-    internal static unsafe int sum() => (int)object_create<Gap.igBlendMagic3KeyFrameVec2f>();                // igBlendMagic3KeyFrameVec2fRef
-    internal static unsafe int suw() => (int)object_create<Gap.igBlendMagic3TexturePatternAnimation>();      // igBlendMagic3TexturePatternAnimationRef
-    internal static unsafe int stb() => (int)object_create<Gap.Attrs.igTextureAttr>();                       // igTextureAttrRef
-    internal static unsafe int svx() => (int)object_create<Gap.igBlendMagic3Attr>();                         // igBlendMagic3AttrRef
-    internal static unsafe int syy() => (int)object_create<Gap.igBlendMagic3QuadAttr>();                     // igBlendMagic3QuadAttrRef
-    internal static unsafe int taa() => (int)object_create<Gap.igBlendMagic3ParticleAttr>();                 // igBlendMagic3ParticleAttrRef
-    internal static unsafe int taf() => (int)object_create<Gap.igBlendMagic3ModelAttr>();                    // igBlendMagic3ModelAttrRef
-    internal static unsafe int tas() => (int)object_create<Gap.igBlendMagic3StripeAttr>();                   // igBlendMagic3StripeAttrRef
-    internal static unsafe int svi() => (int)object_create<Gap.igBlendMagic3FieldGravity>();                 // igBlendMagic3FieldGravityRef
-    internal static unsafe int svn() => (int)object_create<Gap.igBlendMagic3FieldRadialPower>();             // igBlendMagic3FieldRadialPowerRef
-    internal static unsafe int svc() => (int)object_create<Gap.igBlendMagic3FieldDeceleration>();            // igBlendMagic3FieldDecelerationRef
-    internal static unsafe int tbc() => (int)object_create<Gap.igBlendMagic3>();                             // igBlendMagic3Ref
-    internal static unsafe int tbe() => (int)object_create<Gap.igBlendMagic3Info>();                         // igBlendMagic3InfoRef
-    internal static unsafe int stn() => (int)object_create<Gap.Core.igIGBFile>();                            // igIGBFileRef
+    internal static unsafe int float_list_create() => (int)object_create<Gap.Core.igFloatList>();                          // igFloatListRef
+    internal static unsafe int int_list_create() => (int)object_create<Gap.Core.igIntList>();                            // igIntListRef
+    internal static unsafe int vec3f_list_create() => (int)object_create<Gap.Math.igVec3fList>();                          // igVec3fListRef
+    internal static unsafe int vec2f_list_create() => (int)object_create<Gap.Math.igVec2fList>();                          // igVec2fListRef
+    internal static unsafe int vec3uc_list_create() => (int)object_create<Gap.Math.igVec3ucList>();                         // igVec3ucListRef
+    internal static unsafe int blend_magic3_key_frame_int_create() => (int)object_create<Gap.igBlendMagic3KeyFrameInt>();                  // igBlendMagic3KeyFrameIntRef
+    internal static unsafe int blend_magic3_key_frame_vec3f_create() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3f>();                // igBlendMagic3KeyFrameVec3fRef
+    internal static unsafe int blend_magic3_key_frame_vec3uc_create() => (int)object_create<Gap.igBlendMagic3KeyFrameVec3uc>();               // igBlendMagic3KeyFrameVec3ucRef
+    internal static unsafe int blend_magic3_key_frame_float_create() => (int)object_create<Gap.igBlendMagic3KeyFrameFloat>();                // igBlendMagic3KeyFrameFloatRef
+    internal static unsafe int blend_magic3_key_frame_vec2f_create() => (int)object_create<Gap.igBlendMagic3KeyFrameVec2f>();                // igBlendMagic3KeyFrameVec2fRef
+    internal static unsafe int blend_magic3_texture_pattern_animation_create() => (int)object_create<Gap.igBlendMagic3TexturePatternAnimation>();      // igBlendMagic3TexturePatternAnimationRef
+    internal static unsafe int texture_attr_create() => (int)object_create<Gap.Attrs.igTextureAttr>();                       // igTextureAttrRef
+    internal static unsafe int blend_magic3_attr_create() => (int)object_create<Gap.igBlendMagic3Attr>();                         // igBlendMagic3AttrRef
+    internal static unsafe int blend_magic3_quad_attr_create() => (int)object_create<Gap.igBlendMagic3QuadAttr>();                     // igBlendMagic3QuadAttrRef
+    internal static unsafe int blend_magic3_particle_attr_create() => (int)object_create<Gap.igBlendMagic3ParticleAttr>();                 // igBlendMagic3ParticleAttrRef
+    internal static unsafe int blend_magic3_model_attr_create() => (int)object_create<Gap.igBlendMagic3ModelAttr>();                    // igBlendMagic3ModelAttrRef
+    internal static unsafe int blend_magic3_stripe_attr_create() => (int)object_create<Gap.igBlendMagic3StripeAttr>();                   // igBlendMagic3StripeAttrRef
+    internal static unsafe int blend_magic3_field_gravity_create() => (int)object_create<Gap.igBlendMagic3FieldGravity>();                 // igBlendMagic3FieldGravityRef
+    internal static unsafe int blend_magic3_field_radial_power_create() => (int)object_create<Gap.igBlendMagic3FieldRadialPower>();             // igBlendMagic3FieldRadialPowerRef
+    internal static unsafe int blend_magic3_field_deceleration_create() => (int)object_create<Gap.igBlendMagic3FieldDeceleration>();            // igBlendMagic3FieldDecelerationRef
+    internal static unsafe int blend_magic3_create() => (int)object_create<Gap.igBlendMagic3>();                             // igBlendMagic3Ref
+    internal static unsafe int blend_magic3_info_create() => (int)object_create<Gap.igBlendMagic3Info>();                         // igBlendMagic3InfoRef
+    internal static unsafe int igb_file_create() => (int)object_create<Gap.Core.igIGBFile>();                            // igIGBFileRef
 
-    internal static unsafe int stp() => (int)object_create<Gap.Gfx.igImage>();                               // igImageRef
-    internal static unsafe int sst() => (int)object_create<Gap.Core.igObjectList>();                         // igObjectListRef
+    internal static unsafe int image_create() => (int)object_create<Gap.Gfx.igImage>();                               // igImageRef
+    internal static unsafe int object_list_create() => (int)object_create<Gap.Core.igObjectList>();                         // igObjectListRef
 }

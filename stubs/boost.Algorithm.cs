@@ -12,14 +12,14 @@ internal partial class Module1
     private static unsafe std.ctype* classic_ctype_facet;
 
     /// <summary>Copy-constructs the `_1 == c` lambda.</summary>
-    internal static unsafe boost.lambda.equal_lambda_functor* ote(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor* other)
+    internal static unsafe boost.lambda.equal_lambda_functor* equal_lambda_functor_copy_construct(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor* other)
     {
         *(ushort*)((nint)a + 2) = *(ushort*)((nint)other + 2);
         return a;
     }
 
     /// <summary>Assigns the lambda's tuple (placeholder, character): only the character holds a value.</summary>
-    internal static unsafe boost.tuples.placeholder1_char_cons* owc(boost.tuples.placeholder1_char_cons* a, boost.tuples.placeholder1_char_cons* b)
+    internal static unsafe boost.tuples.placeholder1_char_cons* placeholder1_char_cons_assign(boost.tuples.placeholder1_char_cons* a, boost.tuples.placeholder1_char_cons* b)
     {
         *(ushort*)((nint)a + 2) = *(ushort*)((nint)b + 2);
         return a;
@@ -27,7 +27,7 @@ internal partial class Module1
 
     /// <summary>Calls the `_1 == c` lambda on the character at first.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pqk(boost.lambda.equal_lambda_functor* predicate, char* first)
+    internal static unsafe bool equal_lambda_functor_call(boost.lambda.equal_lambda_functor* predicate, char* first)
     {
         return pse((boost.lambda.equal_lambda_functor_base*)predicate, first, null, null, null);
     }
@@ -36,21 +36,21 @@ internal partial class Module1
     /// The token finder: the range of the first character in [a0, a1) that the predicate accepts,
     /// stretched over the accepted characters after it when compression is on; (a1, a1) when none.
     /// </summary>
-    internal static unsafe boost.iterator_range* pok(boost.algorithm.detail.token_finderF* finder, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* token_finder_call(boost.algorithm.detail.token_finderF* finder, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
         boost.lambda.equal_lambda_functor* predicate = (boost.lambda.equal_lambda_functor*)finder;
         char* last = *(char**)((nint)(&a1) + 4);
         char* found = psc(*(char**)((nint)(&a0) + 4), last, predicate);
         if (found == last)
         {
-            pmt(result, a1, a1);
+            iterator_range_construct(result, a1, a1);
             return result;
         }
 
         char* after = found;
         if ((boost.algorithm.token_compress_mode_type)(*(int*)((nint)finder + 4)) == boost.algorithm.token_compress_mode_type.token_compress_on)
         {
-            while (after != last && pqk(predicate, after))
+            while (after != last && equal_lambda_functor_call(predicate, after))
             {
                 after++;
             }
@@ -64,12 +64,12 @@ internal partial class Module1
         std.wide_string_iterator end = a0;
         psh(&begin, found);
         psh(&end, after);
-        pmt(result, begin, end);
+        iterator_range_construct(result, begin, end);
         return result;
     }
 
     /// <summary>Makes the range (Begin, End).</summary>
-    internal static unsafe boost.iterator_range* pmt(boost.iterator_range* range, std.wide_string_iterator Begin, std.wide_string_iterator End)
+    internal static unsafe boost.iterator_range* iterator_range_construct(boost.iterator_range* range, std.wide_string_iterator Begin, std.wide_string_iterator End)
     {
         *(std.wide_string_iterator*)range = Begin;
         *(std.wide_string_iterator*)((nint)range + 8) = End;
@@ -77,28 +77,28 @@ internal partial class Module1
     }
 
     /// <summary>The range's begin, into iterator.</summary>
-    internal static unsafe std.wide_string_iterator* pmd(boost.iterator_range* range, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* iterator_range_begin(boost.iterator_range* range, std.wide_string_iterator* iterator)
     {
         *iterator = *(std.wide_string_iterator*)range;
         return iterator;
     }
 
     /// <summary>The range's end, into iterator.</summary>
-    internal static unsafe std.wide_string_iterator* pmc(boost.iterator_range* range, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* iterator_range_end(boost.iterator_range* range, std.wide_string_iterator* iterator)
     {
         *iterator = *(std.wide_string_iterator*)((nint)range + 8);
         return iterator;
     }
 
     /// <summary>Makes the range over the whole string r.</summary>
-    internal static unsafe boost.iterator_range* pow(boost.iterator_range* range, std.wide_string* r)
+    internal static unsafe boost.iterator_range* iterator_range_construct_from_string(boost.iterator_range* range, std.wide_string* r)
     {
         return pqt(range, r, default(boost.iterator_range_detail.range_tag));
     }
 
     /// <summary>Range equality: the same number of characters, and the same characters.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pvg(boost.iterator_range* left, boost.iterator_range* right)
+    internal static unsafe bool iterator_range_detail_equal(boost.iterator_range* left, boost.iterator_range* right)
     {
         char* leftBegin = *(char**)((nint)left + 4);
         char* leftEnd = *(char**)((nint)left + 12);
@@ -112,7 +112,7 @@ internal partial class Module1
     }
 
     /// <summary>Copy-constructs a split iterator: its finder function, match, next, end and end flag.</summary>
-    internal static unsafe boost.algorithm.split_iterator* pin(boost.algorithm.split_iterator* a, boost.algorithm.split_iterator* other)
+    internal static unsafe boost.algorithm.split_iterator* split_iterator_copy_construct(boost.algorithm.split_iterator* a, boost.algorithm.split_iterator* other)
     {
         Construct((boost.algorithm.detail.find_iterator_base*)a, (boost.algorithm.detail.find_iterator_base*)other);
         Buffer.MemoryCopy((byte*)other + 32, (byte*)a + 32, 33, 33);
@@ -124,7 +124,7 @@ internal partial class Module1
     /// moves past that token; with no token left the match runs to the end, and once a match has
     /// ended at the end the iterator is at its end.
     /// </summary>
-    internal static unsafe void plz(boost.algorithm.split_iterator* a)
+    internal static unsafe void split_iterator_increment(boost.algorithm.split_iterator* a)
     {
         std.wide_string_iterator* next = (std.wide_string_iterator*)((nint)a + 48);
         std.wide_string_iterator* end = (std.wide_string_iterator*)((nint)a + 56);
@@ -143,12 +143,12 @@ internal partial class Module1
             }
         }
 
-        pmt(match, *next, *(std.wide_string_iterator*)foundBegin);
+        iterator_range_construct(match, *next, *(std.wide_string_iterator*)foundBegin);
         *next = *(std.wide_string_iterator*)foundEnd;
     }
 
     /// <summary>The locale's ctype facet (use_facet).</summary>
-    internal static unsafe std.ctype* pvs(std.locale* locale)
+    internal static unsafe std.ctype* locale_use_facet(std.locale* locale)
     {
         std.ctype* facet = *(std.ctype**)locale;
         if (facet != null)
@@ -169,7 +169,7 @@ internal partial class Module1
     /// letter, so alpha is 0x103, alnum 0x107 and graph 0x117.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool tby(std.ctype* facet, short mask, char ch)
+    internal static unsafe bool ctype_is(std.ctype* facet, short mask, char ch)
     {
         int classes = 0;
         if (char.IsUpper(ch))
@@ -212,20 +212,20 @@ internal partial class Module1
     }
 
     /// <summary>ctype::tolower.</summary>
-    internal static unsafe char tbs(std.ctype* facet, char ch)
+    internal static unsafe char ctype_tolower(std.ctype* facet, char ch)
     {
         return char.ToLowerInvariant(ch);
     }
 
     /// <summary>Copy-constructs or assigns a locale: both then name the same facet.</summary>
-    internal static unsafe std.locale* spi(std.locale* a, std.locale* other)
+    internal static unsafe std.locale* locale_copy(std.locale* a, std.locale* other)
     {
         *(std.ctype**)a = *(std.ctype**)other;
         return a;
     }
 
     /// <summary>Destroys a locale (it owns nothing).</summary>
-    internal static unsafe void sph(std.locale* a)
+    internal static unsafe void locale_destroy(std.locale* a)
     {
         *(std.ctype**)a = null;
     }

@@ -13,7 +13,7 @@ internal partial class Module1
     /// The boost::exception's what text: the std exception's text it is given (no error info
     /// container is modelled that would add diagnostics to it).
     /// </summary>
-    internal static unsafe sbyte* ntd(boost.exception* a, sbyte* std_what)
+    internal static unsafe sbyte* boost_exception_what(boost.exception* a, sbyte* std_what)
     {
         return std_what;
     }
@@ -23,16 +23,16 @@ internal partial class Module1
     private static readonly unsafe sbyte* illegal_backtracking_what = (sbyte*)Marshal.StringToHGlobalAnsi("boost::spirit::multi_pass::illegal_backtracking");
 
     /// <summary>bad_weak_ptr::what: the class's own text (its std exception part holds none).</summary>
-    internal static unsafe sbyte* nzf(boost.bad_weak_ptr* a) => bad_weak_ptr_what;
+    internal static unsafe sbyte* bad_weak_ptr_get_what(boost.bad_weak_ptr* a) => bad_weak_ptr_what;
 
     /// <summary>illegal_backtracking::what: the class's own text (its std exception part holds none).</summary>
-    internal static unsafe sbyte* ocb(boost.spirit.multi_pass_policies.illegal_backtracking* a) => illegal_backtracking_what;
+    internal static unsafe sbyte* illegal_backtracking_get_what(boost.spirit.multi_pass_policies.illegal_backtracking* a) => illegal_backtracking_what;
 
     /// <summary>
     /// Clones an exception object over a 12-byte std exception (bad_weak_ptr, illegal_backtracking;
     /// 40 bytes in all) and returns the new object's clone_base (at 32); the clone's count starts at 0.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ogq(boost.exception_detail.bad_weak_ptr_error_info_injector* a)
+    internal static unsafe boost.exception_detail.clone_base* bad_weak_ptr_error_info_injector_clone(boost.exception_detail.bad_weak_ptr_error_info_injector* a)
     {
         byte* source = (byte*)a - 12;
         byte* copy = exception_clone_allocate(source, 40);
@@ -41,24 +41,24 @@ internal partial class Module1
     }
 
     /// <summary>Clones an illegal_backtracking exception object: the same 40-byte layout as ogq's.</summary>
-    internal static unsafe boost.exception_detail.clone_base* ogr(boost.exception_detail.illegal_backtracking_error_info_injector* a) => ogq((boost.exception_detail.bad_weak_ptr_error_info_injector*)a);
+    internal static unsafe boost.exception_detail.clone_base* illegal_backtracking_error_info_injector_clone(boost.exception_detail.illegal_backtracking_error_info_injector* a) => bad_weak_ptr_error_info_injector_clone((boost.exception_detail.bad_weak_ptr_error_info_injector*)a);
 
     /// <summary>
     /// Clones a filesystem error object (112 bytes) and returns the new object's clone_base (at
     /// 104): the runtime_error text at 12 and the what text at 48 are copied as strings and the
     /// m_imp shared count at 80 gets one more use; the clone's count starts at 0.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* oim(boost.exception_detail.wfilesystem_error_error_info_injector* a)
+    internal static unsafe boost.exception_detail.clone_base* wfilesystem_error_error_info_injector_clone(boost.exception_detail.wfilesystem_error_error_info_injector* a)
     {
         byte* source = (byte*)a - 12;
         byte* copy = exception_clone_allocate(source, 112);
         std_exception_copy(copy, source);
         narrow_string_construct((std.narrow_string*)(copy + 12));
-        sol((std.narrow_string*)(copy + 12), (std.narrow_string*)(source + 12));
+        narrow_string_assign((std.narrow_string*)(copy + 12), (std.narrow_string*)(source + 12));
         narrow_string_construct((std.narrow_string*)(copy + 48));
-        sol((std.narrow_string*)(copy + 48), (std.narrow_string*)(source + 48));
+        narrow_string_assign((std.narrow_string*)(copy + 48), (std.narrow_string*)(source + 48));
         *(int*)(copy + 80) = 0;
-        nxe((boost.detail.shared_count*)(copy + 80), (boost.detail.shared_count*)(source + 80));
+        shared_count_assign((boost.detail.shared_count*)(copy + 80), (boost.detail.shared_count*)(source + 80));
         return (boost.exception_detail.clone_base*)(copy + 104);
     }
 

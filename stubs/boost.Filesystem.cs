@@ -8,7 +8,7 @@ using static Fenvarex.Bm3.Converter.Module1;
 internal partial class Module1
 {
     /// <summary>Steps a narrow path iterator to the next element ("a/b/c": "a", "b", "c", then the end).</summary>
-    internal static unsafe void onu(boost.filesystem.path.iterator* a)
+    internal static unsafe void path_iterator_do_increment(boost.filesystem.path.iterator* a)
     {
         std.narrow_string* name = (std.narrow_string*)a;
         std.narrow_string* path = *(std.narrow_string**)((nint)a + 28);
@@ -57,7 +57,7 @@ internal partial class Module1
     }
 
     /// <summary>Steps a narrow path iterator back to the previous element (from the end of "a/b/c": "c").</summary>
-    internal static unsafe void ont(boost.filesystem.path.iterator* a)
+    internal static unsafe void path_iterator_do_decrement(boost.filesystem.path.iterator* a)
     {
         std.narrow_string* name = (std.narrow_string*)a;
         std.narrow_string* path = *(std.narrow_string**)((nint)a + 28);
@@ -89,7 +89,7 @@ internal partial class Module1
     }
 
     /// <summary>Wide twin of onu, for wpath iterators.</summary>
-    internal static unsafe void onw(boost.filesystem.wpath.iterator* a)
+    internal static unsafe void wpath_iterator_do_increment(boost.filesystem.wpath.iterator* a)
     {
         std.wide_string* name = (std.wide_string*)a;
         std.wide_string* path = *(std.wide_string**)((nint)a + 28);
@@ -137,7 +137,7 @@ internal partial class Module1
     }
 
     /// <summary>Wide twin of ont, for wpath iterators.</summary>
-    internal static unsafe void onv(boost.filesystem.wpath.iterator* a)
+    internal static unsafe void wpath_iterator_do_decrement(boost.filesystem.wpath.iterator* a)
     {
         std.wide_string* name = (std.wide_string*)a;
         std.wide_string* path = *(std.wide_string**)((nint)a + 28);

@@ -8,10 +8,10 @@ using ManagerOperation = boost.detail.function.functor_manager_operation_type;
 internal partial class Module1
 {
     /// <summary>The token finder's manager, as a function pointer.</summary>
-    internal static unsafe void* fyd => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
+    internal static unsafe void* token_finder_manager_pointer => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
 
     /// <summary>The token finder's invoker (pup), as a function pointer.</summary>
-    internal static unsafe void* fye => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&pup;
+    internal static unsafe void* token_finder_invoker_pointer => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&pup;
 
     private static unsafe void token_finder_manage(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
     {
@@ -19,7 +19,7 @@ internal partial class Module1
     }
 
     /// <summary>Constructs an empty function.</summary>
-    internal static unsafe void nur(boost.function_base* a)
+    internal static unsafe void function_base_construct(boost.function_base* a)
     {
         *(int*)a = 0;
         *(int*)((nint)a + 8) = 0;
@@ -27,15 +27,15 @@ internal partial class Module1
 
     /// <summary>Whether the function is empty (has no vtable).</summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool nuj(boost.function_base* a)
+    internal static unsafe bool function_base_empty(boost.function_base* a)
     {
         return *(int*)a == 0;
     }
 
     /// <summary>Copies f into the empty function a: the same vtable, the functor cloned by f's manager.</summary>
-    internal static unsafe void pjf(boost.function2* a, boost.function2* f)
+    internal static unsafe void function2_assign_to_own(boost.function2* a, boost.function2* f)
     {
-        if (!nuj((boost.function_base*)f))
+        if (!function_base_empty((boost.function_base*)f))
         {
             *(int*)a = *(int*)f;
             function_manager(*(boost.detail.function.basic_vtable2**)f)(
@@ -44,7 +44,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys the functor in the buffer through the vtable's manager.</summary>
-    internal static unsafe void pjg(boost.detail.function.basic_vtable2* vtable, FunctionBuffer* functor)
+    internal static unsafe void basic_vtable2_clear(boost.detail.function.basic_vtable2* vtable, FunctionBuffer* functor)
     {
         var manager = function_manager(vtable);
         if (manager != null)
@@ -59,7 +59,7 @@ internal partial class Module1
     }
 
     /// <summary>Calls the function through the vtable's invoker; the found range goes to result.</summary>
-    internal static unsafe boost.iterator_range* pol(boost.function2* a, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* function2_call(boost.function2* a, boost.iterator_range* result, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
         var invoker = (delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)
             *(void**)(*(byte**)a + 4);
@@ -70,7 +70,7 @@ internal partial class Module1
     /// The token finder's manager for a functor kept in the buffer: clone copy-constructs it into
     /// out_buffer; destroy has nothing to free.
     /// </summary>
-    internal static unsafe void put(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
+    internal static unsafe void token_finder_manage_small(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
     {
         if (op == ManagerOperation.clone_functor_tag)
         {

@@ -8,7 +8,7 @@ using System.Threading;
 internal partial class Module1
 {
     /// <summary>Releases a shared count (its destructor).</summary>
-    internal static unsafe void nuc(boost.detail.shared_count* a)
+    internal static unsafe void shared_count_destroy(boost.detail.shared_count* a)
     {
         boost.detail.sp_counted_base* counted = *(boost.detail.sp_counted_base**)a;
         if (counted != null)
@@ -18,7 +18,7 @@ internal partial class Module1
     }
 
     /// <summary>Assigns b to a: adds a use to b's counted object, then releases a's.</summary>
-    internal static unsafe boost.detail.shared_count* nxe(boost.detail.shared_count* a, boost.detail.shared_count* b)
+    internal static unsafe boost.detail.shared_count* shared_count_assign(boost.detail.shared_count* a, boost.detail.shared_count* b)
     {
         boost.detail.sp_counted_base* counted = *(boost.detail.sp_counted_base**)b;
         boost.detail.sp_counted_base* old = *(boost.detail.sp_counted_base**)a;
@@ -62,7 +62,7 @@ internal partial class Module1
     /// Increments an atomic count and returns the new value. Its callers (a cloned exception taking
     /// one more reference) ignore the value.
     /// </summary>
-    internal static unsafe int nry(boost.detail.atomic_count* a)
+    internal static unsafe int atomic_count_increment(boost.detail.atomic_count* a)
     {
         return Interlocked.Increment(ref *(int*)a);
     }

@@ -10,7 +10,7 @@ internal partial class Module1
     private static unsafe boost.system.error_category* system_error_category;
 
     /// <summary>The generic category (errno values).</summary>
-    internal static unsafe boost.system.error_category* srq()
+    internal static unsafe boost.system.error_category* generic_category()
     {
         if (generic_error_category == null)
         {
@@ -20,7 +20,7 @@ internal partial class Module1
     }
 
     /// <summary>The system category (the operating system's error codes).</summary>
-    internal static unsafe boost.system.error_category* srl()
+    internal static unsafe boost.system.error_category* system_category()
     {
         if (system_error_category == null)
         {
@@ -56,12 +56,12 @@ internal partial class Module1
     /// system_error::what: built once into the what text at 48 from the runtime_error text, then,
     /// for a non-zero error value, ": " (when that text is not empty) and the category's message.
     /// </summary>
-    internal static unsafe sbyte* nys(boost.system.system_error* a)
+    internal static unsafe sbyte* system_error_what(boost.system.system_error* a)
     {
         std.narrow_string* what = (std.narrow_string*)((nint)a + 48);
         if (narrow_string_empty(what))
         {
-            sol(what, (std.narrow_string*)((nint)a + 12));
+            narrow_string_assign(what, (std.narrow_string*)((nint)a + 12));
             int value = *(int*)((nint)a + 40);
             if (value != 0)
             {

@@ -23,23 +23,23 @@ internal partial class Module1
     /// The container base's destructor: it frees what the base itself holds, and in this model a
     /// container owns no aux object (iterators name it directly), so there is nothing to free.
     /// </summary>
-    internal static unsafe void ojx(std.wide_string_map_container_base* a)
+    internal static unsafe void wide_string_map_container_base_destroy(std.wide_string_map_container_base* a)
     {
     }
 
     /// <summary>Unties the iterator from any container.</summary>
-    internal static unsafe void mxz(std._Iterator_base_aux* a)
+    internal static unsafe void iterator_base_construct(std._Iterator_base_aux* a)
     {
         *(std._Container_base_aux**)a = null;
     }
 
     /// <summary>Ties the iterator to the container.</summary>
-    internal static unsafe void mya(std._Iterator_base_aux* a, std._Container_base_aux* _Container)
+    internal static unsafe void iterator_base_set_container(std._Iterator_base_aux* a, std._Container_base_aux* _Container)
     {
         *(std._Container_base_aux**)a = _Container;
     }
 
-    internal static unsafe std._Container_base_aux* nui(std._Iterator_base_aux* a)
+    internal static unsafe std._Container_base_aux* iterator_base_get_container(std._Iterator_base_aux* a)
     {
         std._Container_base_aux* b = *(std._Container_base_aux**)a;
 
@@ -67,7 +67,7 @@ internal partial class Module1
     /// swapped, the objects' contents (each one's container address) are swapped too, so every
     /// aux object names the container that now owns it.
     /// </summary>
-    internal static unsafe void pvy(std._Container_proxy* _Left, std._Container_proxy* _Right)
+    internal static unsafe void container_proxy_swap(std._Container_proxy* _Left, std._Container_proxy* _Right)
     {
         int b = *(int*)_Left;
         *(int*)_Left = *(int*)_Right;

@@ -42,13 +42,13 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_list.iterator* wide_string_list_iterator_construct(std.wide_string_list.iterator* a, std.wide_string_list_node* _Pnode, std.wide_string_list* _Plist)
     {
-        mxz((std._Iterator_base_aux*)a);
+        iterator_base_construct((std._Iterator_base_aux*)a);
         *(std.wide_string_list_node**)((nint)a + 4) = _Pnode;
         if (_Plist == null)
         {
             _invalid_parameter_noinfo();
         }
-        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+        iterator_base_set_container((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
 
         return a;
     }
@@ -59,7 +59,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        if (*(int*)((nint)a + 4) == *(int*)((nint)iterator_base_get_container((std._Iterator_base_aux*)a) + 24))
         {
             _invalid_parameter_noinfo();
         }
@@ -75,7 +75,7 @@ internal partial class Module1
         {
             _invalid_parameter_noinfo();
         }
-        if (*(int*)((nint)a + 4) == *(int*)((nint)nui((std._Iterator_base_aux*)a) + 24))
+        if (*(int*)((nint)a + 4) == *(int*)((nint)iterator_base_get_container((std._Iterator_base_aux*)a) + 24))
         {
             _invalid_parameter_noinfo();
         }

@@ -223,26 +223,26 @@ internal partial class Module1
     internal static unsafe uint wide_string_find_last_of(std.wide_string* a, char ch, uint pos) => basic_string_find_last_of(a, ch, pos, 2);
 
     /// <summary>Wide assignment (the wide path's operator=, ofw).</summary>
-    internal static unsafe std.wide_string* spg(std.wide_string* a, std.wide_string* right)
+    internal static unsafe std.wide_string* wide_string_assign(std.wide_string* a, std.wide_string* right)
     {
         return (std.wide_string*)basic_string_assign(a, right, 2);
     }
 
     /// <summary>Wide assignment over the live string a (the assigning copy pqh and fill pty): spg's.</summary>
-    internal static unsafe void srs(std.wide_string* a, std.wide_string* right)
+    internal static unsafe void wide_string_assign_element(std.wide_string* a, std.wide_string* right)
     {
-        spg(a, right);
+        wide_string_assign(a, right);
     }
 
     /// <summary>Copy-constructs right into the uninitialised 28 bytes at a.</summary>
-    internal static unsafe void psf(std.wide_string* a, std.wide_string* right)
+    internal static unsafe void wide_string_copy_construct(std.wide_string* a, std.wide_string* right)
     {
         basic_string_construct(a);
-        srs(a, right);
+        wide_string_assign_element(a, right);
     }
 
     /// <summary>Swaps the contents of two wide strings.</summary>
-    internal static unsafe void tbp(std.wide_string* left, std.wide_string* right)
+    internal static unsafe void wide_string_swap(std.wide_string* left, std.wide_string* right)
     {
         for (int i = 0; i < 7; i++)
         {
@@ -254,7 +254,7 @@ internal partial class Module1
 
     /// <summary>Wide less-than: characters compared as unsigned values, then the shorter first.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool tcc(std.wide_string* left, std.wide_string* right)
+    internal static unsafe bool wide_string_less_than(std.wide_string* left, std.wide_string* right)
     {
         char* l = wide_string_c_str(left);
         char* r = wide_string_c_str(right);
@@ -300,46 +300,46 @@ internal partial class Module1
     internal static unsafe uint narrow_string_find_last_of(std.narrow_string* a, sbyte ch, uint pos) => basic_string_find_last_of(a, (byte)ch, pos, 1);
 
     /// <summary>Narrow assignment (the narrow path's operator=, nwe).</summary>
-    internal static unsafe std.narrow_string* sol(std.narrow_string* a, std.narrow_string* right)
+    internal static unsafe std.narrow_string* narrow_string_assign(std.narrow_string* a, std.narrow_string* right)
     {
         return (std.narrow_string*)basic_string_assign(a, right, 1);
     }
 
     /// <summary>Checked iterators: the iterator has a container (-4, "not checked", counts as one).</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nrv(std._Iterator_base_secure* iterator) => *(int*)iterator != 0;
+    internal static unsafe bool iterator_base_secure_has_container(std._Iterator_base_secure* iterator) => *(int*)iterator != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nrq(std._Iterator_base_secure* iterator, std._Iterator_base_secure* right)
+    internal static unsafe bool iterator_base_secure_same_container(std._Iterator_base_secure* iterator, std._Iterator_base_secure* right)
     {
         return *(int*)iterator == *(int*)right;
     }
 
     /// <summary>Fills the iterator with the string as its container and its first character.</summary>
-    internal static unsafe std.wide_string_const_iterator* sru(std.wide_string* text, std.wide_string_const_iterator* iterator)
+    internal static unsafe std.wide_string_const_iterator* wide_string_begin(std.wide_string* text, std.wide_string_const_iterator* iterator)
     {
         *(std.wide_string**)iterator = text;
         *(char**)((nint)iterator + 4) = wide_string_c_str(text);
         return iterator;
     }
 
-    internal static unsafe std.wide_string_iterator* sru(std.wide_string* text, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* wide_string_begin(std.wide_string* text, std.wide_string_iterator* iterator)
     {
-        sru(text, (std.wide_string_const_iterator*)iterator);
+        wide_string_begin(text, (std.wide_string_const_iterator*)iterator);
         return iterator;
     }
 
     /// <summary>Fills the iterator with the string as its container and the place of its terminator.</summary>
-    internal static unsafe std.wide_string_const_iterator* ssb(std.wide_string* text, std.wide_string_const_iterator* iterator)
+    internal static unsafe std.wide_string_const_iterator* wide_string_end(std.wide_string* text, std.wide_string_const_iterator* iterator)
     {
         *(std.wide_string**)iterator = text;
         *(char**)((nint)iterator + 4) = wide_string_c_str(text) + wide_string_size(text);
         return iterator;
     }
 
-    internal static unsafe std.wide_string_iterator* ssb(std.wide_string* text, std.wide_string_iterator* iterator)
+    internal static unsafe std.wide_string_iterator* wide_string_end(std.wide_string* text, std.wide_string_iterator* iterator)
     {
-        ssb(text, (std.wide_string_const_iterator*)iterator);
+        wide_string_end(text, (std.wide_string_const_iterator*)iterator);
         return iterator;
     }
 
@@ -353,7 +353,7 @@ internal partial class Module1
         if (*(int*)iterator != -4)
         {
             std.wide_string* text = *(std.wide_string**)iterator;
-            if (!nrv((std._Iterator_base_secure*)iterator)
+            if (!iterator_base_secure_has_container((std._Iterator_base_secure*)iterator)
                 || current < wide_string_c_str(text)
                 || current >= wide_string_c_str(text) + wide_string_size(text))
             {
@@ -373,7 +373,7 @@ internal partial class Module1
         if (*(int*)iterator != -4)
         {
             std.wide_string* text = *(std.wide_string**)iterator;
-            if (!nrv((std._Iterator_base_secure*)iterator)
+            if (!iterator_base_secure_has_container((std._Iterator_base_secure*)iterator)
                 || moved < wide_string_c_str(text)
                 || moved > wide_string_c_str(text) + wide_string_size(text))
             {
@@ -417,7 +417,7 @@ internal partial class Module1
     /// Builds a .NET string from count bytes of narrow text: olv sizes a wide buffer, olw fills
     /// it, and the buffer is owned through omi and freed through omj.
     /// </summary>
-    internal static unsafe string olx(sbyte* _str, uint _count)
+    internal static unsafe string narrow_text_to_managed_string(sbyte* _str, uint _count)
     {
         uint size = olv(_str, _count);
         std.wide_buffer_owner buffer;

@@ -9,7 +9,7 @@ internal partial class Module1
 {
     // std.wide_string_map_tree: value std.wide_string_map_value (a wide string and 4 bytes), colour at 44, nil flag at 45.
 
-    internal static unsafe std.wide_string_map_tree_nod._Node* oln(uint _Count, int unused)
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_node_allocate(uint _Count, int unused)
     {
         std.wide_string_map_tree_nod._Node* a = (std.wide_string_map_tree_nod._Node*)container_allocate(_Count, 48u);
 
@@ -17,7 +17,7 @@ internal partial class Module1
     }
 
     /// <summary>Makes the head node: linked to itself, black, nil flag set, no value.</summary>
-    internal static unsafe std.wide_string_map_tree_nod._Node* okx(std.wide_string_map_tree* a)
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_create_head_node(std.wide_string_map_tree* a)
     {
         std.wide_string_map_tree_nod._Node* b = olf((std.wide_string_map_node_allocator*)((nint)a + 12), 1u);
         *okc(b) = b;
@@ -30,7 +30,7 @@ internal partial class Module1
     }
 
     /// <summary>Destroys the tree: erases every node, then frees the head.</summary>
-    internal static unsafe void ojn(std.wide_string_map_tree* a)
+    internal static unsafe void wide_string_map_tidy(std.wide_string_map_tree* a)
     {
         olb(a, *okv(a));
         okk((std.wide_string_map_node_allocator*)((nint)a + 12), *(std.wide_string_map_tree_nod._Node**)((nint)a + 24), 1u);
@@ -40,14 +40,14 @@ internal partial class Module1
 
     // std.wide_string_set_tree: value a wide string, colour at 40, nil flag at 41.
 
-    internal static unsafe std.wide_string_set_tree_nod._Node* pfp(uint _Count, int unused)
+    internal static unsafe std.wide_string_set_tree_nod._Node* wide_string_set_node_allocate(uint _Count, int unused)
     {
         std.wide_string_set_tree_nod._Node* a = (std.wide_string_set_tree_nod._Node*)container_allocate(_Count, 44u);
 
         return a;
     }
 
-    internal static unsafe std.wide_string_set_tree_nod._Node* oyb(std.wide_string_set_tree* a)
+    internal static unsafe std.wide_string_set_tree_nod._Node* wide_string_set_create_head_node(std.wide_string_set_tree* a)
     {
         std.wide_string_set_tree_nod._Node* b = ozk((std.wide_string_set_node_allocator*)((nint)a + 12), 1u);
         *owp(b) = b;
@@ -59,7 +59,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void owy(std.wide_string_container_base* a)
+    internal static unsafe void wide_string_set_tidy(std.wide_string_container_base* a)
     {
         std.wide_string_set_tree* tree = (std.wide_string_set_tree*)a;
         ozz(tree, *owv(tree));
@@ -70,28 +70,28 @@ internal partial class Module1
 
     // std.memory_stream_set_tree: value an ml.memory_stream (32 bytes, its byte vector at 4), colour at 44, nil flag at 45.
 
-    internal static unsafe std.memory_stream_set_tree_nod._Node** mvy(std.memory_stream_set_tree_nod._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** memory_stream_set_node_left(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)_Pnode;
 
         return a;
     }
 
-    internal static unsafe std.memory_stream_set_tree_nod._Node** mvz(std.memory_stream_set_tree_nod._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** memory_stream_set_node_parent(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)((nint)_Pnode + 4);
 
         return a;
     }
 
-    internal static unsafe std.memory_stream_set_tree_nod._Node** mwa(std.memory_stream_set_tree_nod._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** memory_stream_set_node_right(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         std.memory_stream_set_tree_nod._Node** a = (std.memory_stream_set_tree_nod._Node**)((nint)_Pnode + 8);
 
         return a;
     }
 
-    internal static unsafe sbyte* mwi(std.memory_stream_set_tree_nod._Node* _Pnode)
+    internal static unsafe sbyte* memory_stream_set_node_is_nil(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
         sbyte* a = (sbyte*)((nint)_Pnode + 45);
 
@@ -99,54 +99,54 @@ internal partial class Module1
     }
 
     /// <summary>The root slot: the head's parent link.</summary>
-    internal static unsafe std.memory_stream_set_tree_nod._Node** mwn(std.memory_stream_set_tree* a)
+    internal static unsafe std.memory_stream_set_tree_nod._Node** memory_stream_set_root(std.memory_stream_set_tree* a)
     {
-        std.memory_stream_set_tree_nod._Node** b = mvz(*(std.memory_stream_set_tree_nod._Node**)((nint)a + 24));
+        std.memory_stream_set_tree_nod._Node** b = memory_stream_set_node_parent(*(std.memory_stream_set_tree_nod._Node**)((nint)a + 24));
 
         return b;
     }
 
     /// <summary>Follows right links to the largest node under _Pnode.</summary>
-    internal static unsafe std.memory_stream_set_tree_nod._Node* mwx(std.memory_stream_set_tree_nod._Node* _Pnode)
+    internal static unsafe std.memory_stream_set_tree_nod._Node* memory_stream_set_max(std.memory_stream_set_tree_nod._Node* _Pnode)
     {
-        while (*mwi(*mwa(_Pnode)) == 0)
+        while (*memory_stream_set_node_is_nil(*memory_stream_set_node_right(_Pnode)) == 0)
         {
-            _Pnode = *mwa(_Pnode);
+            _Pnode = *memory_stream_set_node_right(_Pnode);
         }
         std.memory_stream_set_tree_nod._Node* a = _Pnode;
 
         return a;
     }
 
-    internal static unsafe std.memory_stream_set_tree.iterator* mwq(std.memory_stream_set_tree.iterator* a, std.memory_stream_set_tree_nod._Node* _Pnode, std.memory_stream_set_tree* _Plist)
+    internal static unsafe std.memory_stream_set_tree.iterator* memory_stream_set_iterator_construct(std.memory_stream_set_tree.iterator* a, std.memory_stream_set_tree_nod._Node* _Pnode, std.memory_stream_set_tree* _Plist)
     {
-        mxz((std._Iterator_base_aux*)a);
+        iterator_base_construct((std._Iterator_base_aux*)a);
         *(std.memory_stream_set_tree_nod._Node**)((nint)a + 4) = _Pnode;
         if (_Plist == null)
         {
             _invalid_parameter_noinfo();
         }
-        mya((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
+        iterator_base_set_container((std._Iterator_base_aux*)a, (std._Container_base_aux*)_Plist);
 
         return a;
     }
 
     /// <summary>Destroys the tree: tidies each stream's bytes, frees every node, then the head.</summary>
-    internal static unsafe void ozv(std.bpl* a)
+    internal static unsafe void memory_stream_set_tidy(std.bpl* a)
     {
         static void erase(std.memory_stream_set_tree_nod._Node* _Rootnode)
         {
-            while (*mwi(_Rootnode) == 0)
+            while (*memory_stream_set_node_is_nil(_Rootnode) == 0)
             {
-                erase(*mwa(_Rootnode));
-                std.memory_stream_set_tree_nod._Node* b = *mvy(_Rootnode);
+                erase(*memory_stream_set_node_right(_Rootnode));
+                std.memory_stream_set_tree_nod._Node* b = *memory_stream_set_node_left(_Rootnode);
                 ozt((std.byte_vector*)((nint)_Rootnode + 12 + 4));
                 delete(_Rootnode);
                 _Rootnode = b;
             }
         }
 
-        erase(*mwn((std.memory_stream_set_tree*)a));
+        erase(*memory_stream_set_root((std.memory_stream_set_tree*)a));
         delete(*(std.memory_stream_set_tree_nod._Node**)((nint)a + 24));
         *(std.memory_stream_set_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;

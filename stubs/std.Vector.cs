@@ -6,14 +6,14 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe std.wide_string* pfj(uint _Count, int unused)
+    internal static unsafe std.wide_string* wide_string_allocate(uint _Count, int unused)
     {
         std.wide_string* a = (std.wide_string*)container_allocate(_Count, 28u);
 
         return a;
     }
 
-    internal static unsafe byte* pwk(uint _Count, byte* unused)
+    internal static unsafe byte* byte_allocate(uint _Count, byte* unused)
     {
         byte* a = (byte*)container_allocate(_Count, 1u);
 
@@ -21,17 +21,17 @@ internal partial class Module1
     }
 
     /// <summary>The vector's length error: more elements asked for than it can ever hold.</summary>
-    internal static void oyl()
+    internal static void vector_length_error()
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
     /// <summary>Assigns [_First, _Last) over the live strings from _Dest on; returns the end written.</summary>
-    internal static unsafe std.wide_string* plv(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest)
+    internal static unsafe std.wide_string* wide_string_unchecked_copy(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest)
     {
         for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
         {
-            spg(_Dest, _First);
+            wide_string_assign(_Dest, _First);
             _Dest = (std.wide_string*)((nint)_Dest + 28);
         }
         std.wide_string* a = _Dest;
@@ -40,22 +40,22 @@ internal partial class Module1
     }
 
     /// <summary>Destroys every element and keeps the storage.</summary>
-    internal static unsafe void pja(std.wide_string_vector* a)
+    internal static unsafe void wide_string_vector_clear(std.wide_string_vector* a)
     {
         oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
         *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
     }
 
     /// <summary>Copy-constructs the range of two checked iterators into raw memory at _Dest.</summary>
-    internal static unsafe std.wide_string* pof(std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
+    internal static unsafe std.wide_string* wide_string_unchecked_uninitialized_copy(std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
-        std.wide_string* a = poj(pqe(&_First), pqe(&_Last), _Dest, _Al);
+        std.wide_string* a = wide_string_uninitialized_copy(pqe(&_First), pqe(&_Last), _Dest, _Al);
 
         return a;
     }
 
     /// <summary>Copy-constructs [_First, _Last) into raw memory at _Dest through pqn; returns the end written.</summary>
-    internal static unsafe std.wide_string* poj(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
+    internal static unsafe std.wide_string* wide_string_uninitialized_copy(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
         for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
         {
@@ -67,20 +67,20 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.wide_string* ptx(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al) => poj(_First, _Last, _Dest, _Al);
+    internal static unsafe std.wide_string* wide_string_unchecked_uninitialized_copy(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al) => wide_string_uninitialized_copy(_First, _Last, _Dest, _Al);
 
     /// <summary>Copy-constructs _Count copies of _Val into raw memory at _First.</summary>
-    internal static unsafe void ptg(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.wide_string_allocator* _Al)
+    internal static unsafe void wide_string_uninitialized_fill_n(std.wide_string* _First, uint _Count, std.wide_string* _Val, std.wide_string_allocator* _Al)
     {
         for (; _Count > 0u; _Count--)
         {
-            psf(_First, _Val);
+            wide_string_copy_construct(_First, _Val);
             _First = (std.wide_string*)((nint)_First + 28);
         }
     }
 
     /// <summary>Copies the bytes between two checked iterators to _Dest; returns the end written.</summary>
-    internal static unsafe byte* pie(std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Dest, std.byte_allocator* _Al)
+    internal static unsafe byte* byte_unchecked_uninitialized_copy(std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Dest, std.byte_allocator* _Al)
     {
         byte* a = CopyBytes(pws(&_First), pws(&_Last), _Dest, _Al, default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
 
@@ -89,7 +89,7 @@ internal partial class Module1
 
     /// <summary>Byte vector less-than: lexicographic over the two vectors' bytes.</summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pwz(std.byte_vector* _Left, std.byte_vector* _Right)
+    internal static unsafe bool byte_vector_less_than(std.byte_vector* _Left, std.byte_vector* _Right)
     {
         bool a = pwp(*(byte**)((nint)_Left + 12), *(byte**)((nint)_Left + 16), *(byte**)((nint)_Right + 12), *(byte**)((nint)_Right + 16));
 

@@ -25,7 +25,7 @@ public unsafe class AlgorithmTests
         Construct((find_iterator_base*)it, (find_iterator_base*)f);
         pqt((boost.iterator_range*)((byte*)it + 48), Native.Wide(text), default);
         var begin = *(std.wide_string_iterator*)((byte*)it + 48);
-        pmt((boost.iterator_range*)((byte*)it + 32), begin, begin);
+        iterator_range_construct((boost.iterator_range*)((byte*)it + 32), begin, begin);
         psm((boost.split_transform_iterator_facade*)it);
         return it;
     }
@@ -110,8 +110,8 @@ public unsafe class AlgorithmTests
         var text = Native.Wide("AB");
         var it = (boost.to_lower_transform_iterator_facade*)Native.New<boost.to_lower_transform_iterator>();
         var first = (boost.to_lower_transform_iterator_facade*)Native.New<boost.to_lower_transform_iterator>();
-        sru(text, (std.wide_string_iterator*)first);
-        sru(text, (std.wide_string_iterator*)it);
+        wide_string_begin(text, (std.wide_string_iterator*)first);
+        wide_string_begin(text, (std.wide_string_iterator*)it);
         *(char**)((byte*)it + 4) += 1;
         *(std.locale**)((byte*)it + 8) = *(std.locale**)((byte*)first + 8) = Native.New<std.locale>();
         Assert.Equal('b', Dereference(it));

@@ -14,7 +14,7 @@ public unsafe class ListTests
         foreach (var name in names)
         {
             int* node = (int*)Native.New<std.wide_string_list_node>();
-            srs(wide_string_construct((std.wide_string*)(node + 2)), Native.Wide(name));
+            wide_string_assign_element(wide_string_construct((std.wide_string*)(node + 2)), Native.Wide(name));
             node[0] = (int)head;
             node[1] = head[1];
             *(int**)head[1] = node;

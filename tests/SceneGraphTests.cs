@@ -101,8 +101,8 @@ public unsafe class SceneGraphTests
         var image = object_create<Gap.Gfx.igImage>();
         var textRef = Native.New<Gap.igStringObjRef>();
         var imageRef = Native.New<Gap.igImageRef>();
-        tcd((igObject**)textRef, (igObject*)text);
-        tcd((igObject**)imageRef, (igObject*)image);
+        object_ref_assign((igObject**)textRef, (igObject*)text);
+        object_ref_assign((igObject**)imageRef, (igObject*)image);
         string_obj_ref_release(textRef);
         image_ref_release(imageRef);
         Assert.Equal(1, Count(text));

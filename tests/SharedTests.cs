@@ -101,10 +101,10 @@ public unsafe class SharedTests
     static byte* FsError(string text, int value)
     {
         var e = (byte*)Native.New<Error>();
-        sol(narrow_string_construct((std.narrow_string*)(e + 12)), Native.Narrow(text));
+        narrow_string_assign(narrow_string_construct((std.narrow_string*)(e + 12)), Native.Narrow(text));
         narrow_string_construct((std.narrow_string*)(e + 48));
         *(int*)(e + 40) = value;
-        *(boost.system.error_category**)(e + 44) = srq();
+        *(boost.system.error_category**)(e + 44) = generic_category();
         return e;
     }
 

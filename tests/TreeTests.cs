@@ -26,14 +26,14 @@ public unsafe class TreeTests
 
     static void Keys(void*[] n)
     {
-        for (int i = 0; i < 3; i++) srs(wide_string_construct((std.wide_string*)((byte*)n[i] + 12)), Native.Wide("538"[i].ToString()));
+        for (int i = 0; i < 3; i++) wide_string_assign_element(wide_string_construct((std.wide_string*)((byte*)n[i] + 12)), Native.Wide("538"[i].ToString()));
     }
 
     static std.wide_string_map_tree* Gr(out void*[] n)
     {
         var t = Native.New<std.wide_string_map_tree>();
         okh(t);
-        n = new void*[] { oln(1, 0), oln(1, 0), oln(1, 0) };
+        n = new void*[] { wide_string_map_node_allocate(1, 0), wide_string_map_node_allocate(1, 0), wide_string_map_node_allocate(1, 0) };
         Keys(n);
         Link(t, 45, n);
         return t;
@@ -43,7 +43,7 @@ public unsafe class TreeTests
     {
         var t = Native.New<std.wide_string_set_tree>();
         oxw(t);
-        n = new void*[] { pfp(1, 0), pfp(1, 0), pfp(1, 0) };
+        n = new void*[] { wide_string_set_node_allocate(1, 0), wide_string_set_node_allocate(1, 0), wide_string_set_node_allocate(1, 0) };
         Keys(n);
         Link(t, 41, n);
         return t;
@@ -144,7 +144,7 @@ public unsafe class TreeTests
         var n = new void*[] { Native.New<std.memory_stream_set_tree_nod._Node>(), Native.New<std.memory_stream_set_tree_nod._Node>(), Native.New<std.memory_stream_set_tree_nod._Node>() };
         for (int i = 0; i < 3; i++) Stream("538"[i], (byte*)n[i] + 12);
         Link(t, 45, n);
-        var it = mwq(Native.New<std.memory_stream_set_tree.iterator>(), head, t);
+        var it = memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, t);
         var s = "";
         while (s.Length < 3) s += (char)**(byte**)((byte*)oyn(IncrementFnIterator(it)) + 16);
         Assert.Equal("853", s);
@@ -181,7 +181,7 @@ public unsafe class TreeTests
         *(std.memory_stream_set_tree_nod._Node**)head = *(std.memory_stream_set_tree_nod._Node**)((byte*)head + 4) = *(std.memory_stream_set_tree_nod._Node**)((byte*)head + 8) = head;
         *((byte*)head + 45) = 1;
         *(std.memory_stream_set_tree_nod._Node**)((byte*)f + 24) = head;
-        var fi = (FnC*)mwq(Native.New<std.memory_stream_set_tree.iterator>(), head, f);
+        var fi = (FnC*)memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, f);
         Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
         Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.memory_stream_set_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => ozo(fi));

@@ -11,7 +11,7 @@ public unsafe class VectorTests
         oxe(v, capacity);
         foreach (var s in items)
         {
-            srs(wide_string_construct(At(v, (int)Size(v))), Native.Wide(s));
+            wide_string_assign_element(wide_string_construct(At(v, (int)Size(v))), Native.Wide(s));
             *(int*)((byte*)v + 16) += 28;
         }
         return v;
@@ -111,7 +111,7 @@ public unsafe class VectorTests
         Assert.True(psn(w, At(w, 2), 2, Native.Wide("z")) == At(w, 4));
         *(int*)((byte*)w + 16) += 4 * 28;
         pqh(At(v, 0), At(v, 4), At(v, 0), default, default, default);
-        srs(At(v, 1), Native.Wide("q"));
+        wide_string_assign_element(At(v, 1), Native.Wide("q"));
         Assert.Equal(("aqcd", "bczz"), (Items(v), Items(w)));
         pty(At(w, 1), At(w, 3), Native.Wide("y"));
         Assert.Equal("byyz", Items(w));
