@@ -5,33 +5,33 @@ using System;
 internal partial class Module1
 {
     /// <summary>drr, dpy and eid hold the generic error category, dtc the system one.</summary>
-    internal static unsafe boost.system.error_category* drr;
-    internal static unsafe boost.system.error_category* dpy;
-    internal static unsafe boost.system.error_category* eid;
-    internal static unsafe boost.system.error_category* dtc;
+    internal static unsafe boost.system.error_category* generic_category_reference;
+    internal static unsafe boost.system.error_category* posix_category_reference;
+    internal static unsafe boost.system.error_category* errno_category_reference;
+    internal static unsafe boost.system.error_category* system_category_reference;
 
     /// <summary>The base constants: pi and two pi. Field initialisers run before the static constructor.</summary>
-    internal static float epv = (float)Math.PI;
-    internal static float epu = (float)(2.0 * Math.PI);
+    internal static float pi = (float)Math.PI;
+    internal static float two_pi = (float)(2.0 * Math.PI);
 
     /// <summary>A quarter, a half, one and one and a half of epv, and epu.</summary>
-    internal static float eog;
-    internal static float epp;
-    internal static float dtr;
-    internal static float duv;
-    internal static float dsd;
+    internal static float eighth_turn;
+    internal static float quarter_turn;
+    internal static float half_turn;
+    internal static float three_quarter_turn;
+    internal static float full_turn;
 
     /// <summary>Runs the initialisers in the order of src/Module1.cs.</summary>
     static Module1()
     {
-        odi();
-        odj();
-        odk();
-        odl();
-        odu();
-        odv();
-        odw();
-        odx();
-        ody();
+        generic_category_reference_initialize();
+        posix_category_reference_initialize();
+        errno_category_reference_initialize();
+        system_category_reference_initialize();
+        eighth_turn_initialize();
+        quarter_turn_initialize();
+        half_turn_initialize();
+        three_quarter_turn_initialize();
+        full_turn_initialize();
     }
 }

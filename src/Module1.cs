@@ -5,23 +5,23 @@ internal partial class Module1 {
     /// Stores the result of srq in the shared field drr. odj and odk do the same for dpy and eid,
     /// each with its own call to srq.
     /// </summary>
-    internal static unsafe void odi() {
-        drr = generic_category();
+    internal static unsafe void generic_category_reference_initialize() {
+        generic_category_reference = generic_category();
     }
 
-    internal static unsafe void odj() {
-        dpy = generic_category();
+    internal static unsafe void posix_category_reference_initialize() {
+        posix_category_reference = generic_category();
     }
 
-    internal static unsafe void odk() {
-        eid = generic_category();
+    internal static unsafe void errno_category_reference_initialize() {
+        errno_category_reference = generic_category();
     }
 
     /// <summary>
     /// Fills the shared field dtc from srl rather than srq.
     /// </summary>
-    internal static unsafe void odl() {
-        dtc = system_category();
+    internal static unsafe void system_category_reference_initialize() {
+        system_category_reference = system_category();
     }
 
     /// <summary>
@@ -29,44 +29,44 @@ internal partial class Module1 {
     /// epv of 8 gives 2. Each setter here copies epv once, so it has to run after epv has its final
     /// value, and a later change to epv leaves the derived fields as they were.
     /// </summary>
-    internal static void odu() {
-        eog = (float)(epv / 4d);
+    internal static void eighth_turn_initialize() {
+        eighth_turn = (float)(pi / 4d);
     }
 
     /// <summary>
     /// Sets epp to half of epv; for example, epv of 8 gives 4.
     /// </summary>
-    internal static void odv() {
-        epp = (float)(epv / 2d);
+    internal static void quarter_turn_initialize() {
+        quarter_turn = (float)(pi / 2d);
     }
 
     /// <summary>
     /// Copies epv into dtr unchanged, so dtr keeps the full base value alongside the fractions set
     /// by the neighbouring setters.
     /// </summary>
-    internal static void odw() {
-        dtr = epv;
+    internal static void half_turn_initialize() {
+        half_turn = pi;
     }
 
     /// <summary>
     /// Sets duv to one and a half times epv; for example, epv of 8 gives 12.
     /// </summary>
-    internal static void odx() {
-        duv = (float)(epv * 1.5);
+    internal static void three_quarter_turn_initialize() {
+        three_quarter_turn = (float)(pi * 1.5);
     }
 
     /// <summary>
     /// Takes dsd from epu, not epv, so it follows a different base value from the setters above it.
     /// </summary>
-    internal static void ody() {
-        dsd = epu;
+    internal static void full_turn_initialize() {
+        full_turn = two_pi;
     }
 
     /// <summary>
     /// Returns its argument unchanged and writes nothing into the pointed-to object. The identity
     /// setups that follow behave the same way for their own types.
     /// </summary>
-    internal static unsafe boost.lambda.placeholder1_type* ofg(boost.lambda.placeholder1_type* a) {
+    internal static unsafe boost.lambda.placeholder1_type* placeholder1_type_construct(boost.lambda.placeholder1_type* a) {
         return a;
     }
 
@@ -118,7 +118,7 @@ internal partial class Module1 {
     /// Stores ch_ in the first byte of the object and returns the same pointer. Passing 'x', for
     /// example, leaves 'x' at offset 0 and every other byte untouched.
     /// </summary>
-    internal static unsafe boost.spirit.chlit* oew(boost.spirit.chlit* a, sbyte ch_) {
+    internal static unsafe boost.spirit.chlit* chlit_construct(boost.spirit.chlit* a, sbyte ch_) {
         *((sbyte*)a) = ch_;
 
         return a;
@@ -171,12 +171,12 @@ internal partial class Module1 {
     /// Reinterprets the bdk as an avo before calling nxx, which relies on the avo part starting at
     /// offset 0 of the bdk.
     /// </summary>
-    internal static unsafe void oha(boost.filesystem.bdk* a) {
+    internal static unsafe void bdk_destroy(boost.filesystem.bdk* a) {
         nxx((boost.filesystem.path*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.path* nwe(boost.filesystem.path* a, boost.filesystem.path* b) {
+    internal static unsafe boost.filesystem.path* path_assign(boost.filesystem.path* a, boost.filesystem.path* b) {
         narrow_string_assign((std.narrow_string*)a, (std.narrow_string*)b);
 
         return a;
@@ -185,28 +185,28 @@ internal partial class Module1 {
     /// <summary>
     /// Forwards to ohk, which hands the shared_count at offset 4 to nuc.
     /// </summary>
-    internal static unsafe void ohb(boost.filesystem.bdl* a) {
-        ohk((boost.bdo*)a);
+    internal static unsafe void bdl_destroy(boost.filesystem.bdl* a) {
+        bdo_destroy((boost.bdo*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.bdl* ohc(boost.filesystem.bdl* a, boost.filesystem.bdl* b) {
-        ohl((boost.bdo*)a, (boost.bdo*)b);
+    internal static unsafe boost.filesystem.bdl* bdl_assign(boost.filesystem.bdl* a, boost.filesystem.bdl* b) {
+        bdo_assign((boost.bdo*)a, (boost.bdo*)b);
 
         return a;
     }
 
-    internal static unsafe void ohe(boost.filesystem.bdm* a) {
-        off((boost.filesystem.wpath*)a);
+    internal static unsafe void bdm_destroy(boost.filesystem.bdm* a) {
+        wpath_destroy((boost.filesystem.wpath*)a);
     }
 
-    internal static unsafe void ohf(boost.filesystem.bdn* a) {
-        ohm((boost.bdp*)a);
+    internal static unsafe void bdn_destroy(boost.filesystem.bdn* a) {
+        bdp_destroy((boost.bdp*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.bdn* ohg(boost.filesystem.bdn* a, boost.filesystem.bdn* b) {
-        ohn((boost.bdp*)a, (boost.bdp*)b);
+    internal static unsafe boost.filesystem.bdn* bdn_assign(boost.filesystem.bdn* a, boost.filesystem.bdn* b) {
+        bdp_assign((boost.bdp*)a, (boost.bdp*)b);
 
         return a;
     }
@@ -215,12 +215,12 @@ internal partial class Module1 {
     /// Treats the awr as a std.wide_string and passes it to spp. ohe and ojq reach spp through this same
     /// cast.
     /// </summary>
-    internal static unsafe void off(boost.filesystem.wpath* a) {
+    internal static unsafe void wpath_destroy(boost.filesystem.wpath* a) {
         wide_string_destroy((std.wide_string*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.filesystem.wpath* ofw(boost.filesystem.wpath* a, boost.filesystem.wpath* b) {
+    internal static unsafe boost.filesystem.wpath* wpath_assign(boost.filesystem.wpath* a, boost.filesystem.wpath* b) {
         wide_string_assign((std.wide_string*)a, (std.wide_string*)b);
 
         return a;
@@ -230,8 +230,8 @@ internal partial class Module1 {
     /// Converts a to an anychar_parser view through ogb and hands it to ogc. Because ogn, at the
     /// end of that chain, returns without writing anything, b comes back exactly as it was passed.
     /// </summary>
-    internal static unsafe boost.spirit.bam* ofn(boost.spirit.bam* b, boost.spirit.bbv* a) {
-        ogc(b, ogb(a));
+    internal static unsafe boost.spirit.bam* bam_construct(boost.spirit.bam* b, boost.spirit.bbv* a) {
+        bam_construct(b, bbv_subject(a));
 
         boost.spirit.bam* result = b;
 
@@ -241,14 +241,14 @@ internal partial class Module1 {
     /// <summary>
     /// Only reinterprets the pointer, so the anychar_parser has to sit at offset 0 of the bbv.
     /// </summary>
-    internal static unsafe boost.spirit.anychar_parser* ogb(boost.spirit.bbv* a) {
+    internal static unsafe boost.spirit.anychar_parser* bbv_subject(boost.spirit.bbv* a) {
         boost.spirit.anychar_parser* result = (boost.spirit.anychar_parser*)a;
 
         return result;
     }
 
-    internal static unsafe boost.spirit.bam* ogc(boost.spirit.bam* b, boost.spirit.anychar_parser* a) {
-        ogn((boost.spirit.bcx*)b, a);
+    internal static unsafe boost.spirit.bam* bam_construct(boost.spirit.bam* b, boost.spirit.anychar_parser* a) {
+        bcx_construct((boost.spirit.bcx*)b, a);
 
         return b;
     }
@@ -258,7 +258,7 @@ internal partial class Module1 {
     /// starts 12 bytes earlier; for example, if a is at address 112, nzf reads the bad_weak_ptr at
     /// 100. Both results are then combined by ntd.
     /// </summary>
-    internal static unsafe sbyte* oge(boost.exception_detail.bad_weak_ptr_error_info_injector* a) {
+    internal static unsafe sbyte* bad_weak_ptr_error_info_injector_what(boost.exception_detail.bad_weak_ptr_error_info_injector* a) {
         sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), bad_weak_ptr_get_what((boost.bad_weak_ptr*)((nint)a - 12)));
 
         return result;
@@ -268,7 +268,7 @@ internal partial class Module1 {
     /// Steps back 20 bytes from the bad_weak_ptr_clone_impl part to the start of the enclosing bad_weak_ptr_error_info_injector before calling ogq.
     /// For example, if a is at address 120, ogq receives 100.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ogf(boost.exception_detail.bad_weak_ptr_clone_impl* a) {
+    internal static unsafe boost.exception_detail.clone_base* bad_weak_ptr_clone_impl_clone(boost.exception_detail.bad_weak_ptr_clone_impl* a) {
         boost.exception_detail.clone_base* result = bad_weak_ptr_error_info_injector_clone((boost.exception_detail.bad_weak_ptr_error_info_injector*)((nint)a - 20));
 
         return result;
@@ -278,13 +278,13 @@ internal partial class Module1 {
     /// Same layout as oge: the exception view is a itself, and the illegal_backtracking object that
     /// ocb reads begins 12 bytes earlier.
     /// </summary>
-    internal static unsafe sbyte* ogh(boost.exception_detail.illegal_backtracking_error_info_injector* a) {
+    internal static unsafe sbyte* illegal_backtracking_error_info_injector_what(boost.exception_detail.illegal_backtracking_error_info_injector* a) {
         sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), illegal_backtracking_get_what((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
 
         return result;
     }
 
-    internal static unsafe boost.exception_detail.clone_base* ogi(boost.exception_detail.illegal_backtracking_clone_impl* a) {
+    internal static unsafe boost.exception_detail.clone_base* illegal_backtracking_clone_impl_clone(boost.exception_detail.illegal_backtracking_clone_impl* a) {
         boost.exception_detail.clone_base* result = illegal_backtracking_error_info_injector_clone((boost.exception_detail.illegal_backtracking_error_info_injector*)((nint)a - 20));
 
         return result;
@@ -296,14 +296,14 @@ internal partial class Module1 {
     /// 28 and the std.narrow_string at offset 56. Since ogs returns its first argument unchanged, both
     /// branches yield the same nys text.
     /// </summary>
-    internal static unsafe sbyte* ogk(boost.filesystem.wfilesystem_error* a) {
+    internal static unsafe sbyte* wfilesystem_error_what(boost.filesystem.wfilesystem_error* a) {
         sbyte* result;
 
-        if (ogp((boost.m_imp_shared_ptr*)((nint)a + 76)) == null) {
+        if (m_imp_shared_ptr_get((boost.m_imp_shared_ptr*)((nint)a + 76)) == null) {
             result = system_error_what((boost.system.system_error*)a);
         }
         else {
-            result = ogs(system_error_what((boost.system.system_error*)a), (boost.filesystem.wpath*)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)ogo((boost.m_imp_shared_ptr*)((nint)a + 76)) + 56));
+            result = wfilesystem_error_what_with_paths(system_error_what((boost.system.system_error*)a), (boost.filesystem.wpath*)m_imp_shared_ptr_pointer((boost.m_imp_shared_ptr*)((nint)a + 76)), (boost.filesystem.wpath*)((nint)m_imp_shared_ptr_pointer((boost.m_imp_shared_ptr*)((nint)a + 76)) + 28), (std.narrow_string*)((nint)m_imp_shared_ptr_pointer((boost.m_imp_shared_ptr*)((nint)a + 76)) + 56));
         }
 
         return result;
@@ -312,11 +312,11 @@ internal partial class Module1 {
     /// <summary>
     /// The shared_count sits 4 bytes after the stored m_imp pointer, and nuc receives that member.
     /// </summary>
-    internal static unsafe void ogm(boost.m_imp_shared_ptr* a) {
+    internal static unsafe void m_imp_shared_ptr_destroy(boost.m_imp_shared_ptr* a) {
         shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
-    internal static unsafe boost.spirit.bcx* ogn(boost.spirit.bcx* a, boost.spirit.anychar_parser* subj_) {
+    internal static unsafe boost.spirit.bcx* bcx_construct(boost.spirit.bcx* a, boost.spirit.anychar_parser* subj_) {
         return a;
     }
 
@@ -324,13 +324,13 @@ internal partial class Module1 {
     /// Reads the m_imp pointer stored at offset 0. ogp performs the same read and is used for the
     /// null test in ogk.
     /// </summary>
-    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* ogo(boost.m_imp_shared_ptr* a) {
+    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* m_imp_shared_ptr_pointer(boost.m_imp_shared_ptr* a) {
         boost.filesystem.wfilesystem_error.m_imp* result = *((boost.filesystem.wfilesystem_error.m_imp**)a);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* ogp(boost.m_imp_shared_ptr* a) {
+    internal static unsafe boost.filesystem.wfilesystem_error.m_imp* m_imp_shared_ptr_get(boost.m_imp_shared_ptr* a) {
         boost.filesystem.wfilesystem_error.m_imp* result = *((boost.filesystem.wfilesystem_error.m_imp**)a);
 
         return result;
@@ -340,38 +340,38 @@ internal partial class Module1 {
     /// Returns sys_err_what and ignores the two paths and the string, so no path text is added to
     /// the message.
     /// </summary>
-    internal static unsafe sbyte* ogs(sbyte* sys_err_what, boost.filesystem.wpath* __unnamed001, boost.filesystem.wpath* __unnamed002, std.narrow_string* __unnamed003) {
+    internal static unsafe sbyte* wfilesystem_error_what_with_paths(sbyte* sys_err_what, boost.filesystem.wpath* __unnamed001, boost.filesystem.wpath* __unnamed002, std.narrow_string* __unnamed003) {
         sbyte* result = sys_err_what;
 
         return result;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.m_imp_shared_ptr* ohj(boost.m_imp_shared_ptr* a, boost.m_imp_shared_ptr* b) {
+    internal static unsafe boost.m_imp_shared_ptr* m_imp_shared_ptr_assign(boost.m_imp_shared_ptr* a, boost.m_imp_shared_ptr* b) {
         *((boost.filesystem.wfilesystem_error.m_imp**)a) = *((boost.filesystem.wfilesystem_error.m_imp**)b);
         shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
     }
 
-    internal static unsafe void ohk(boost.bdo* a) {
+    internal static unsafe void bdo_destroy(boost.bdo* a) {
         shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.bdo* ohl(boost.bdo* a, boost.bdo* b) {
+    internal static unsafe boost.bdo* bdo_assign(boost.bdo* a, boost.bdo* b) {
         *((void**)a) = *((void**)b);
         shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
         return a;
     }
 
-    internal static unsafe void ohm(boost.bdp* a) {
+    internal static unsafe void bdp_destroy(boost.bdp* a) {
         shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe boost.bdp* ohn(boost.bdp* a, boost.bdp* b) {
+    internal static unsafe boost.bdp* bdp_assign(boost.bdp* a, boost.bdp* b) {
         *((void**)a) = *((void**)b);
         shared_count_assign((boost.detail.shared_count*)((nint)a + 4), (boost.detail.shared_count*)((nint)b + 4));
 
@@ -382,8 +382,8 @@ internal partial class Module1 {
     /// Again the offset arithmetic cancels for the exception view. ogk receives the wfilesystem_error that starts
     /// 84 bytes before a, so the message comes from the filesystem error part of the same object.
     /// </summary>
-    internal static unsafe sbyte* ohp(boost.exception_detail.wfilesystem_error_error_info_injector* a) {
-        sbyte* result = boost_exception_what((boost.exception*)((nint)a - 84 + 84), ogk((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
+    internal static unsafe sbyte* wfilesystem_error_error_info_injector_what(boost.exception_detail.wfilesystem_error_error_info_injector* a) {
+        sbyte* result = boost_exception_what((boost.exception*)((nint)a - 84 + 84), wfilesystem_error_what((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
 
         return result;
     }
@@ -392,7 +392,7 @@ internal partial class Module1 {
     /// Moves back 92 bytes to reach the enclosing wfilesystem_error_error_info_injector and calls oim. For example, a at address 192
     /// gives 100.
     /// </summary>
-    internal static unsafe boost.exception_detail.clone_base* ohq(boost.exception_detail.wfilesystem_error_clone_impl* a) {
+    internal static unsafe boost.exception_detail.clone_base* wfilesystem_error_clone_impl_clone(boost.exception_detail.wfilesystem_error_clone_impl* a) {
         boost.exception_detail.clone_base* result = wfilesystem_error_error_info_injector_clone((boost.exception_detail.wfilesystem_error_error_info_injector*)((nint)a - 92));
 
         return result;
@@ -402,11 +402,11 @@ internal partial class Module1 {
     /// Net offset is +4 (back 20, then forward 24), so nry receives the atomic_count 4 bytes past
     /// a. ohw uses the same arithmetic.
     /// </summary>
-    internal static unsafe void ohs(boost.exception_detail.bee* a) {
+    internal static unsafe void bee_add_reference(boost.exception_detail.bee* a) {
         atomic_count_increment((boost.detail.atomic_count*)((nint)a - 20 + 24));
     }
 
-    internal static unsafe void ohw(boost.exception_detail.bef* a) {
+    internal static unsafe void bef_add_reference(boost.exception_detail.bef* a) {
         atomic_count_increment((boost.detail.atomic_count*)((nint)a - 20 + 24));
     }
 
@@ -458,11 +458,11 @@ internal partial class Module1 {
     /// <summary>
     /// Back 92 and forward 96 again nets +4, so nry gets the atomic_count just past a.
     /// </summary>
-    internal static unsafe void oir(boost.exception_detail.bgw* a) {
+    internal static unsafe void bgw_add_reference(boost.exception_detail.bgw* a) {
         atomic_count_increment((boost.detail.atomic_count*)((nint)a - 92 + 96));
     }
 
-    internal static unsafe void ojl(std.wide_string_map* a) {
+    internal static unsafe void wide_string_map_destroy(std.wide_string_map* a) {
         wide_string_map_tidy((std.wide_string_map_tree*)a);
     }
 
@@ -471,7 +471,7 @@ internal partial class Module1 {
     /// ola moves past the last element to that same head, so this is the one-past-the-last
     /// position.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree.iterator* ojo(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
+    internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_end(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
         ojz(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
 
         std.wide_string_map_tree.iterator* result = b;
@@ -480,7 +480,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ojp(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
+    internal static unsafe bool wide_string_map_const_iterator_equals(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
         if (!iterator_base_has_container((std._Iterator_base_aux*)a) || !iterator_base_same_container((std._Iterator_base_aux*)a, (std._Iterator_base_aux*)_Right))
         {
             _invalid_parameter_noinfo();
@@ -500,7 +500,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ojq(std.wide_string_map_value* a) {
+    internal static unsafe void wide_string_map_value_destroy(std.wide_string_map_value* a) {
         wide_string_destroy((std.wide_string*)a);
     }
 
@@ -508,15 +508,15 @@ internal partial class Module1 {
     /// Each step in this chain (ojr, ojs, ojt, oju) only reinterprets the pointer, so ojx receives
     /// the original object.
     /// </summary>
-    internal static unsafe void ojr(std.wide_string_map_tree_val* a) {
-        ojs((std.wide_string_map_tree_ptr*)a);
+    internal static unsafe void wide_string_map_tree_val_destroy(std.wide_string_map_tree_val* a) {
+        wide_string_map_tree_ptr_destroy((std.wide_string_map_tree_ptr*)a);
     }
 
-    internal static unsafe void ojs(std.wide_string_map_tree_ptr* a) {
-        ojt((std.wide_string_map_tree_nod*)a);
+    internal static unsafe void wide_string_map_tree_ptr_destroy(std.wide_string_map_tree_ptr* a) {
+        wide_string_map_tree_nod_destroy((std.wide_string_map_tree_nod*)a);
     }
 
-    internal static unsafe void ojt(std.wide_string_map_tree_nod* a) {
+    internal static unsafe void wide_string_map_tree_nod_destroy(std.wide_string_map_tree_nod* a) {
         oju((std.wide_string_map_traits*)a);
     }
 
@@ -763,7 +763,7 @@ internal partial class Module1 {
     internal static unsafe bool okz(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
         int different;
 
-        if (!ojp(a, _Right)) {
+        if (!wide_string_map_const_iterator_equals(a, _Right)) {
             different = 1;
         }
         else {
@@ -917,7 +917,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ols(std.wide_string_map_tree_nod._Node* a) {
-        ojq((std.wide_string_map_value*)((nint)a + 12));
+        wide_string_map_value_destroy((std.wide_string_map_value*)((nint)a + 12));
     }
 
     /// <summary>

@@ -137,8 +137,8 @@ public unsafe class PathTests
     [Fact]
     public void AssignmentGrowsAndShrinks()
     {
-        Assert.Equal("a longer text than fifteen", T(nwe(N(""), N("a longer text than fifteen"))));
-        Assert.Equal("ab", T(ofw(W("abcdef"), W("ab"))));
+        Assert.Equal("a longer text than fifteen", T(path_assign(N(""), N("a longer text than fifteen"))));
+        Assert.Equal("ab", T(wpath_assign(W("abcdef"), W("ab"))));
     }
 
     [Fact]

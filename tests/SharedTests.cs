@@ -31,11 +31,11 @@ public unsafe class SharedTests
     {
         var pairs = new (Action<IntPtr, IntPtr> assign, Action<IntPtr> release)[]
         {
-            ((a, b) => ohc((boost.filesystem.bdl*)a, (boost.filesystem.bdl*)b), a => ohb((boost.filesystem.bdl*)a)),
-            ((a, b) => ohg((boost.filesystem.bdn*)a, (boost.filesystem.bdn*)b), a => ohf((boost.filesystem.bdn*)a)),
-            ((a, b) => ohj((boost.m_imp_shared_ptr*)a, (boost.m_imp_shared_ptr*)b), a => ogm((boost.m_imp_shared_ptr*)a)),
-            ((a, b) => ohl((boost.bdo*)a, (boost.bdo*)b), a => ohk((boost.bdo*)a)),
-            ((a, b) => ohn((boost.bdp*)a, (boost.bdp*)b), a => ohm((boost.bdp*)a)),
+            ((a, b) => bdl_assign((boost.filesystem.bdl*)a, (boost.filesystem.bdl*)b), a => bdl_destroy((boost.filesystem.bdl*)a)),
+            ((a, b) => bdn_assign((boost.filesystem.bdn*)a, (boost.filesystem.bdn*)b), a => bdn_destroy((boost.filesystem.bdn*)a)),
+            ((a, b) => m_imp_shared_ptr_assign((boost.m_imp_shared_ptr*)a, (boost.m_imp_shared_ptr*)b), a => m_imp_shared_ptr_destroy((boost.m_imp_shared_ptr*)a)),
+            ((a, b) => bdo_assign((boost.bdo*)a, (boost.bdo*)b), a => bdo_destroy((boost.bdo*)a)),
+            ((a, b) => bdp_assign((boost.bdp*)a, (boost.bdp*)b), a => bdp_destroy((boost.bdp*)a)),
         };
         foreach (var (assign, release) in pairs)
         {
@@ -58,11 +58,11 @@ public unsafe class SharedTests
         var a = Shared();
         var b = Shared();
         disposed = 0;
-        ohj(a, a);
+        m_imp_shared_ptr_assign(a, a);
         Assert.Equal(0, disposed);
-        ohj(a, b);
+        m_imp_shared_ptr_assign(a, b);
         Assert.Equal(1, disposed);
-        ohj(a, Native.New<boost.m_imp_shared_ptr>());
+        m_imp_shared_ptr_assign(a, Native.New<boost.m_imp_shared_ptr>());
         Assert.Equal(1, Uses(b));
         Assert.Equal(0, ((int*)a)[1]);
     }
@@ -72,9 +72,9 @@ public unsafe class SharedTests
     {
         var e = (byte*)Native.New<Error>();
         *(int*)(e + 36) = *(int*)(e + 108) = 3;
-        ohs((bee*)(e + 32));
-        ohw((bef*)(e + 32));
-        oir((bgw*)(e + 104));
+        bee_add_reference((bee*)(e + 32));
+        bef_add_reference((bef*)(e + 32));
+        bgw_add_reference((bgw*)(e + 104));
         Assert.Equal(5, *(int*)(e + 36));
         Assert.Equal(4, *(int*)(e + 108));
     }
@@ -84,8 +84,8 @@ public unsafe class SharedTests
     {
         var cases = new (string text, Func<IntPtr, IntPtr> what, Func<IntPtr, IntPtr> clone)[]
         {
-            ("tr1::bad_weak_ptr", a => (IntPtr)oge((bad_weak_ptr_error_info_injector*)a), a => (IntPtr)ogf((bad_weak_ptr_clone_impl*)(a + 20))),
-            ("boost::spirit::multi_pass::illegal_backtracking", a => (IntPtr)ogh((illegal_backtracking_error_info_injector*)a), a => (IntPtr)ogi((illegal_backtracking_clone_impl*)(a + 20))),
+            ("tr1::bad_weak_ptr", a => (IntPtr)bad_weak_ptr_error_info_injector_what((bad_weak_ptr_error_info_injector*)a), a => (IntPtr)bad_weak_ptr_clone_impl_clone((bad_weak_ptr_clone_impl*)(a + 20))),
+            ("boost::spirit::multi_pass::illegal_backtracking", a => (IntPtr)illegal_backtracking_error_info_injector_what((illegal_backtracking_error_info_injector*)a), a => (IntPtr)illegal_backtracking_clone_impl_clone((illegal_backtracking_clone_impl*)(a + 20))),
         };
         foreach (var (text, what, clone) in cases)
         {
@@ -115,14 +115,14 @@ public unsafe class SharedTests
     {
         const string message = "No such file or directory";
         var e = FsError("open", 2);
-        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.wfilesystem_error*)e)));
+        Assert.Equal("open: " + message, Text(wfilesystem_error_what((boost.filesystem.wfilesystem_error*)e)));
         var withImp = FsError("open", 2);
         var imp = Shared();
-        ohj((boost.m_imp_shared_ptr*)(withImp + 76), imp);
-        Assert.Equal("open: " + message, Text(ogk((boost.filesystem.wfilesystem_error*)withImp)));
-        Assert.Equal("open: " + message, Text(ohp((wfilesystem_error_error_info_injector*)(withImp + 84))));
-        Assert.Equal(message, Text(ogk((boost.filesystem.wfilesystem_error*)FsError("", 2))));
-        Assert.Equal("open", Text(ogk((boost.filesystem.wfilesystem_error*)FsError("open", 0))));
+        m_imp_shared_ptr_assign((boost.m_imp_shared_ptr*)(withImp + 76), imp);
+        Assert.Equal("open: " + message, Text(wfilesystem_error_what((boost.filesystem.wfilesystem_error*)withImp)));
+        Assert.Equal("open: " + message, Text(wfilesystem_error_error_info_injector_what((wfilesystem_error_error_info_injector*)(withImp + 84))));
+        Assert.Equal(message, Text(wfilesystem_error_what((boost.filesystem.wfilesystem_error*)FsError("", 2))));
+        Assert.Equal("open", Text(wfilesystem_error_what((boost.filesystem.wfilesystem_error*)FsError("open", 0))));
     }
 
     [Fact]
@@ -130,10 +130,10 @@ public unsafe class SharedTests
     {
         var e = FsError("open", 2);
         var imp = Shared();
-        ohj((boost.m_imp_shared_ptr*)(e + 76), imp);
-        var text = Text(ogk((boost.filesystem.wfilesystem_error*)e));
-        var copy = (byte*)ohq((wfilesystem_error_clone_impl*)(e + 104)) - 104;
-        Assert.Equal(text, Text(ohp((wfilesystem_error_error_info_injector*)(copy + 84))));
+        m_imp_shared_ptr_assign((boost.m_imp_shared_ptr*)(e + 76), imp);
+        var text = Text(wfilesystem_error_what((boost.filesystem.wfilesystem_error*)e));
+        var copy = (byte*)wfilesystem_error_clone_impl_clone((wfilesystem_error_clone_impl*)(e + 104)) - 104;
+        Assert.Equal(text, Text(wfilesystem_error_error_info_injector_what((wfilesystem_error_error_info_injector*)(copy + 84))));
         Assert.NotEqual(*(int*)(e + 48), *(int*)(copy + 48));
         Assert.Equal(3, Uses(imp));
         Assert.Equal(0, *(int*)(copy + 108));

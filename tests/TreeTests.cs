@@ -52,7 +52,7 @@ public unsafe class TreeTests
     static string GrWalk(std.wide_string_map_tree* t)
     {
         var it = Native.New<std.wide_string_map_tree.iterator>();
-        var end = ojo(t, Native.New<std.wide_string_map_tree.iterator>());
+        var end = wide_string_map_end(t, Native.New<std.wide_string_map_tree.iterator>());
         var s = "";
         for (okf(t, it); okz((GrC*)it, (GrC*)end); ola((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
         while (s.Length < 6) s += Native.Text((std.wide_string*)oym(IncrementGrIterator(it)));
@@ -75,16 +75,16 @@ public unsafe class TreeTests
         okh(t);
         var b = Native.New<std.wide_string_map_tree.iterator>();
         var e = Native.New<std.wide_string_map_tree.iterator>();
-        Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
+        Assert.True(wide_string_map_const_iterator_equals((GrC*)okf(t, b), (GrC*)wide_string_map_end(t, e)));
         t = Gr(out var n);
         Assert.Equal("358853", GrWalk(t));
         var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
         Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
-        ojr((std.wide_string_map_tree_val*)t);
+        wide_string_map_tree_val_destroy((std.wide_string_map_tree_val*)t);
         Assert.Equal(("358853", 3u), (GrWalk(t), oyw(t)));
         oks(t);
-        Assert.True(ojp((GrC*)okf(t, b), (GrC*)ojo(t, e)));
+        Assert.True(wide_string_map_const_iterator_equals((GrC*)okf(t, b), (GrC*)wide_string_map_end(t, e)));
         Assert.Equal(0u, oyw(t));
     }
 
@@ -160,14 +160,14 @@ public unsafe class TreeTests
     {
         var g = Native.New<std.wide_string_map_tree>();
         okh(g);
-        var gi = (GrC*)ojo(g, Native.New<std.wide_string_map_tree.iterator>());
+        var gi = (GrC*)wide_string_map_end(g, Native.New<std.wide_string_map_tree.iterator>());
         Assert.Throws<ArgumentException>(() => ola(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.wide_string_map_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => ozm(gi));
         var other = Native.New<std.wide_string_map_tree>();
         okh(other);
-        Assert.Throws<ArgumentException>(() => ojp(gi, (GrC*)ojo(other, Native.New<std.wide_string_map_tree.iterator>())));
+        Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_equals(gi, (GrC*)wide_string_map_end(other, Native.New<std.wide_string_map_tree.iterator>())));
 
         var b = Native.New<std.wide_string_set_tree>();
         oxw(b);
