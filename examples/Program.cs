@@ -27,13 +27,13 @@ internal static unsafe class Program
         var s = path_string(path);
         uint pos, size;
         first_element(s, &pos, &size, *(uint*)narrow_string_npos);
-        Console.WriteLine($"path:                {oly(s)}");
+        Console.WriteLine($"path:                {narrow_string_to_managed_string(s)}");
         Console.WriteLine($"first element:       pos {pos}, size {size}");
         Console.WriteLine($"file name position:  {filename_pos(s, narrow_string_size(s))}");
         uint root = root_directory_start(s, narrow_string_size(s));
         Console.WriteLine($"root directory:      {(root == *(uint*)narrow_string_npos ? "none" : root.ToString())}");
         path_remove_leaf(path);
-        Console.WriteLine($"without its leaf:    {oly(s)}");
+        Console.WriteLine($"without its leaf:    {narrow_string_to_managed_string(s)}");
         narrow_string_destroy(s);
         Marshal.FreeHGlobal((IntPtr)path);
 

@@ -529,7 +529,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_map_tree.iterator* oxk(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b, std.wide_string* _Keyval)
     {
-        ojz(b, oyy(a, _Keyval), a);
+        wide_string_map_iterator_construct(b, oyy(a, _Keyval), a);
 
         std.wide_string_map_tree.iterator* c = b;
         return c;
@@ -774,18 +774,18 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_map_tree_nod._Node* oyy(std.wide_string_map_tree* a, std.wide_string* _Keyval) 
     {
-        std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*)*(int*)okv(a);
+        std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*)*(int*)wide_string_map_root(a);
         std.wide_string_map_tree_nod._Node* c = (std.wide_string_map_tree_nod._Node*)*(int*)((nint)a + 24);
-        while (*okb(b) == 0)
+        while (*wide_string_map_node_is_nil(b) == 0)
         {
             if (owg((std.wide_string_less*)((nint)a + 8), oxi(b), _Keyval))
             {
-                b = (std.wide_string_map_tree_nod._Node*)*(int*)oke(b);
+                b = (std.wide_string_map_tree_nod._Node*)*(int*)wide_string_map_node_right(b);
             }
             else
             {
                 c = b;
-                b = (std.wide_string_map_tree_nod._Node*)*(int*)okc(b);
+                b = (std.wide_string_map_tree_nod._Node*)*(int*)wide_string_map_node_left(b);
             }
         }
         std.wide_string_map_tree_nod._Node* e = c;
@@ -925,7 +925,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_map_tree.const_iterator* okm(std.wide_string_map_tree.const_iterator* a)
     {
-        oko((std.wide_string_map_const_iterator_base*)a);
+        wide_string_map_const_iterator_base_construct((std.wide_string_map_const_iterator_base*)a);
         *(int*)((nint)a + 4) = 0;
 
         return a;

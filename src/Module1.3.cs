@@ -22,33 +22,33 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		if (*Module1.okb(*node) != 0)
+		if (*Module1.wide_string_map_node_is_nil(*node) != 0)
 		{
-			*node = *Module1.oke(*node);
-			if (*Module1.okb(*node) != 0)
+			*node = *Module1.wide_string_map_node_right(*node);
+			if (*Module1.wide_string_map_node_is_nil(*node) != 0)
 			{
 				Module1._invalid_parameter_noinfo();
 			}
 		}
 		else
 		{
-			if (*Module1.okb(*Module1.okc(*node)) == 0)
+			if (*Module1.wide_string_map_node_is_nil(*Module1.wide_string_map_node_left(*node)) == 0)
 			{
-				*node = Module1.olc(*Module1.okc(*node));
+				*node = Module1.wide_string_map_max(*Module1.wide_string_map_node_left(*node));
 			}
 			else
 			{
 				std.wide_string_map_tree_nod._Node* _Ptr;
 				while (true)
 				{
-					_Ptr = *Module1.okd(*node);
-					if (*Module1.okb(_Ptr) != 0 || *node != *Module1.okc(_Ptr))
+					_Ptr = *Module1.wide_string_map_node_parent(*node);
+					if (*Module1.wide_string_map_node_is_nil(_Ptr) != 0 || *node != *Module1.wide_string_map_node_left(_Ptr))
 					{
 						break;
 					}
 					*node = _Ptr;
 				}
-				if (*Module1.okb(*node) != 0)
+				if (*Module1.wide_string_map_node_is_nil(*node) != 0)
 				{
 					Module1._invalid_parameter_noinfo();
 				}

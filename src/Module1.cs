@@ -472,7 +472,7 @@ internal partial class Module1 {
     /// position.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_end(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
-        ojz(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
+        wide_string_map_iterator_construct(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
 
         std.wide_string_map_tree.iterator* result = b;
 
@@ -517,27 +517,27 @@ internal partial class Module1 {
     }
 
     internal static unsafe void wide_string_map_tree_nod_destroy(std.wide_string_map_tree_nod* a) {
-        oju((std.wide_string_map_traits*)a);
+        wide_string_map_traits_destroy((std.wide_string_map_traits*)a);
     }
 
-    internal static unsafe void oju(std.wide_string_map_traits* a) {
+    internal static unsafe void wide_string_map_traits_destroy(std.wide_string_map_traits* a) {
         wide_string_map_container_base_destroy((std.wide_string_map_container_base*)a);
     }
 
-    internal static unsafe std.wide_string_map_value_allocator* ojy(std.wide_string_map_value_allocator* a) {
+    internal static unsafe std.wide_string_map_value_allocator* wide_string_map_value_allocator_construct(std.wide_string_map_value_allocator* a) {
         return a;
     }
 
     /// <summary>
     /// Fills the iterator through okm and returns it, so callers get back the b they passed in.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree.iterator* ojz(std.wide_string_map_tree.iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
-        okm((std.wide_string_map_tree.const_iterator*)a, _Pnode, _Plist);
+    internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_iterator_construct(std.wide_string_map_tree.iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
+        wide_string_map_const_iterator_construct((std.wide_string_map_tree.const_iterator*)a, _Pnode, _Plist);
 
         return a;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node* oka(std.wide_string_map_tree.const_iterator* a) {
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_const_iterator_node(std.wide_string_map_tree.const_iterator* a) {
         std.wide_string_map_tree_nod._Node* result = *((std.wide_string_map_tree_nod._Node**)((nint)a + 4));
 
         return result;
@@ -547,7 +547,7 @@ internal partial class Module1 {
     /// Flag byte at offset 45 of a node. It is nonzero only on the head node, which okh marks with
     /// 1, and every loop below treats a set flag as the end of a link chain.
     /// </summary>
-    internal static unsafe sbyte* okb(std.wide_string_map_tree_nod._Node* _Pnode) {
+    internal static unsafe sbyte* wide_string_map_node_is_nil(std.wide_string_map_tree_nod._Node* _Pnode) {
         sbyte* result = (sbyte*)((nint)_Pnode + 45);
 
         return result;
@@ -558,19 +558,19 @@ internal partial class Module1 {
     /// rotations in oku and okw show. On the head node these slots hold the leftmost node, the root
     /// and the rightmost node.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree_nod._Node** okc(std.wide_string_map_tree_nod._Node* _Pnode) {
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_node_left(std.wide_string_map_tree_nod._Node* _Pnode) {
         std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)_Pnode;
 
         return result;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node** okd(std.wide_string_map_tree_nod._Node* _Pnode) {
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_node_parent(std.wide_string_map_tree_nod._Node* _Pnode) {
         std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)((nint)_Pnode + 4);
 
         return result;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node** oke(std.wide_string_map_tree_nod._Node* _Pnode) {
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_node_right(std.wide_string_map_tree_nod._Node* _Pnode) {
         std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)((nint)_Pnode + 8);
 
         return result;
@@ -580,8 +580,8 @@ internal partial class Module1 {
     /// Starts an iterator at the head's offset-0 slot, which is the leftmost node. In an empty tree
     /// that slot points back at the head, so this iterator equals the one from ojo.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree.iterator* okf(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
-        ojz(b, *(okt((std.wide_string_map_tree*)a)), (std.wide_string_map_tree*)a);
+    internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_begin(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
+        wide_string_map_iterator_construct(b, *(wide_string_map_leftmost((std.wide_string_map_tree*)a)), (std.wide_string_map_tree*)a);
 
         std.wide_string_map_tree.iterator* result = b;
 
@@ -593,52 +593,52 @@ internal partial class Module1 {
     /// oki all read offset 24. Its flag is then set, all three links are pointed back at the head,
     /// and the element count at offset 28 is reset to 0.
     /// </summary>
-    internal static unsafe void okh(std.wide_string_map_tree* a) {
+    internal static unsafe void wide_string_map_initialize(std.wide_string_map_tree* a) {
         *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = wide_string_map_create_head_node((std.wide_string_map_tree*)a);
-        *((sbyte*)okb(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
-        *((std.wide_string_map_tree_nod._Node**)okv((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)okt((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)oki((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((sbyte*)wide_string_map_node_is_nil(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_root((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_leftmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_rightmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node** oki(std.wide_string_map_tree* a) {
-        std.wide_string_map_tree_nod._Node** result = oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_rightmost(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = wide_string_map_node_right(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.wide_string_map_value_allocator* ojy(std.wide_string_map_value_allocator* a, std.wide_string_map_value_allocator* b) {
+    internal static unsafe std.wide_string_map_value_allocator* wide_string_map_value_allocator_assign(std.wide_string_map_value_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
     /// <summary>
     /// Frees the node memory only; the third argument is never read.
     /// </summary>
-    internal static unsafe void okk(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr, uint __unnamed001) {
+    internal static unsafe void wide_string_map_node_allocator_deallocate(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void okl(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr) {
-        olk(_Ptr);
+    internal static unsafe void wide_string_map_node_pointer_allocator_destroy(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr) {
+        wide_string_map_node_pointer_destroy(_Ptr);
     }
 
     /// <summary>
     /// Pre-increment: advances the iterator in place through ola and returns the same iterator.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree.const_iterator* okn(std.wide_string_map_tree.const_iterator* a) {
-        ola((std.wide_string_map_tree.const_iterator*)a);
+    internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_pre_increment(std.wide_string_map_tree.const_iterator* a) {
+        wide_string_map_const_iterator_increment((std.wide_string_map_tree.const_iterator*)a);
 
         std.wide_string_map_tree.const_iterator* result = a;
 
         return result;
     }
 
-    internal static unsafe std.wide_string_map_tree.const_iterator* okm(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
+    internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_construct(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
         // Resets the iterator base through oko, then stores the node at offset 4. The null check
         // on _Plist comes after that store, and mya then ties the iterator to the tree.
-        oko((std.wide_string_map_const_iterator_base*)a);
+        wide_string_map_const_iterator_base_construct((std.wide_string_map_const_iterator_base*)a);
         *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = _Pnode;
 
         if (_Plist == null) {
@@ -650,13 +650,13 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.wide_string_map_const_iterator_base* oko(std.wide_string_map_const_iterator_base* a) {
-        okp((std.wide_string_map_const_iterator_base_base*)a);
+    internal static unsafe std.wide_string_map_const_iterator_base* wide_string_map_const_iterator_base_construct(std.wide_string_map_const_iterator_base* a) {
+        wide_string_map_const_iterator_base_base_construct((std.wide_string_map_const_iterator_base_base*)a);
 
         return a;
     }
 
-    internal static unsafe std.wide_string_map_const_iterator_base_base* okp(std.wide_string_map_const_iterator_base_base* a) {
+    internal static unsafe std.wide_string_map_const_iterator_base_base* wide_string_map_const_iterator_base_base_construct(std.wide_string_map_const_iterator_base_base* a) {
         iterator_base_construct((std._Iterator_base_aux*)a);
 
         return a;
@@ -665,102 +665,102 @@ internal partial class Module1 {
     /// <summary>
     /// Byte at offset 44, just before the flag byte. None of the tree code here reads or writes it.
     /// </summary>
-    internal static unsafe sbyte* okq(std.wide_string_map_tree_nod._Node* _Pnode) {
+    internal static unsafe sbyte* wide_string_map_node_color(std.wide_string_map_tree_nod._Node* _Pnode) {
         sbyte* result = (sbyte*)((nint)_Pnode + 44);
 
         return result;
     }
 
-    internal static unsafe void oks(std.wide_string_map_tree* a) {
+    internal static unsafe void wide_string_map_clear(std.wide_string_map_tree* a) {
         // Clears the tree. olb first frees every node reachable from the root. The head is then
         // relinked to itself and the count set to 0, giving the same state okh creates while
         // keeping the existing head.
-        olb(a, *(okv((std.wide_string_map_tree*)a)));
-        *((std.wide_string_map_tree_nod._Node**)okv((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        wide_string_map_erase_subtree(a, *(wide_string_map_root((std.wide_string_map_tree*)a)));
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_root((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
-        *((std.wide_string_map_tree_nod._Node**)okt((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)oki((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_leftmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)wide_string_map_rightmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node** okt(std.wide_string_map_tree* a) {
-        std.wide_string_map_tree_nod._Node** result = okc(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_leftmost(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = wide_string_map_node_left(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
-    internal static unsafe void oku(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
+    internal static unsafe void wide_string_map_rotate_left(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
         // Rotates the right child up around _Wherenode. With W at the bottom and B its right
         // child, B's left subtree becomes W's right subtree, B takes W's parent, and W becomes B's
         // left child. A parent pointer is fixed only when the moved subtree is not the head.
-        std.wide_string_map_tree_nod._Node* b = *(oke(_Wherenode));
-        *(oke(_Wherenode)) = *(okc(b));
-        if (*(okb(*(okc(b)))) == 0)
+        std.wide_string_map_tree_nod._Node* b = *(wide_string_map_node_right(_Wherenode));
+        *(wide_string_map_node_right(_Wherenode)) = *(wide_string_map_node_left(b));
+        if (*(wide_string_map_node_is_nil(*(wide_string_map_node_left(b)))) == 0)
         {
-            *(okd(*(okc(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+            *(wide_string_map_node_parent(*(wide_string_map_node_left(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         }
-        *(okd(b)) = *(okd(_Wherenode));
+        *(wide_string_map_node_parent(b)) = *(wide_string_map_node_parent(_Wherenode));
 
         // When W is the root (the head's parent slot), the head is updated to point at B.
         // Otherwise the parent's left or right slot is replaced, depending on which side W hangs
         // from.
-        if (_Wherenode != *(okv((std.wide_string_map_tree*)a)))
+        if (_Wherenode != *(wide_string_map_root((std.wide_string_map_tree*)a)))
         {
-            if (_Wherenode != *(okc(*(okd(_Wherenode))))) 
+            if (_Wherenode != *(wide_string_map_node_left(*(wide_string_map_node_parent(_Wherenode))))) 
             {
-                *(oke(*(okd(_Wherenode)))) = b;
+                *(wide_string_map_node_right(*(wide_string_map_node_parent(_Wherenode)))) = b;
             } 
             else {
-                *(okc(*(okd(_Wherenode)))) = b;
+                *(wide_string_map_node_left(*(wide_string_map_node_parent(_Wherenode)))) = b;
             }
         }
         else 
         {
-            *(okv((std.wide_string_map_tree*)a)) = b;
+            *(wide_string_map_root((std.wide_string_map_tree*)a)) = b;
         }
 
-        *(okc(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
-        *(okd(_Wherenode)) = b;
+        *(wide_string_map_node_left(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+        *(wide_string_map_node_parent(_Wherenode)) = b;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node** okv(std.wide_string_map_tree* a) {
-        std.wide_string_map_tree_nod._Node** result = okd(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
+    internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_root(std.wide_string_map_tree* a) {
+        std.wide_string_map_tree_nod._Node** result = wide_string_map_node_parent(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24)));
 
         return result;
     }
 
-    internal static unsafe void okw(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
+    internal static unsafe void wide_string_map_rotate_right(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
         // Mirror of oku: rotates the left child up around _Wherenode. Every left and right access
         // is swapped, and the root handling is the same.
-        std.wide_string_map_tree_nod._Node* b = *(okc(_Wherenode));
-        *(okc(_Wherenode)) = *(oke(b));
-        if (*(okb(*(oke(b)))) == 0)
+        std.wide_string_map_tree_nod._Node* b = *(wide_string_map_node_left(_Wherenode));
+        *(wide_string_map_node_left(_Wherenode)) = *(wide_string_map_node_right(b));
+        if (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(b)))) == 0)
         {
-            *(okd(*(oke(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+            *(wide_string_map_node_parent(*(wide_string_map_node_right(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
         }
 
-        *(okd(b)) = *(okd(_Wherenode));
+        *(wide_string_map_node_parent(b)) = *(wide_string_map_node_parent(_Wherenode));
 
-        if (_Wherenode != *(okv((std.wide_string_map_tree*)a)))
+        if (_Wherenode != *(wide_string_map_root((std.wide_string_map_tree*)a)))
         {
-            if (_Wherenode != *(oke(*(okd(_Wherenode))))) 
+            if (_Wherenode != *(wide_string_map_node_right(*(wide_string_map_node_parent(_Wherenode))))) 
             {
-                *(okc(*(okd(_Wherenode)))) = b;
+                *(wide_string_map_node_left(*(wide_string_map_node_parent(_Wherenode)))) = b;
             } 
             else {
-                *(oke(*(okd(_Wherenode)))) = b;
+                *(wide_string_map_node_right(*(wide_string_map_node_parent(_Wherenode)))) = b;
             }
         }
         else 
         {
-            *(okv((std.wide_string_map_tree*)a)) = b;
+            *(wide_string_map_root((std.wide_string_map_tree*)a)) = b;
         }
 
-        *(oke(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
-        *(okd(_Wherenode)) = b;
+        *(wide_string_map_node_right(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+        *(wide_string_map_node_parent(_Wherenode)) = b;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool okz(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
+    internal static unsafe bool wide_string_map_const_iterator_not_equals(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree.const_iterator* _Right) {
         int different;
 
         if (!wide_string_map_const_iterator_equals(a, _Right)) {
@@ -775,7 +775,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ola(std.wide_string_map_tree.const_iterator* a) {
+    internal static unsafe void wide_string_map_const_iterator_increment(std.wide_string_map_tree.const_iterator* a) {
         // Advances to the next node in order and calls _invalid_parameter_noinfo when the iterator
         // sits on the head. With root 5, left 3 and right 8, the steps run like this. From 3 it
         // climbs to 5, because 3 is not 5's right child. From 5 it descends to the leftmost node
@@ -786,20 +786,20 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
 
-        if (*(okb(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))) != 0)
+        if (*(wide_string_map_node_is_nil(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))) != 0)
         {
             _invalid_parameter_noinfo();
         }
-        else if (*(okb(*(oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))))) == 0)
+        else if (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))))) == 0)
         {
-            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = old(*(oke(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))));
+            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = wide_string_map_min(*(wide_string_map_node_right(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4)))));
         }
         else 
         {
             std.wide_string_map_tree_nod._Node* b;
             while (true) {
-                b = *(okd(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4))));
-                if (*(okb(b)) != 0 || *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) != *(oke(b)))
+                b = *(wide_string_map_node_parent(*((std.wide_string_map_tree_nod._Node**)((nint)a + 4))));
+                if (*(wide_string_map_node_is_nil(b)) != 0 || *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) != *(wide_string_map_node_right(b)))
                 {
                     break;
                 }
@@ -814,14 +814,14 @@ internal partial class Module1 {
     /// recursion depth grows only along chains of right links. olg destroys the stored value and
     /// okk then frees the memory. olg passes 0 to olr, so the node is freed just once.
     /// </summary>
-    internal static unsafe void olb(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Rootnode) {
+    internal static unsafe void wide_string_map_erase_subtree(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Rootnode) {
         std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*) _Rootnode;
-        while (*(okb(b)) == 0) 
+        while (*(wide_string_map_node_is_nil(b)) == 0) 
         {
-            olb(a, *(oke(b)));
-            b = *(okc(b));
-            olg((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode);
-            okk((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode, 1u);
+            wide_string_map_erase_subtree(a, *(wide_string_map_node_right(b)));
+            b = *(wide_string_map_node_left(b));
+            wide_string_map_node_allocator_destroy((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode);
+            wide_string_map_node_allocator_deallocate((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode, 1u);
             _Rootnode = (std.wide_string_map_tree_nod._Node*) b;
         }
     }
@@ -830,10 +830,10 @@ internal partial class Module1 {
     /// Follows right links until the next one is the head, which yields the largest node under
     /// _Pnode. old does the same with left links to find the smallest.
     /// </summary>
-    internal static unsafe std.wide_string_map_tree_nod._Node* olc(std.wide_string_map_tree_nod._Node* _Pnode) {
-        while (*(okb(*(oke(_Pnode)))) == 0)
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_max(std.wide_string_map_tree_nod._Node* _Pnode) {
+        while (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(_Pnode)))) == 0)
         {
-            _Pnode = *(oke(_Pnode));
+            _Pnode = *(wide_string_map_node_right(_Pnode));
         }
 
         std.wide_string_map_tree_nod._Node* result = _Pnode;
@@ -841,10 +841,10 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node* old(std.wide_string_map_tree_nod._Node* _Pnode) {
-        while (*(okb(*(okc(_Pnode)))) == 0)
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_min(std.wide_string_map_tree_nod._Node* _Pnode) {
+        while (*(wide_string_map_node_is_nil(*(wide_string_map_node_left(_Pnode)))) == 0)
         {
-            _Pnode = *(okc(_Pnode));
+            _Pnode = *(wide_string_map_node_left(_Pnode));
         }
 
         std.wide_string_map_tree_nod._Node* result = _Pnode;
@@ -852,36 +852,36 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe std.wide_string_map_tree_nod._Node* olf(std.wide_string_map_node_allocator* a, uint _Count) {
+    internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_node_allocator_allocate(std.wide_string_map_node_allocator* a, uint _Count) {
         std.wide_string_map_tree_nod._Node* result = wide_string_map_node_allocate(_Count, 0);
 
         return result;
     }
 
-    internal static unsafe void olg(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr) {
-        olo(_Ptr);
+    internal static unsafe void wide_string_map_node_allocator_destroy(std.wide_string_map_node_allocator* a, std.wide_string_map_tree_nod._Node* _Ptr) {
+        wide_string_map_node_destroy(_Ptr);
     }
 
-    internal static unsafe void olh(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
-        olp(_Ptr, _Val);
+    internal static unsafe void wide_string_map_node_pointer_allocator_construct(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
+        wide_string_map_node_pointer_construct(_Ptr, _Val);
     }
 
-    internal static unsafe void olk(std.wide_string_map_tree_nod._Node** _Ptr) {
+    internal static unsafe void wide_string_map_node_pointer_destroy(std.wide_string_map_tree_nod._Node** _Ptr) {
     }
 
-    internal static unsafe std.wide_string_map_node_pointer_allocator* oll(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_value_allocator* b) {
+    internal static unsafe std.wide_string_map_node_pointer_allocator* wide_string_map_node_pointer_allocator_construct_from_value_allocator(std.wide_string_map_node_pointer_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
-    internal static unsafe std.wide_string_map_node_allocator* olm(std.wide_string_map_node_allocator* a, std.wide_string_map_value_allocator* b) {
+    internal static unsafe std.wide_string_map_node_allocator* wide_string_map_node_allocator_construct_from_value_allocator(std.wide_string_map_node_allocator* a, std.wide_string_map_value_allocator* b) {
         return a;
     }
 
-    internal static unsafe void olo(std.wide_string_map_tree_nod._Node* _Ptr) {
-        olr(_Ptr, (uint)0u);
+    internal static unsafe void wide_string_map_node_destroy(std.wide_string_map_tree_nod._Node* _Ptr) {
+        wide_string_map_node_deleting_destroy(_Ptr, (uint)0u);
     }
 
-    internal static unsafe void olp(std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
+    internal static unsafe void wide_string_map_node_pointer_construct(std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
         void* memory = @new(4u, (void*)_Ptr);
         std.wide_string_map_tree_nod._Node** result;
 
@@ -904,8 +904,8 @@ internal partial class Module1 {
     /// Always destroys the value at offset 12 through ols, and frees the node itself only when bit
     /// 0 of b is set. For example, b = 1 destroys and frees, while b = 0 only destroys.
     /// </summary>
-    internal static unsafe void* olr(std.wide_string_map_tree_nod._Node* a, uint b) {
-        ols(a);
+    internal static unsafe void* wide_string_map_node_deleting_destroy(std.wide_string_map_tree_nod._Node* a, uint b) {
+        wide_string_map_node_destroy_value(a);
         if ((b & 1u) != 0u) 
         {
             delete((void*)a);
@@ -916,7 +916,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ols(std.wide_string_map_tree_nod._Node* a) {
+    internal static unsafe void wide_string_map_node_destroy_value(std.wide_string_map_tree_nod._Node* a) {
         wide_string_map_value_destroy((std.wide_string_map_value*)((nint)a + 12));
     }
 
@@ -927,7 +927,7 @@ internal partial class Module1 {
     /// single-byte characters give 5, so the result is 6. An empty input returns 0 without an error
     /// and yields 1.
     /// </summary>
-    internal static unsafe uint olv(sbyte* _str, uint _count) {
+    internal static unsafe uint narrow_text_to_wide_size(sbyte* _str, uint _count) {
         uint _size = 0u;
 
         if (_count > 2147483647u)
@@ -955,7 +955,7 @@ internal partial class Module1 {
     /// example, 5 bytes into a size of 6 write 5 characters and then a terminator at index 5. An
     /// empty input into a size of 1 writes just the terminator.
     /// </summary>
-    internal static unsafe void olw(char* _dest, uint _size, sbyte* _src, uint _count) {
+    internal static unsafe void narrow_text_to_wide_buffer(char* _dest, uint _size, sbyte* _src, uint _count) {
         if (_size > 2147483647u || _count > 2147483647u) // 0x7FFFFFFF
         {
             throw new System.ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
@@ -976,14 +976,14 @@ internal partial class Module1 {
     /// Builds a managed string by passing olx the C string and the size of the std.narrow_string.
     /// omb forwards to this.
     /// </summary>
-    internal static unsafe string oly(std.narrow_string* _from_obj) {
+    internal static unsafe string narrow_string_to_managed_string(std.narrow_string* _from_obj) {
         string result = narrow_text_to_managed_string(narrow_string_c_str(_from_obj), narrow_string_size(_from_obj));
 
         return result;
     }
 
-    internal static unsafe string omb(std.narrow_string* s) {
-        string result = oly((std.narrow_string*)s);
+    internal static unsafe string narrow_string_to_managed_string_forward(std.narrow_string* s) {
+        string result = narrow_string_to_managed_string((std.narrow_string*)s);
 
         return result;
     }
@@ -992,33 +992,33 @@ internal partial class Module1 {
     /// Takes ownership of _Ptr by storing it at offset 0. omj deletes whatever pointer is stored
     /// there, and omk reads it without changing ownership.
     /// </summary>
-    internal static unsafe std.wide_buffer_owner* omi(std.wide_buffer_owner* a, char* _Ptr) {
+    internal static unsafe std.wide_buffer_owner* wide_buffer_owner_construct(std.wide_buffer_owner* a, char* _Ptr) {
         *((char**)a) = (char*)_Ptr;
 
         return a;
     }
 
-    internal static unsafe void omj(std.wide_buffer_owner* a) {
+    internal static unsafe void wide_buffer_owner_destroy(std.wide_buffer_owner* a) {
         delete((void*)*((char**)a));
     }
 
-    internal static unsafe char* omk(std.wide_buffer_owner* a) {
+    internal static unsafe char* wide_buffer_owner_get(std.wide_buffer_owner* a) {
         char* result = *((char**)a);
 
         return result;
     }
 
-    internal static unsafe std.narrow_buffer_owner* oml(std.narrow_buffer_owner* a, sbyte* _Ptr) {
+    internal static unsafe std.narrow_buffer_owner* narrow_buffer_owner_construct(std.narrow_buffer_owner* a, sbyte* _Ptr) {
         *((sbyte**)a) = (sbyte*)_Ptr;
 
         return a;
     }
 
-    internal static unsafe void omm(std.narrow_buffer_owner* a) {
+    internal static unsafe void narrow_buffer_owner_destroy(std.narrow_buffer_owner* a) {
         delete((void*)*((sbyte**)a));
     }
 
-    internal static unsafe sbyte* omn(std.narrow_buffer_owner* a) {
+    internal static unsafe sbyte* narrow_buffer_owner_get(std.narrow_buffer_owner* a) {
         sbyte* result = *((sbyte**)a);
 
         return result;
@@ -1028,7 +1028,7 @@ internal partial class Module1 {
     /// Hands the stored pointer back to the caller and nulls the slot, so a later omm passes null
     /// rather than the released buffer.
     /// </summary>
-    internal static unsafe sbyte* omo(std.narrow_buffer_owner* a) {
+    internal static unsafe sbyte* narrow_buffer_owner_release(std.narrow_buffer_owner* a) {
         sbyte* result;
         sbyte* _Tmp = *((sbyte**)a);
         *((sbyte**)a) = (sbyte*)null;
@@ -1037,7 +1037,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.path.iterator* omx(boost.path_iterator_facade* a) {
+    internal static unsafe boost.filesystem.path.iterator* path_iterator_facade_derived_non_const(boost.path_iterator_facade* a) {
         boost.filesystem.path.iterator* result = (boost.filesystem.path.iterator*)a;
 
         return result;
@@ -1047,10 +1047,10 @@ internal partial class Module1 {
     /// Steps the path iterator through onj, which goes via ono to onu, and returns the same
     /// iterator. oms and omw follow the same pattern through their own chains.
     /// </summary>
-    internal static unsafe boost.filesystem.path.iterator* omt(boost.path_iterator_facade* a) {
-        onj(omx(a));
+    internal static unsafe boost.filesystem.path.iterator* path_iterator_facade_increment(boost.path_iterator_facade* a) {
+        path_iterator_core_access_increment(path_iterator_facade_derived_non_const(a));
 
-        boost.filesystem.path.iterator* result = omx(a);
+        boost.filesystem.path.iterator* result = path_iterator_facade_derived_non_const(a);
 
         return result;
     }
@@ -1059,50 +1059,50 @@ internal partial class Module1 {
     /// Passes tgg's result through ooj and then omy; omy returns its argument unchanged, so the
     /// result is whatever ooj yields.
     /// </summary>
-    internal static unsafe std.narrow_string* omr(boost.path_iterator_facade* a) {
-        std.narrow_string* result = omy(iterator_facade_dereference((boost.path_iterator_facade*)iterator_facade_derived(a)));
+    internal static unsafe std.narrow_string* path_iterator_facade_pointer(boost.path_iterator_facade* a) {
+        std.narrow_string* result = path_iterator_facade_pointer_make(iterator_facade_dereference((boost.path_iterator_facade*)iterator_facade_derived(a)));
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.path.iterator* oms(boost.path_iterator_facade* a) {
-        onh(omx(a));
+    internal static unsafe boost.filesystem.path.iterator* path_iterator_facade_decrement(boost.path_iterator_facade* a) {
+        path_iterator_core_access_decrement(path_iterator_facade_derived_non_const(a));
 
-        boost.filesystem.path.iterator* result = omx(a);
-
-        return result;
-    }
-
-    internal static unsafe std.narrow_string* omy(std.narrow_string* x) {
-        std.narrow_string* result = onk((std.narrow_string*)x);
+        boost.filesystem.path.iterator* result = path_iterator_facade_derived_non_const(a);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omw(boost.wpath_iterator_facade* a) {
-        onl(omz(a));
-
-        boost.filesystem.wpath.iterator* result = omz(a);
+    internal static unsafe std.narrow_string* path_iterator_facade_pointer_make(std.narrow_string* x) {
+        std.narrow_string* result = narrow_string_addressof((std.narrow_string*)x);
 
         return result;
     }
 
-    internal static unsafe std.wide_string* ona(std.wide_string* x) {
-        std.wide_string* result = onm((std.wide_string*)x);
+    internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_facade_increment(boost.wpath_iterator_facade* a) {
+        wpath_iterator_core_access_increment(wpath_iterator_facade_derived_non_const(a));
+
+        boost.filesystem.wpath.iterator* result = wpath_iterator_facade_derived_non_const(a);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omz(boost.wpath_iterator_facade* a) {
+    internal static unsafe std.wide_string* wpath_iterator_facade_pointer_make(std.wide_string* x) {
+        std.wide_string* result = wide_string_addressof((std.wide_string*)x);
+
+        return result;
+    }
+
+    internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_facade_derived_non_const(boost.wpath_iterator_facade* a) {
         boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* omv(boost.wpath_iterator_facade* a) {
-        oni(omz(a));
+    internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_facade_decrement(boost.wpath_iterator_facade* a) {
+        wpath_iterator_core_access_decrement(wpath_iterator_facade_derived_non_const(a));
 
-        boost.filesystem.wpath.iterator* result = omz(a);
+        boost.filesystem.wpath.iterator* result = wpath_iterator_facade_derived_non_const(a);
 
         return result;
     }
@@ -1112,19 +1112,19 @@ internal partial class Module1 {
     /// yields a itself viewed as a std.wide_string. That needs the std.wide_string to sit at offset 0 of the
     /// iterator.
     /// </summary>
-    internal static unsafe std.wide_string* omu(boost.wpath_iterator_facade* a) {
-        std.wide_string* result = ona(ooc((boost.wpath_iterator_facade*)tgh(a)));
+    internal static unsafe std.wide_string* wpath_iterator_facade_pointer(boost.wpath_iterator_facade* a) {
+        std.wide_string* result = wpath_iterator_facade_pointer_make(wpath_iterator_facade_dereference((boost.wpath_iterator_facade*)wpath_iterator_facade_derived(a)));
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onc(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
+    internal static unsafe bool path_iterator_facade_not_equals(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
         bool result;
 
         int different;
 
-        if (!onr((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh))) {
+        if (!path_iterator_core_access_equals((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh))) {
             different = 1;
         }
         else {
@@ -1136,21 +1136,21 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ond(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
+    internal static unsafe bool path_iterator_facade_equals(boost.path_iterator_facade* lhs, boost.path_iterator_facade* rhs) {
         bool result;
 
-        result = onr((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh));
+        result = path_iterator_core_access_equals((boost.filesystem.path.iterator*)lhs, (boost.filesystem.path.iterator*)rhs, default(boost.mpl.eh));
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onf(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
+    internal static unsafe bool wpath_iterator_facade_not_equals(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
         bool result;
 
         int different;
 
-        if (!ons((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh))) {
+        if (!wpath_iterator_core_access_equals((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh))) {
             different = 1;
         }
         else {
@@ -1162,74 +1162,74 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ong(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
+    internal static unsafe bool wpath_iterator_facade_equals(boost.wpath_iterator_facade* lhs, boost.wpath_iterator_facade* rhs) {
         bool result;
 
-        result = ons((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh));
+        result = wpath_iterator_core_access_equals((boost.filesystem.wpath.iterator*)lhs, (boost.filesystem.wpath.iterator*)rhs, default(boost.mpl.eh));
 
         return result;
     }
 
-    internal static unsafe void onh(boost.filesystem.path.iterator* f) {
-        onn((boost.filesystem.path.iterator*)f);
+    internal static unsafe void path_iterator_core_access_decrement(boost.filesystem.path.iterator* f) {
+        path_iterator_decrement((boost.filesystem.path.iterator*)f);
     }
 
-    internal static unsafe void oni(boost.filesystem.wpath.iterator* f) {
-        onp((boost.filesystem.wpath.iterator*)f);
+    internal static unsafe void wpath_iterator_core_access_decrement(boost.filesystem.wpath.iterator* f) {
+        wpath_iterator_decrement((boost.filesystem.wpath.iterator*)f);
     }
 
-    internal static unsafe void onj(boost.filesystem.path.iterator* f) {
-        ono((boost.filesystem.path.iterator*)f);
+    internal static unsafe void path_iterator_core_access_increment(boost.filesystem.path.iterator* f) {
+        path_iterator_increment((boost.filesystem.path.iterator*)f);
     }
 
-    internal static unsafe std.narrow_string* onk(std.narrow_string* x) {
+    internal static unsafe std.narrow_string* narrow_string_addressof(std.narrow_string* x) {
         std.narrow_string* result = x;
 
         return result;
     }
 
-    internal static unsafe void onl(boost.filesystem.wpath.iterator* f) {
-        onq((boost.filesystem.wpath.iterator*)f);
+    internal static unsafe void wpath_iterator_core_access_increment(boost.filesystem.wpath.iterator* f) {
+        wpath_iterator_increment((boost.filesystem.wpath.iterator*)f);
     }
 
-    internal static unsafe std.wide_string* onm(std.wide_string* x) {
+    internal static unsafe std.wide_string* wide_string_addressof(std.wide_string* x) {
         std.wide_string* result = x;
 
         return result;
     }
 
-    internal static unsafe void onn(boost.filesystem.path.iterator* a) {
+    internal static unsafe void path_iterator_decrement(boost.filesystem.path.iterator* a) {
         path_iterator_do_decrement((boost.filesystem.path.iterator*)a);
     }
 
-    internal static unsafe void ono(boost.filesystem.path.iterator* a) {
+    internal static unsafe void path_iterator_increment(boost.filesystem.path.iterator* a) {
         path_iterator_do_increment((boost.filesystem.path.iterator*)a);
     }
 
-    internal static unsafe void onp(boost.filesystem.wpath.iterator* a) {
+    internal static unsafe void wpath_iterator_decrement(boost.filesystem.wpath.iterator* a) {
         wpath_iterator_do_decrement((boost.filesystem.wpath.iterator*)a);
     }
 
-    internal static unsafe void onq(boost.filesystem.wpath.iterator* a) {
+    internal static unsafe void wpath_iterator_increment(boost.filesystem.wpath.iterator* a) {
         wpath_iterator_do_increment((boost.filesystem.wpath.iterator*)a);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onr(boost.filesystem.path.iterator* f1, boost.filesystem.path.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = onx((boost.filesystem.path.iterator*)f1, (boost.filesystem.path.iterator*)f2);
+    internal static unsafe bool path_iterator_core_access_equals(boost.filesystem.path.iterator* f1, boost.filesystem.path.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = path_iterator_equals((boost.filesystem.path.iterator*)f1, (boost.filesystem.path.iterator*)f2);
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ons(boost.filesystem.wpath.iterator* f1, boost.filesystem.wpath.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = ony((boost.filesystem.wpath.iterator*)f1, (boost.filesystem.wpath.iterator*)f2);
+    internal static unsafe bool wpath_iterator_core_access_equals(boost.filesystem.wpath.iterator* f1, boost.filesystem.wpath.iterator* f2, boost.mpl.eh __unnamed002) {
+        bool result = wpath_iterator_equals((boost.filesystem.wpath.iterator*)f1, (boost.filesystem.wpath.iterator*)f2);
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool onx(boost.filesystem.path.iterator* a, boost.filesystem.path.iterator* rhs) {
+    internal static unsafe bool path_iterator_equals(boost.filesystem.path.iterator* a, boost.filesystem.path.iterator* rhs) {
         int same;
 
         if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
@@ -1245,7 +1245,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool ony(boost.filesystem.wpath.iterator* a, boost.filesystem.wpath.iterator* rhs) {
+    internal static unsafe bool wpath_iterator_equals(boost.filesystem.wpath.iterator* a, boost.filesystem.wpath.iterator* rhs) {
         int same;
 
         if (*((std.bbd**)((nint)a + 28)) == *((std.bbd**)((nint)rhs + 28)) && *((std.ayd**)((nint)a + 32)) == *((std.ayd**)((nint)rhs + 32))) {
@@ -1260,7 +1260,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath* onz(boost.filesystem.wpath* a) {
+    internal static unsafe boost.filesystem.wpath* wpath_remove_leaf(boost.filesystem.wpath* a) {
         // The third argument is the int stored at msb, reinterpreted as unsigned, so a value of -1
         // arrives as 4294967295. The other argument comes from ooy applied to the result of ssj.
         wide_string_erase((std.wide_string*)a, filename_pos((std.wide_string*)a, wide_string_size((std.wide_string*)a)), (uint)(*((int*)wide_string_npos)));
@@ -1270,26 +1270,26 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe std.wide_string* ooa(boost.filesystem.wpath.iterator* a) {
+    internal static unsafe std.wide_string* wpath_iterator_dereference(boost.filesystem.wpath.iterator* a) {
         std.wide_string* result = (std.wide_string*)a;
 
         return result;
     }
 
-    internal static unsafe std.wide_string* oob(boost.filesystem.wpath.iterator* f) {
-        std.wide_string* result = ooa((boost.filesystem.wpath.iterator*)f);
+    internal static unsafe std.wide_string* wpath_iterator_core_access_dereference(boost.filesystem.wpath.iterator* f) {
+        std.wide_string* result = wpath_iterator_dereference((boost.filesystem.wpath.iterator*)f);
 
         return result;
     }
 
-    internal static unsafe boost.filesystem.wpath.iterator* tgh(boost.wpath_iterator_facade* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_facade_derived(boost.wpath_iterator_facade* a) {
         boost.filesystem.wpath.iterator* result = (boost.filesystem.wpath.iterator*)a;
 
         return result;
     }
 
-    internal static unsafe std.wide_string* ooc(boost.wpath_iterator_facade* a) {
-        std.wide_string* result = oob(tgh(a));
+    internal static unsafe std.wide_string* wpath_iterator_facade_dereference(boost.wpath_iterator_facade* a) {
+        std.wide_string* result = wpath_iterator_core_access_dereference(wpath_iterator_facade_derived(a));
 
         return result;
     }
@@ -1297,7 +1297,7 @@ internal partial class Module1 {
     /// <summary>
     /// Passes the iterator to spg as a std.wide_string and returns the same pointer.
     /// </summary>
-    internal static unsafe boost.filesystem.wpath.iterator* oip(boost.filesystem.wpath.iterator* a) {
+    internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_construct(boost.filesystem.wpath.iterator* a) {
         wide_string_construct((std.wide_string*)a);
 
         return a;

@@ -419,17 +419,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe string narrow_text_to_managed_string(sbyte* _str, uint _count)
     {
-        uint size = olv(_str, _count);
+        uint size = narrow_text_to_wide_size(_str, _count);
         std.wide_buffer_owner buffer;
-        omi(&buffer, (char*)Marshal.AllocHGlobal((int)(size * 2u)));
+        wide_buffer_owner_construct(&buffer, (char*)Marshal.AllocHGlobal((int)(size * 2u)));
         try
         {
-            olw(omk(&buffer), size, _str, _count);
-            return new string(omk(&buffer), 0, (int)size - 1);
+            narrow_text_to_wide_buffer(wide_buffer_owner_get(&buffer), size, _str, _count);
+            return new string(wide_buffer_owner_get(&buffer), 0, (int)size - 1);
         }
         finally
         {
-            omj(&buffer);
+            wide_buffer_owner_destroy(&buffer);
         }
     }
 }

@@ -19,12 +19,12 @@ internal partial class Module1
     /// <summary>Makes the head node: linked to itself, black, nil flag set, no value.</summary>
     internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_create_head_node(std.wide_string_map_tree* a)
     {
-        std.wide_string_map_tree_nod._Node* b = olf((std.wide_string_map_node_allocator*)((nint)a + 12), 1u);
-        *okc(b) = b;
-        *okd(b) = b;
-        *oke(b) = b;
-        *okq(b) = 1;
-        *okb(b) = 1;
+        std.wide_string_map_tree_nod._Node* b = wide_string_map_node_allocator_allocate((std.wide_string_map_node_allocator*)((nint)a + 12), 1u);
+        *wide_string_map_node_left(b) = b;
+        *wide_string_map_node_parent(b) = b;
+        *wide_string_map_node_right(b) = b;
+        *wide_string_map_node_color(b) = 1;
+        *wide_string_map_node_is_nil(b) = 1;
 
         return b;
     }
@@ -32,8 +32,8 @@ internal partial class Module1
     /// <summary>Destroys the tree: erases every node, then frees the head.</summary>
     internal static unsafe void wide_string_map_tidy(std.wide_string_map_tree* a)
     {
-        olb(a, *okv(a));
-        okk((std.wide_string_map_node_allocator*)((nint)a + 12), *(std.wide_string_map_tree_nod._Node**)((nint)a + 24), 1u);
+        wide_string_map_erase_subtree(a, *wide_string_map_root(a));
+        wide_string_map_node_allocator_deallocate((std.wide_string_map_node_allocator*)((nint)a + 12), *(std.wide_string_map_tree_nod._Node**)((nint)a + 24), 1u);
         *(std.wide_string_map_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;
     }

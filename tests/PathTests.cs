@@ -32,7 +32,7 @@ public unsafe class PathTests
     static Path* N(string s) => (Path*)Native.Narrow(s);
     static string T(WPath* p) => Native.Text((std.wide_string*)p);
     static string T(Path* p) => Native.Text((std.narrow_string*)p);
-    static string Leaf(string s) => Same(T(path_remove_leaf(N(s))), T(onz(W(s))));
+    static string Leaf(string s) => Same(T(path_remove_leaf(N(s))), T(wpath_remove_leaf(W(s))));
 
     static string Join(string a, string b)
     {
@@ -58,7 +58,7 @@ public unsafe class PathTests
 
     static boost.wpath_iterator_facade* WIt(std.wide_string* p, string text, uint pos, uint size)
     {
-        var it = oip(Native.New<WPath.iterator>());
+        var it = wpath_iterator_construct(Native.New<WPath.iterator>());
         foreach (char c in text.Substring((int)pos, (int)size)) wide_string_push_back((std.wide_string*)it, c);
         return (boost.wpath_iterator_facade*)At(it, p, pos);
     }
@@ -73,14 +73,14 @@ public unsafe class PathTests
         List<string> nf = new(), nb = new(), wf = new(), wb = new();
         var ni = NIt(p, text, pos, size);
         var ne = NIt(p, text, end, 0);
-        for (; onc(ni, ne) && nf.Count < 9; omt(ni)) nf.Add(Native.Text(omr(ni)));
-        Assert.True(ond(ni, ne));
-        for (ni = NIt(p, text, pos, size); onc(ne, ni) && nb.Count <= nf.Count; nb.Insert(0, Native.Text(omr(ne)))) oms(ne);
+        for (; path_iterator_facade_not_equals(ni, ne) && nf.Count < 9; path_iterator_facade_increment(ni)) nf.Add(Native.Text(path_iterator_facade_pointer(ni)));
+        Assert.True(path_iterator_facade_equals(ni, ne));
+        for (ni = NIt(p, text, pos, size); path_iterator_facade_not_equals(ne, ni) && nb.Count <= nf.Count; nb.Insert(0, Native.Text(path_iterator_facade_pointer(ne)))) path_iterator_facade_decrement(ne);
         var wi = WIt(w, text, pos, size);
         var we = WIt(w, text, end, 0);
-        for (; onf(wi, we) && wf.Count < 9; omw(wi)) wf.Add(Native.Text(omu(wi)));
-        Assert.True(ong(wi, we));
-        for (wi = WIt(w, text, pos, size); onf(we, wi) && wb.Count <= wf.Count; wb.Insert(0, Native.Text(omu(we)))) omv(we);
+        for (; wpath_iterator_facade_not_equals(wi, we) && wf.Count < 9; wpath_iterator_facade_increment(wi)) wf.Add(Native.Text(wpath_iterator_facade_pointer(wi)));
+        Assert.True(wpath_iterator_facade_equals(wi, we));
+        for (wi = WIt(w, text, pos, size); wpath_iterator_facade_not_equals(we, wi) && wb.Count <= wf.Count; wb.Insert(0, Native.Text(wpath_iterator_facade_pointer(we)))) wpath_iterator_facade_decrement(we);
         Assert.Equal(nf, nb);
         Assert.Equal(wf, wb);
         return Same(string.Join("|", nf), string.Join("|", wf));

@@ -32,7 +32,7 @@ public unsafe class TreeTests
     static std.wide_string_map_tree* Gr(out void*[] n)
     {
         var t = Native.New<std.wide_string_map_tree>();
-        okh(t);
+        wide_string_map_initialize(t);
         n = new void*[] { wide_string_map_node_allocate(1, 0), wide_string_map_node_allocate(1, 0), wide_string_map_node_allocate(1, 0) };
         Keys(n);
         Link(t, 45, n);
@@ -54,7 +54,7 @@ public unsafe class TreeTests
         var it = Native.New<std.wide_string_map_tree.iterator>();
         var end = wide_string_map_end(t, Native.New<std.wide_string_map_tree.iterator>());
         var s = "";
-        for (okf(t, it); okz((GrC*)it, (GrC*)end); ola((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
+        for (wide_string_map_begin(t, it); wide_string_map_const_iterator_not_equals((GrC*)it, (GrC*)end); wide_string_map_const_iterator_increment((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
         while (s.Length < 6) s += Native.Text((std.wide_string*)oym(IncrementGrIterator(it)));
         return s;
     }
@@ -72,19 +72,19 @@ public unsafe class TreeTests
     public void WideMapWalksBothWaysFindsAndClears()
     {
         var t = Native.New<std.wide_string_map_tree>();
-        okh(t);
+        wide_string_map_initialize(t);
         var b = Native.New<std.wide_string_map_tree.iterator>();
         var e = Native.New<std.wide_string_map_tree.iterator>();
-        Assert.True(wide_string_map_const_iterator_equals((GrC*)okf(t, b), (GrC*)wide_string_map_end(t, e)));
+        Assert.True(wide_string_map_const_iterator_equals((GrC*)wide_string_map_begin(t, b), (GrC*)wide_string_map_end(t, e)));
         t = Gr(out var n);
         Assert.Equal("358853", GrWalk(t));
-        var found = Probes.Select(k => (nint)oka((GrC*)oxk(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
+        var found = Probes.Select(k => (nint)wide_string_map_const_iterator_node((GrC*)oxk(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
         Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
         wide_string_map_tree_val_destroy((std.wide_string_map_tree_val*)t);
         Assert.Equal(("358853", 3u), (GrWalk(t), oyw(t)));
-        oks(t);
-        Assert.True(wide_string_map_const_iterator_equals((GrC*)okf(t, b), (GrC*)wide_string_map_end(t, e)));
+        wide_string_map_clear(t);
+        Assert.True(wide_string_map_const_iterator_equals((GrC*)wide_string_map_begin(t, b), (GrC*)wide_string_map_end(t, e)));
         Assert.Equal(0u, oyw(t));
     }
 
@@ -94,7 +94,7 @@ public unsafe class TreeTests
         var t = Gr(out var n);
         foreach (var (left, at) in Turns)
         {
-            if (left) oku(t, (std.wide_string_map_tree_nod._Node*)n[at]); else okw(t, (std.wide_string_map_tree_nod._Node*)n[at]);
+            if (left) wide_string_map_rotate_left(t, (std.wide_string_map_tree_nod._Node*)n[at]); else wide_string_map_rotate_right(t, (std.wide_string_map_tree_nod._Node*)n[at]);
             Assert.Equal(("358853", (nint)n[0]), (GrWalk(t), (nint)oyy(t, Native.Wide("4"))));
         }
     }
@@ -159,14 +159,14 @@ public unsafe class TreeTests
     public void EmptyTreesRejectSteppingAndReadingAtTheEnd()
     {
         var g = Native.New<std.wide_string_map_tree>();
-        okh(g);
+        wide_string_map_initialize(g);
         var gi = (GrC*)wide_string_map_end(g, Native.New<std.wide_string_map_tree.iterator>());
-        Assert.Throws<ArgumentException>(() => ola(gi));
+        Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_increment(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.wide_string_map_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => ozm(gi));
         var other = Native.New<std.wide_string_map_tree>();
-        okh(other);
+        wide_string_map_initialize(other);
         Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_equals(gi, (GrC*)wide_string_map_end(other, Native.New<std.wide_string_map_tree.iterator>())));
 
         var b = Native.New<std.wide_string_set_tree>();
