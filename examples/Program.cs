@@ -52,7 +52,7 @@ internal static unsafe class Program
         WriteEffectNull((ml.memory_stream*)stream, effect);
         effect_memory_stream_align(stream);
         Console.WriteLine($"stream size:         {pxd((ml.memory_stream*)stream)} bytes");
-        ozt((std.byte_vector*)((byte*)stream + 4));
+        byte_vector_tidy((std.byte_vector*)((byte*)stream + 4));
         Marshal.FreeHGlobal((IntPtr)stream);
         return 0;
     }

@@ -10,7 +10,7 @@ internal unsafe partial class Module1
 
 	internal static std.wide_string_map_tree.iterator* IncrementGrIterator(std.wide_string_map_tree.iterator* a)
 	{
-		Module1.ozn((std.wide_string_map_tree.const_iterator*)a);
+		Module1.wide_string_map_const_iterator_pre_decrement((std.wide_string_map_tree.const_iterator*)a);
 		std.wide_string_map_tree.iterator* result = a;
 		return result;
 	}
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
 
 	internal static std.memory_stream_set_tree.iterator* IncrementFnIterator(std.memory_stream_set_tree.iterator* a)
 	{
-		Module1.ozp((std.memory_stream_set_tree.const_iterator*)a);
+		Module1.memory_stream_set_const_iterator_pre_decrement((std.memory_stream_set_tree.const_iterator*)a);
 		std.memory_stream_set_tree.iterator* result = a;
 		return result;
 	}
@@ -844,7 +844,7 @@ internal unsafe partial class Module1
 
 	internal static boost.lambda.equal_lambda_functor_base* AssignLambdaBov(boost.lambda.equal_lambda_functor_base* b, boost.tuples.placeholder1_char_tuple* h)
 	{
-		Module1.owa((boost.tuples.placeholder1_char_tuple*)b, h);
+		Module1.placeholder1_char_tuple_assign((boost.tuples.placeholder1_char_tuple*)b, h);
 		return b;
 	}
 

@@ -133,7 +133,7 @@ internal static partial class Module1
                     (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 12),
                     (std.wide_string*)*(int*)((IntPtr)(void*)_Right + 16),
                     (std.wide_string*)*(int*)((IntPtr)(void*)target + 12));
-                oyk(target, newLast, (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
+                wide_string_vector_destroy_range(target, newLast, (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
                 *(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)target + 12) + ((int)Size(_Right) * (4 + 4 + 4 + 4 + 4 + 4 + 4));
             }
             else if (Size(_Right) <= Capacity(target))
@@ -146,10 +146,10 @@ internal static partial class Module1
             {
                 if (*(int*)((IntPtr)(void*)target + 12) != 0)
                 {
-                    oyk(target, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
-                    oxl((std.wide_string_allocator*)((IntPtr)(void*)target + 8), (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
+                    wide_string_vector_destroy_range(target, (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (std.wide_string*)*(int*)((IntPtr)(void*)target + 16));
+                    wide_string_allocator_deallocate((std.wide_string_allocator*)((IntPtr)(void*)target + 8), (std.wide_string*)*(int*)((IntPtr)(void*)target + 12), (uint)((*(int*)((IntPtr)(void*)target + 20) - *(int*)((IntPtr)(void*)target + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4)));
                 }
-                if (oxe(target, Size(_Right)))
+                if (wide_string_vector_allocate(target, Size(_Right)))
                 {
                     *(int*)((IntPtr)(void*)target + 16) = (int)UninitializedCopy(target, (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 12)), (std.wide_string*)(*(int*)((IntPtr)(void*)_Right + 16)), (std.wide_string*)(*(int*)((IntPtr)(void*)target + 12)));
                 }

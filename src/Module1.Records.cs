@@ -68,10 +68,10 @@ internal partial class Module1
             uint grown = capacity + capacity / 2;
             byte* old = stackalloc byte[24];
             *(std.byte_vector*)old = *v;
-            ozs(v, grown > size + (uint)n ? grown : size + (uint)n);
+            byte_vector_allocate(v, grown > size + (uint)n ? grown : size + (uint)n);
             *(byte**)((nint)v + 16) = CopyBytes(*(byte**)(old + 12), *(byte**)(old + 16), *(byte**)((nint)v + 12),
                 (std.byte_allocator*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
-            ozt((std.byte_vector*)old);
+            byte_vector_tidy((std.byte_vector*)old);
         }
         *(byte**)((nint)v + 16) = CopyBytes((byte*)t, (byte*)t + n, *(byte**)((nint)v + 16),
             (std.byte_allocator*)((nint)v + 8), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));

@@ -49,12 +49,12 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_set_tree_nod._Node* wide_string_set_create_head_node(std.wide_string_set_tree* a)
     {
-        std.wide_string_set_tree_nod._Node* b = ozk((std.wide_string_set_node_allocator*)((nint)a + 12), 1u);
-        *owp(b) = b;
-        *oxs(b) = b;
-        *owq(b) = b;
-        *oxr(b) = 1;
-        *own(b) = 1;
+        std.wide_string_set_tree_nod._Node* b = wide_string_set_node_allocator_allocate((std.wide_string_set_node_allocator*)((nint)a + 12), 1u);
+        *wide_string_set_node_left(b) = b;
+        *wide_string_set_node_parent(b) = b;
+        *wide_string_set_node_right(b) = b;
+        *wide_string_set_node_color(b) = 1;
+        *wide_string_set_node_is_nil(b) = 1;
 
         return b;
     }
@@ -62,8 +62,8 @@ internal partial class Module1
     internal static unsafe void wide_string_set_tidy(std.wide_string_container_base* a)
     {
         std.wide_string_set_tree* tree = (std.wide_string_set_tree*)a;
-        ozz(tree, *owv(tree));
-        oye((std.wide_string_set_node_allocator*)((nint)a + 12), *(std.wide_string_set_tree_nod._Node**)((nint)a + 24), 1u);
+        wide_string_set_erase_subtree(tree, *wide_string_set_root(tree));
+        wide_string_set_node_allocator_deallocate((std.wide_string_set_node_allocator*)((nint)a + 12), *(std.wide_string_set_tree_nod._Node**)((nint)a + 24), 1u);
         *(std.wide_string_set_tree_nod._Node**)((nint)a + 24) = null;
         *(uint*)((nint)a + 28) = 0;
     }
@@ -140,7 +140,7 @@ internal partial class Module1
             {
                 erase(*memory_stream_set_node_right(_Rootnode));
                 std.memory_stream_set_tree_nod._Node* b = *memory_stream_set_node_left(_Rootnode);
-                ozt((std.byte_vector*)((nint)_Rootnode + 12 + 4));
+                byte_vector_tidy((std.byte_vector*)((nint)_Rootnode + 12 + 4));
                 delete(_Rootnode);
                 _Rootnode = b;
             }

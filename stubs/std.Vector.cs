@@ -42,7 +42,7 @@ internal partial class Module1
     /// <summary>Destroys every element and keeps the storage.</summary>
     internal static unsafe void wide_string_vector_clear(std.wide_string_vector* a)
     {
-        oyk(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
+        wide_string_vector_destroy_range(a, (std.wide_string*)*(int*)((nint)a + 12), (std.wide_string*)*(int*)((nint)a + 16));
         *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
     }
 

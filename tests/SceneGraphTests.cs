@@ -49,10 +49,10 @@ public unsafe class SceneGraphTests
     public void HolderFromRawPointerAddsAndReleasesOneReference()
     {
         var info = object_create<igSceneInfo>();
-        var holder = ouv(Native.New<Gap.igSceneInfoRef>(), info);
-        Assert.True(ouw(holder) == info);
+        var holder = scene_info_ref_construct(Native.New<Gap.igSceneInfoRef>(), info);
+        Assert.True(scene_info_ref_get(holder) == info);
         Assert.Equal(2, Count(info));
-        ouu(holder);
+        scene_info_ref_release(holder);
         Assert.Equal(1, Count(info));
     }
 
@@ -60,15 +60,15 @@ public unsafe class SceneGraphTests
     public void HolderAssignMovesTheReference()
     {
         var x = object_create<Gap.Attrs.igTextureAttr>();
-        var holder = otq(Native.New<Gap.igTextureAttrRef>(), x);
+        var holder = texture_attr_ref_assign(Native.New<Gap.igTextureAttrRef>(), x);
         var leaf = object_create<igNode>();
         // a group releases its child when freed, so the child's count shows a wrongful free
         var y = (Gap.Attrs.igTextureAttr*)Group(leaf);
-        otq(holder, y);
+        texture_attr_ref_assign(holder, y);
         Assert.Equal(1, Count(x));
         object_release((igObject*)y);
-        otq(holder, y);
-        Assert.True(otr(holder) == y);
+        texture_attr_ref_assign(holder, y);
+        Assert.True(texture_attr_ref_get(holder) == y);
         Assert.Equal(2, Count(leaf));
     }
 
@@ -77,12 +77,12 @@ public unsafe class SceneGraphTests
     {
         var cases = new (Func<IntPtr> made, IntPtr meta)[]
         {
-            (() => (IntPtr)otx(InitWlConverter(Native.New<Gap.igFloatListRef>(), null)), (IntPtr)object_meta<igFloatList>()),
-            (() => (IntPtr)oud(InitWsConverter(Native.New<Gap.igVec3ucListRef>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
-            (() => (IntPtr)otr(InitMuConverter(Native.New<Gap.igTextureAttrRef>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
-            (() => (IntPtr)oun(InitXdConverter(Native.New<Gap.igBlendMagic3TexturePatternAnimationRef>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
-            (() => (IntPtr)ovp(InitBokConverter(Native.New<Gap.igBlendMagic3Ref>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
-            (() => (IntPtr)ovv(InitBomConverter(Native.New<Gap.igIGBFileRef>(), null)), (IntPtr)object_meta<igIGBFile>()),
+            (() => (IntPtr)float_list_ref_get(InitWlConverter(Native.New<Gap.igFloatListRef>(), null)), (IntPtr)object_meta<igFloatList>()),
+            (() => (IntPtr)vec3uc_list_ref_get(InitWsConverter(Native.New<Gap.igVec3ucListRef>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
+            (() => (IntPtr)texture_attr_ref_get(InitMuConverter(Native.New<Gap.igTextureAttrRef>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
+            (() => (IntPtr)blend_magic3_texture_pattern_animation_ref_get(InitXdConverter(Native.New<Gap.igBlendMagic3TexturePatternAnimationRef>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
+            (() => (IntPtr)blend_magic3_ref_get(InitBokConverter(Native.New<Gap.igBlendMagic3Ref>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
+            (() => (IntPtr)igb_file_ref_get(InitBomConverter(Native.New<Gap.igIGBFileRef>(), null)), (IntPtr)object_meta<igIGBFile>()),
             (() => (IntPtr)image_ref_get(InitJvConverter(Native.New<Gap.igImageRef>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
         };
         foreach (var (made, meta) in cases)

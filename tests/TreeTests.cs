@@ -42,7 +42,7 @@ public unsafe class TreeTests
     static std.wide_string_set_tree* Bna(out void*[] n)
     {
         var t = Native.New<std.wide_string_set_tree>();
-        oxw(t);
+        wide_string_set_initialize(t);
         n = new void*[] { wide_string_set_node_allocate(1, 0), wide_string_set_node_allocate(1, 0), wide_string_set_node_allocate(1, 0) };
         Keys(n);
         Link(t, 41, n);
@@ -54,17 +54,17 @@ public unsafe class TreeTests
         var it = Native.New<std.wide_string_map_tree.iterator>();
         var end = wide_string_map_end(t, Native.New<std.wide_string_map_tree.iterator>());
         var s = "";
-        for (wide_string_map_begin(t, it); wide_string_map_const_iterator_not_equals((GrC*)it, (GrC*)end); wide_string_map_const_iterator_increment((GrC*)it)) s += Native.Text((std.wide_string*)oym(it));
-        while (s.Length < 6) s += Native.Text((std.wide_string*)oym(IncrementGrIterator(it)));
+        for (wide_string_map_begin(t, it); wide_string_map_const_iterator_not_equals((GrC*)it, (GrC*)end); wide_string_map_const_iterator_increment((GrC*)it)) s += Native.Text((std.wide_string*)wide_string_map_iterator_dereference(it));
+        while (s.Length < 6) s += Native.Text((std.wide_string*)wide_string_map_iterator_dereference(IncrementGrIterator(it)));
         return s;
     }
 
     static string BnaWalk(std.wide_string_set_tree* t)
     {
-        var it = owz(Native.New<std.wide_string_set_tree.iterator>(), *owu(t), t);
+        var it = wide_string_set_iterator_construct(Native.New<std.wide_string_set_tree.iterator>(), *wide_string_set_leftmost(t), t);
         var s = "";
-        for (; oxd((BnaC*)it) != *(void**)((byte*)t + 24); oxc((BnaC*)it)) s += Native.Text(oxb((BnaC*)it));
-        while (s.Length < 6) s += Native.Text(oxb((BnaC*)oxa(it)));
+        for (; wide_string_set_const_iterator_node((BnaC*)it) != *(void**)((byte*)t + 24); wide_string_set_const_iterator_pre_increment((BnaC*)it)) s += Native.Text(wide_string_set_const_iterator_dereference((BnaC*)it));
+        while (s.Length < 6) s += Native.Text(wide_string_set_const_iterator_dereference((BnaC*)wide_string_set_iterator_pre_decrement(it)));
         return s;
     }
 
@@ -78,14 +78,14 @@ public unsafe class TreeTests
         Assert.True(wide_string_map_const_iterator_equals((GrC*)wide_string_map_begin(t, b), (GrC*)wide_string_map_end(t, e)));
         t = Gr(out var n);
         Assert.Equal("358853", GrWalk(t));
-        var found = Probes.Select(k => (nint)wide_string_map_const_iterator_node((GrC*)oxk(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
+        var found = Probes.Select(k => (nint)wide_string_map_const_iterator_node((GrC*)wide_string_map_lower_bound(t, Native.New<std.wide_string_map_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], *(nint*)((byte*)t + 24) }, found);
-        Assert.Equal((3u, 134217727u), (oyw(t), ozx(t)));
+        Assert.Equal((3u, 134217727u), (wide_string_map_size(t), wide_string_map_max_size(t)));
         wide_string_map_tree_val_destroy((std.wide_string_map_tree_val*)t);
-        Assert.Equal(("358853", 3u), (GrWalk(t), oyw(t)));
+        Assert.Equal(("358853", 3u), (GrWalk(t), wide_string_map_size(t)));
         wide_string_map_clear(t);
         Assert.True(wide_string_map_const_iterator_equals((GrC*)wide_string_map_begin(t, b), (GrC*)wide_string_map_end(t, e)));
-        Assert.Equal(0u, oyw(t));
+        Assert.Equal(0u, wide_string_map_size(t));
     }
 
     [Fact]
@@ -95,7 +95,7 @@ public unsafe class TreeTests
         foreach (var (left, at) in Turns)
         {
             if (left) wide_string_map_rotate_left(t, (std.wide_string_map_tree_nod._Node*)n[at]); else wide_string_map_rotate_right(t, (std.wide_string_map_tree_nod._Node*)n[at]);
-            Assert.Equal(("358853", (nint)n[0]), (GrWalk(t), (nint)oyy(t, Native.Wide("4"))));
+            Assert.Equal(("358853", (nint)n[0]), (GrWalk(t), (nint)wide_string_map_lower_bound_node(t, Native.Wide("4"))));
         }
     }
 
@@ -103,17 +103,17 @@ public unsafe class TreeTests
     public void WideSetWalksBothWaysFindsAndClears()
     {
         var t = Native.New<std.wide_string_set_tree>();
-        oxw(t);
+        wide_string_set_initialize(t);
         var head = *(std.wide_string_set_tree_nod._Node**)((byte*)t + 24);
-        Assert.True(*owu(t) == head && *owv(t) == head && *oxz(t) == head);
+        Assert.True(*wide_string_set_leftmost(t) == head && *wide_string_set_root(t) == head && *wide_string_set_rightmost(t) == head);
         t = Bna(out var n);
         head = *(std.wide_string_set_tree_nod._Node**)((byte*)t + 24);
         Assert.Equal("358853", BnaWalk(t));
-        var found = Probes.Select(k => (nint)oxd((BnaC*)ows(t, Native.New<std.wide_string_set_tree.iterator>(), Native.Wide(k))));
+        var found = Probes.Select(k => (nint)wide_string_set_const_iterator_node((BnaC*)wide_string_set_lower_bound(t, Native.New<std.wide_string_set_tree.iterator>(), Native.Wide(k))));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
-        Assert.Equal(153391689u, oxu(t));
-        ozh(t);
-        Assert.True(*owu(t) == head && *owv(t) == head && *oxz(t) == head && *(int*)((byte*)t + 28) == 0);
+        Assert.Equal(153391689u, wide_string_set_max_size(t));
+        wide_string_set_clear(t);
+        Assert.True(*wide_string_set_leftmost(t) == head && *wide_string_set_root(t) == head && *wide_string_set_rightmost(t) == head && *(int*)((byte*)t + 28) == 0);
     }
 
     [Fact]
@@ -122,8 +122,8 @@ public unsafe class TreeTests
         var t = Bna(out var n);
         foreach (var (left, at) in Turns)
         {
-            if (left) oxy(t, (std.wide_string_set_tree_nod._Node*)n[at]); else oya(t, (std.wide_string_set_tree_nod._Node*)n[at]);
-            Assert.Equal(("358853", (nint)n[0]), (BnaWalk(t), (nint)oxx(t, Native.Wide("4"))));
+            if (left) wide_string_set_rotate_left(t, (std.wide_string_set_tree_nod._Node*)n[at]); else wide_string_set_rotate_right(t, (std.wide_string_set_tree_nod._Node*)n[at]);
+            Assert.Equal(("358853", (nint)n[0]), (BnaWalk(t), (nint)wide_string_set_lower_bound_node(t, Native.Wide("4"))));
         }
     }
 
@@ -146,12 +146,12 @@ public unsafe class TreeTests
         Link(t, 45, n);
         var it = memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, t);
         var s = "";
-        while (s.Length < 3) s += (char)**(byte**)((byte*)oyn(IncrementFnIterator(it)) + 16);
+        while (s.Length < 3) s += (char)**(byte**)((byte*)memory_stream_set_iterator_dereference(IncrementFnIterator(it)) + 16);
         Assert.Equal("853", s);
-        var found = Probes.Select(k => *(nint*)((byte*)oxp(t, Native.New<std.memory_stream_set_tree.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
+        var found = Probes.Select(k => *(nint*)((byte*)memory_stream_set_lower_bound(t, Native.New<std.memory_stream_set_tree.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
-        Assert.Equal((3u, 134217727u), (ozc(t), ozy(t)));
-        ozr((std.bpk*)t);
+        Assert.Equal((3u, 134217727u), (memory_stream_set_size(t), memory_stream_set_max_size(t)));
+        bpk_destroy((std.bpk*)t);
         Assert.Equal(0, *(int*)((byte*)t + 24));
     }
 
@@ -164,17 +164,17 @@ public unsafe class TreeTests
         Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_increment(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
         Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.wide_string_map_tree.iterator>()));
-        Assert.Throws<ArgumentException>(() => ozm(gi));
+        Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_dereference(gi));
         var other = Native.New<std.wide_string_map_tree>();
         wide_string_map_initialize(other);
         Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_equals(gi, (GrC*)wide_string_map_end(other, Native.New<std.wide_string_map_tree.iterator>())));
 
         var b = Native.New<std.wide_string_set_tree>();
-        oxw(b);
-        var bi = (BnaC*)owz(Native.New<std.wide_string_set_tree.iterator>(), *(std.wide_string_set_tree_nod._Node**)((byte*)b + 24), b);
-        Assert.Throws<ArgumentException>(() => oyi(bi));
-        Assert.Throws<ArgumentException>(() => ozl(bi));
-        Assert.Throws<ArgumentException>(() => oxb(bi));
+        wide_string_set_initialize(b);
+        var bi = (BnaC*)wide_string_set_iterator_construct(Native.New<std.wide_string_set_tree.iterator>(), *(std.wide_string_set_tree_nod._Node**)((byte*)b + 24), b);
+        Assert.Throws<ArgumentException>(() => wide_string_set_const_iterator_increment(bi));
+        Assert.Throws<ArgumentException>(() => wide_string_set_const_iterator_decrement(bi));
+        Assert.Throws<ArgumentException>(() => wide_string_set_const_iterator_dereference(bi));
 
         var f = Native.New<std.memory_stream_set_tree>();
         var head = Native.New<std.memory_stream_set_tree_nod._Node>();
@@ -184,6 +184,6 @@ public unsafe class TreeTests
         var fi = (FnC*)memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, f);
         Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
         Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.memory_stream_set_tree.iterator>()));
-        Assert.Throws<ArgumentException>(() => ozo(fi));
+        Assert.Throws<ArgumentException>(() => memory_stream_set_const_iterator_dereference(fi));
     }
 }

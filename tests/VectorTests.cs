@@ -8,7 +8,7 @@ public unsafe class VectorTests
     static std.wide_string_vector* Vec(uint capacity, params string[] items)
     {
         var v = Native.New<std.wide_string_vector>();
-        oxe(v, capacity);
+        wide_string_vector_allocate(v, capacity);
         foreach (var s in items)
         {
             wide_string_assign_element(wide_string_construct(At(v, (int)Size(v))), Native.Wide(s));
@@ -58,17 +58,17 @@ public unsafe class VectorTests
     public void AllocationChecksTheLength()
     {
         var v = Native.New<std.wide_string_vector>();
-        Assert.False(oxe(v, 0));
-        Assert.Throws<InvalidOperationException>(() => oxe(v, 153391690));
-        Assert.True(oxe(v, 2));
+        Assert.False(wide_string_vector_allocate(v, 0));
+        Assert.Throws<InvalidOperationException>(() => wide_string_vector_allocate(v, 153391690));
+        Assert.True(wide_string_vector_allocate(v, 2));
         Assert.Equal((0u, 2u), (Size(v), Capacity(v)));
-        oxf(v);
+        wide_string_vector_tidy(v);
         Assert.Equal(0u, Capacity(v));
         var b = Native.New<std.byte_vector>();
-        Assert.False(ozs(b, 0));
-        Assert.True(ozs(b, 3));
+        Assert.False(byte_vector_allocate(b, 0));
+        Assert.True(byte_vector_allocate(b, 3));
         Assert.Equal(3, *(int*)((byte*)b + 20) - *(int*)((byte*)b + 12));
-        ozt(b);
+        byte_vector_tidy(b);
         Assert.Equal(0, *(int*)((byte*)b + 12));
     }
 

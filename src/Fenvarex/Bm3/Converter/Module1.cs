@@ -1080,7 +1080,7 @@ namespace Fenvarex.Bm3.Converter
         /// </summary>
         internal unsafe static boost.lambda.lambda_functor* lambda_functor_assign(boost.lambda.lambda_functor* a, boost.lambda.lambda_functor* l)
         {
-            ovy((boost.lambda.equal_lambda_functor_base*)a, (boost.lambda.equal_lambda_functor_base*)l);
+            equal_lambda_functor_base_assign((boost.lambda.equal_lambda_functor_base*)a, (boost.lambda.equal_lambda_functor_base*)l);
             return a;
         }
 
