@@ -51,7 +51,7 @@ internal static unsafe class Program
         effect_null_construct(effect);
         WriteEffectNull((ml.memory_stream*)stream, effect);
         effect_memory_stream_align(stream);
-        Console.WriteLine($"stream size:         {pxd((ml.memory_stream*)stream)} bytes");
+        Console.WriteLine($"stream size:         {memory_stream_size((ml.memory_stream*)stream)} bytes");
         byte_vector_tidy((std.byte_vector*)((byte*)stream + 4));
         Marshal.FreeHGlobal((IntPtr)stream);
         return 0;

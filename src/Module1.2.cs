@@ -562,7 +562,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool memory_stream_less_compare(std.memory_stream_less* a, ml.memory_stream* _Left, ml.memory_stream* _Right)
     {
-        bool b = pxa(_Left, _Right);
+        bool b = memory_stream_less_than(_Left, _Right);
 
         return b;
     }
@@ -998,13 +998,13 @@ internal partial class Module1
         }
         else
         {
-            if (pwo(a) < _Capacity)
+            if (byte_vector_max_size(a) < _Capacity)
             {
                 vector_length_error();
             }
             else
             {
-                *(int*)((nint)a + 12) = (int)pwl((std.byte_allocator*)((nint)a + 8), _Capacity);
+                *(int*)((nint)a + 12) = (int)byte_allocator_allocate((std.byte_allocator*)((nint)a + 8), _Capacity);
                 *(int*)((nint)a + 16) = *(int*)((nint)a + 12);
                 *(int*)((nint)a + 20) = *(int*)((nint)a + 12) + (int)_Capacity;
             }
@@ -1017,8 +1017,8 @@ internal partial class Module1
     {
         if (*(int*)((nint)a + 12) != 0)
         {
-            pwj(a, (byte*)*(int*)((nint)a + 12), (byte*)*(int*)((nint)a + 16));
-            pwg((std.byte_allocator*)((nint)a + 8), (byte*)*(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
+            byte_vector_destroy_range(a, (byte*)*(int*)((nint)a + 12), (byte*)*(int*)((nint)a + 16));
+            byte_allocator_deallocate((std.byte_allocator*)((nint)a + 8), (byte*)*(int*)((nint)a + 12), (uint)(*(int*)((nint)a + 20) - *(int*)((nint)a + 12)));
         }
         *(int*)((nint)a + 12) = 0;
         *(int*)((nint)a + 16) = 0;

@@ -114,7 +114,7 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string_iterator* Construct(std.wide_string_iterator* iterator)
     {
-        pvw((std.wide_string_const_iterator*)(void*)iterator);
+        wide_string_const_iterator_construct((std.wide_string_const_iterator*)(void*)iterator);
         return iterator;
     }
 
@@ -590,7 +590,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppb(src);
+            value = expiration_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -604,7 +604,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppc(src);
+            value = translate_parent_node_influence_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -618,7 +618,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppd(src);
+            value = rotate_parent_node_influence_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -632,7 +632,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppe(src);
+            value = scale_parent_node_influence_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -646,7 +646,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppf(src);
+            value = generate_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -660,7 +660,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppg(src);
+            value = random_seed_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -674,7 +674,7 @@ internal static partial class Module1
         }
         else
         {
-            value = pph(src);
+            value = translate_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -688,7 +688,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppi(src);
+            value = scale_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -702,7 +702,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppj(src);
+            value = rotate_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -716,7 +716,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppk(src);
+            value = generate_shape_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -730,7 +730,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppl(src);
+            value = emitter_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -744,7 +744,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppm(src);
+            value = color_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -758,7 +758,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppn(src);
+            value = blend_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -772,7 +772,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppo(src);
+            value = blend_alpha_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -786,7 +786,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppp(src);
+            value = depth_test_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -800,7 +800,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppq(src);
+            value = texture_address_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -814,7 +814,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppr(src);
+            value = texture_filter_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -828,7 +828,7 @@ internal static partial class Module1
         }
         else
         {
-            value = pps(src);
+            value = texture_animation_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -842,7 +842,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppt(src);
+            value = texture_crop_animation_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -856,7 +856,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppu(src);
+            value = transform_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -870,7 +870,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppv(src);
+            value = quad_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -884,7 +884,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppw(src);
+            value = stripe_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -898,7 +898,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppx(src);
+            value = field_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -912,7 +912,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppy(src);
+            value = field_magnitude_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -926,7 +926,7 @@ internal static partial class Module1
         }
         else
         {
-            value = ppz(src);
+            value = field_direction_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -940,7 +940,7 @@ internal static partial class Module1
         }
         else
         {
-            value = pqa(src);
+            value = field_area_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -954,7 +954,7 @@ internal static partial class Module1
         }
         else
         {
-            value = pqb(src);
+            value = field_position_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -968,7 +968,7 @@ internal static partial class Module1
         }
         else
         {
-            value = pqc(src);
+            value = field_influence_type_swap_bytes(src);
         }
         *dst = value;
     }
@@ -989,7 +989,7 @@ internal static partial class Module1
     {
         std.wide_string* result;
         std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
-        result = pog(_It, tag);
+        result = wide_string_pointer_checked_base_unchanged_type(_It, tag);
         return result;
     }
 
@@ -1025,13 +1025,13 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U2)]
     internal unsafe static char Dereference(boost.to_lower_transform_iterator_facade* iterator)
     {
-        var ch = pql(BaseConst(iterator));
+        var ch = to_lower_transform_iterator_core_access_dereference(BaseConst(iterator));
         return ch;
     }
 
     internal unsafe static boost.to_lower_transform_iterator* Increment(boost.to_lower_transform_iterator_facade* iterator)
     {
-        pqm(Base(iterator));
+        to_lower_transform_iterator_core_access_decrement(Base(iterator));
         return Base(iterator);
     }
 
@@ -1048,7 +1048,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool NotEqual(boost.to_lower_transform_iterator_facade* lhs, boost.to_lower_transform_iterator_facade* rhs)
     {
-        bool notEqual = (!pqs((boost.to_lower_transform_iterator*)(void*)lhs, (boost.to_lower_transform_iterator*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
+        bool notEqual = (!to_lower_transform_iterator_core_access_equals((boost.to_lower_transform_iterator*)(void*)lhs, (boost.to_lower_transform_iterator*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
         return notEqual;
     }
 

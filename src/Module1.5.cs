@@ -1,191 +1,191 @@
 internal partial class Module1
 {
-    internal static bm3.ExpirationTypeConst ppb(bm3.ExpirationTypeConst value)
+    internal static bm3.ExpirationTypeConst expiration_type_swap_bytes(bm3.ExpirationTypeConst value)
     {
         bm3.ExpirationTypeConst converted = pqy(value);
         return converted;
     }
 
-    internal static bm3.TranslateParentNodeInfluenceTypeConst ppc(bm3.TranslateParentNodeInfluenceTypeConst value)
+    internal static bm3.TranslateParentNodeInfluenceTypeConst translate_parent_node_influence_type_swap_bytes(bm3.TranslateParentNodeInfluenceTypeConst value)
     {
         bm3.TranslateParentNodeInfluenceTypeConst converted = pqz(value);
         return converted;
     }
 
-    internal static bm3.RotateParentNodeInfluenceTypeConst ppd(bm3.RotateParentNodeInfluenceTypeConst value)
+    internal static bm3.RotateParentNodeInfluenceTypeConst rotate_parent_node_influence_type_swap_bytes(bm3.RotateParentNodeInfluenceTypeConst value)
     {
         bm3.RotateParentNodeInfluenceTypeConst converted = pra(value);
         return converted;
     }
 
-    internal static bm3.ScaleParentNodeInfluenceTypeConst ppe(bm3.ScaleParentNodeInfluenceTypeConst value)
+    internal static bm3.ScaleParentNodeInfluenceTypeConst scale_parent_node_influence_type_swap_bytes(bm3.ScaleParentNodeInfluenceTypeConst value)
     {
         bm3.ScaleParentNodeInfluenceTypeConst converted = prb(value);
         return converted;
     }
 
-    internal static bm3.GenerateTypeConst ppf(bm3.GenerateTypeConst value)
+    internal static bm3.GenerateTypeConst generate_type_swap_bytes(bm3.GenerateTypeConst value)
     {
         bm3.GenerateTypeConst converted = prc(value);
         return converted;
     }
 
-    internal static bm3.RandomSeedTypeConst ppg(bm3.RandomSeedTypeConst value)
+    internal static bm3.RandomSeedTypeConst random_seed_type_swap_bytes(bm3.RandomSeedTypeConst value)
     {
         bm3.RandomSeedTypeConst converted = prd(value);
         return converted;
     }
 
-    internal static bm3.TranslateTypeConst pph(bm3.TranslateTypeConst value)
+    internal static bm3.TranslateTypeConst translate_type_swap_bytes(bm3.TranslateTypeConst value)
     {
         bm3.TranslateTypeConst converted = pre(value);
         return converted;
     }
 
-    internal static bm3.ScaleTypeConst ppi(bm3.ScaleTypeConst value)
+    internal static bm3.ScaleTypeConst scale_type_swap_bytes(bm3.ScaleTypeConst value)
     {
         bm3.ScaleTypeConst converted = prf(value);
         return converted;
     }
 
-    internal static bm3.RotateTypeConst ppj(bm3.RotateTypeConst value)
+    internal static bm3.RotateTypeConst rotate_type_swap_bytes(bm3.RotateTypeConst value)
     {
         bm3.RotateTypeConst converted = prg(value);
         return converted;
     }
 
-    internal static bm3.GenerateShapeTypeConst ppk(bm3.GenerateShapeTypeConst value)
+    internal static bm3.GenerateShapeTypeConst generate_shape_type_swap_bytes(bm3.GenerateShapeTypeConst value)
     {
         bm3.GenerateShapeTypeConst converted = prh(value);
         return converted;
     }
 
-    internal static bm3.EmitterTypeConst ppl(bm3.EmitterTypeConst value)
+    internal static bm3.EmitterTypeConst emitter_type_swap_bytes(bm3.EmitterTypeConst value)
     {
         bm3.EmitterTypeConst converted = pri(value);
         return converted;
     }
 
-    internal static bm3.ColorTypeConst ppm(bm3.ColorTypeConst value)
+    internal static bm3.ColorTypeConst color_type_swap_bytes(bm3.ColorTypeConst value)
     {
         bm3.ColorTypeConst converted = prj(value);
         return converted;
     }
 
-    internal static bm3.BlendTypeConst ppn(bm3.BlendTypeConst value)
+    internal static bm3.BlendTypeConst blend_type_swap_bytes(bm3.BlendTypeConst value)
     {
         bm3.BlendTypeConst converted = prk(value);
         return converted;
     }
 
-    internal static bm3.BlendAlphaTypeConst ppo(bm3.BlendAlphaTypeConst value)
+    internal static bm3.BlendAlphaTypeConst blend_alpha_type_swap_bytes(bm3.BlendAlphaTypeConst value)
     {
         bm3.BlendAlphaTypeConst converted = prl(value);
         return converted;
     }
 
-    internal static bm3.DepthTestTypeConst ppp(bm3.DepthTestTypeConst value)
+    internal static bm3.DepthTestTypeConst depth_test_type_swap_bytes(bm3.DepthTestTypeConst value)
     {
         bm3.DepthTestTypeConst converted = prm(value);
         return converted;
     }
 
-    internal static bm3.TextureAddressTypeConst ppq(bm3.TextureAddressTypeConst value)
+    internal static bm3.TextureAddressTypeConst texture_address_type_swap_bytes(bm3.TextureAddressTypeConst value)
     {
         bm3.TextureAddressTypeConst converted = prn(value);
         return converted;
     }
 
-    internal static bm3.TextureFilterTypeConst ppr(bm3.TextureFilterTypeConst value)
+    internal static bm3.TextureFilterTypeConst texture_filter_type_swap_bytes(bm3.TextureFilterTypeConst value)
     {
         bm3.TextureFilterTypeConst converted = pro(value);
         return converted;
     }
 
-    internal static bm3.TextureAnimationTypeConst pps(bm3.TextureAnimationTypeConst value)
+    internal static bm3.TextureAnimationTypeConst texture_animation_type_swap_bytes(bm3.TextureAnimationTypeConst value)
     {
         bm3.TextureAnimationTypeConst converted = prp(value);
         return converted;
     }
 
-    internal static bm3.TextureCropAnimationTypeConst ppt(bm3.TextureCropAnimationTypeConst value)
+    internal static bm3.TextureCropAnimationTypeConst texture_crop_animation_type_swap_bytes(bm3.TextureCropAnimationTypeConst value)
     {
         bm3.TextureCropAnimationTypeConst converted = prq(value);
         return converted;
     }
 
-    internal static bm3.TransformTypeConst ppu(bm3.TransformTypeConst value)
+    internal static bm3.TransformTypeConst transform_type_swap_bytes(bm3.TransformTypeConst value)
     {
         bm3.TransformTypeConst converted = prr(value);
         return converted;
     }
 
-    internal static bm3.QuadTypeConst ppv(bm3.QuadTypeConst value)
+    internal static bm3.QuadTypeConst quad_type_swap_bytes(bm3.QuadTypeConst value)
     {
         bm3.QuadTypeConst converted = prs(value);
         return converted;
     }
 
-    internal static bm3.StripeTypeConst ppw(bm3.StripeTypeConst value)
+    internal static bm3.StripeTypeConst stripe_type_swap_bytes(bm3.StripeTypeConst value)
     {
         bm3.StripeTypeConst converted = prt(value);
         return converted;
     }
 
-    internal static bm3.FieldTypeConst ppx(bm3.FieldTypeConst value)
+    internal static bm3.FieldTypeConst field_type_swap_bytes(bm3.FieldTypeConst value)
     {
         bm3.FieldTypeConst converted = pru(value);
         return converted;
     }
 
-    internal static bm3.FieldMagnitudeTypeConst ppy(bm3.FieldMagnitudeTypeConst value)
+    internal static bm3.FieldMagnitudeTypeConst field_magnitude_type_swap_bytes(bm3.FieldMagnitudeTypeConst value)
     {
         bm3.FieldMagnitudeTypeConst converted = prv(value);
         return converted;
     }
 
-    internal static bm3.FieldDirectionTypeConst ppz(bm3.FieldDirectionTypeConst value)
+    internal static bm3.FieldDirectionTypeConst field_direction_type_swap_bytes(bm3.FieldDirectionTypeConst value)
     {
         bm3.FieldDirectionTypeConst converted = prw(value);
         return converted;
     }
 
-    internal static bm3.FieldAreaTypeConst pqa(bm3.FieldAreaTypeConst value)
+    internal static bm3.FieldAreaTypeConst field_area_type_swap_bytes(bm3.FieldAreaTypeConst value)
     {
         bm3.FieldAreaTypeConst converted = prx(value);
         return converted;
     }
 
-    internal static bm3.FieldPositionTypeConst pqb(bm3.FieldPositionTypeConst value)
+    internal static bm3.FieldPositionTypeConst field_position_type_swap_bytes(bm3.FieldPositionTypeConst value)
     {
         bm3.FieldPositionTypeConst converted = pry(value);
         return converted;
     }
 
-    internal static bm3.FieldInfluenceTypeConst pqc(bm3.FieldInfluenceTypeConst value)
+    internal static bm3.FieldInfluenceTypeConst field_influence_type_swap_bytes(bm3.FieldInfluenceTypeConst value)
     {
         bm3.FieldInfluenceTypeConst converted = prz(value);
         return converted;
     }
 
-    internal static unsafe std.wide_string* pqe(std.wide_string_vector_const_iterator* iterator)
+    internal static unsafe std.wide_string* wide_string_vector_const_iterator_checked_base(std.wide_string_vector_const_iterator* iterator)
     {
-        std.wide_string* current = psa(iterator, default(std._Different_checked_iterator_base_type_tag));
+        std.wide_string* current = wide_string_vector_const_iterator_checked_base_different_type(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag pqf(std.wide_string_vector_const_iterator* iterator, std.wide_string** destination)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag wide_string_vector_const_iterator_pointer_category(std.wide_string_vector_const_iterator* iterator, std.wide_string** destination)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe std.wide_string* pog(std.wide_string** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+    internal static unsafe std.wide_string* wide_string_pointer_checked_base_unchanged_type(std.wide_string** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
     {
         std.wide_string* current = *iterator;
         return current;
     }
 
-    internal static unsafe std.wide_string* pqh(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Nonscalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe std.wide_string* wide_string_copy_nonscalar(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Nonscalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag)
     {
         while (first != last)
         {
@@ -197,71 +197,71 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe char pql(boost.to_lower_transform_iterator* functor)
+    internal static unsafe char to_lower_transform_iterator_core_access_dereference(boost.to_lower_transform_iterator* functor)
     {
-        char result = pqo(functor);
+        char result = to_lower_transform_iterator_dereference(functor);
         return result;
     }
 
-    internal static unsafe void pqm(boost.to_lower_transform_iterator* functor)
+    internal static unsafe void to_lower_transform_iterator_core_access_decrement(boost.to_lower_transform_iterator* functor)
     {
-        pqp((boost.to_lower_transform_iterator_adaptor*)functor);
+        to_lower_transform_iterator_adaptor_decrement((boost.to_lower_transform_iterator_adaptor*)functor);
     }
 
-    internal static unsafe void pqn(std.wide_string_allocator* allocator, std.wide_string* pointer, std.wide_string* value)
+    internal static unsafe void wide_string_allocator_construct_element(std.wide_string_allocator* allocator, std.wide_string* pointer, std.wide_string* value)
     {
         wide_string_copy_construct(pointer, value);
     }
 
-    internal static unsafe char pqo(boost.to_lower_transform_iterator* functor)
+    internal static unsafe char to_lower_transform_iterator_dereference(boost.to_lower_transform_iterator* functor)
     {
-        char result = pqq((boost.algorithm.detail.to_lowerF*)((nint)functor + 8), (char)(*(ushort*)wide_string_const_iterator_dereference(pqr((boost.to_lower_transform_iterator_adaptor*)functor))));
+        char result = to_lower_functor_call((boost.algorithm.detail.to_lowerF*)((nint)functor + 8), (char)(*(ushort*)wide_string_const_iterator_dereference(to_lower_transform_iterator_adaptor_base_reference((boost.to_lower_transform_iterator_adaptor*)functor))));
         return result;
     }
 
-    internal static unsafe void pqp(boost.to_lower_transform_iterator_adaptor* iterator)
+    internal static unsafe void to_lower_transform_iterator_adaptor_decrement(boost.to_lower_transform_iterator_adaptor* iterator)
     {
         Decrement((std.wide_string_const_iterator*)iterator);
     }
 
-    internal static unsafe char pqq(boost.algorithm.detail.to_lowerF* converter, char ch)
+    internal static unsafe char to_lower_functor_call(boost.algorithm.detail.to_lowerF* converter, char ch)
     {
-        char result = psg(ch, *(std.locale**)converter);
+        char result = locale_to_lower(ch, *(std.locale**)converter);
         return result;
     }
 
-    internal static unsafe std.wide_string_const_iterator* pqr(boost.to_lower_transform_iterator_adaptor* iterator)
+    internal static unsafe std.wide_string_const_iterator* to_lower_transform_iterator_adaptor_base_reference(boost.to_lower_transform_iterator_adaptor* iterator)
     {
         std.wide_string_const_iterator* baseIterator = (std.wide_string_const_iterator*)iterator;
         return baseIterator;
     }
 
-    internal static unsafe bool pqs(boost.to_lower_transform_iterator* first, boost.to_lower_transform_iterator* second, boost.mpl.eh tag)
+    internal static unsafe bool to_lower_transform_iterator_core_access_equals(boost.to_lower_transform_iterator* first, boost.to_lower_transform_iterator* second, boost.mpl.eh tag)
     {
-        bool equal = psp((boost.to_lower_transform_iterator_adaptor*)first, (boost.to_lower_transform_iterator_adaptor*)second);
+        bool equal = to_lower_transform_iterator_adaptor_equals((boost.to_lower_transform_iterator_adaptor*)first, (boost.to_lower_transform_iterator_adaptor*)second);
         return equal;
     }
 
-    internal static unsafe boost.iterator_range* pqt(boost.iterator_range* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
+    internal static unsafe boost.iterator_range* iterator_range_construct(boost.iterator_range* range, std.wide_string* source, boost.iterator_range_detail.range_tag tag)
     {
-        pjo((std.wide_string_iterator*)range, source);
-        pjq((std.wide_string_iterator*)((nint)range + 8), source);
+        wide_string_iterator_assign_begin((std.wide_string_iterator*)range, source);
+        wide_string_iterator_assign_end((std.wide_string_iterator*)((nint)range + 8), source);
         return range;
     }
 
-    internal static unsafe std.wide_string* psa(std.wide_string_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe std.wide_string* wide_string_vector_const_iterator_checked_base_different_type(std.wide_string_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
-        std.wide_string* current = psk(iterator);
+        std.wide_string* current = wide_string_vector_const_iterator_checked_iterator_base(iterator);
         return current;
     }
 
-    internal static unsafe char* psb(std.wide_string_iterator* iterator)
+    internal static unsafe char* wide_string_iterator_checked_base(std.wide_string_iterator* iterator)
     {
-        char* current = psv(iterator, default(std._Different_checked_iterator_base_type_tag));
+        char* current = wide_string_iterator_checked_base_different_type(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe char* psc(char* first, char* last, boost.lambda.equal_lambda_functor* predicate)
+    internal static unsafe char* char_find_if(char* first, char* last, boost.lambda.equal_lambda_functor* predicate)
     {
         while (first != last)
         {
@@ -275,29 +275,29 @@ internal partial class Module1
         return found;
     }
 
-    internal static unsafe void psd(std.wide_string_iterator* destination, char** source)
+    internal static unsafe void wide_string_iterator_checked_assign_from_base(std.wide_string_iterator* destination, char** source)
     {
-        psh(destination, *source);
+        wide_string_iterator_checked_iterator_assign_from_base(destination, *source);
     }
 
-    internal static unsafe bool pse(boost.lambda.equal_lambda_functor_base* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe bool equal_lambda_functor_base_call(boost.lambda.equal_lambda_functor_base* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        bool equal = *(ushort*)psx(psw((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment) == *(ushort*)psz(psy((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment);
+        bool equal = *(ushort*)placeholder1_type_select(placeholder1_char_cons_get_placeholder((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment) == *(ushort*)char_constant_select(placeholder1_char_cons_get_character((boost.tuples.placeholder1_char_cons*)expression), argument1, argument2, argument3, environment);
         return equal;
     }
 
-    internal static unsafe char psg(char ch, std.locale* locale)
+    internal static unsafe char locale_to_lower(char ch, std.locale* locale)
     {
         char converted = ctype_tolower(locale_use_facet(locale), ch);
         return converted;
     }
 
-    internal static unsafe void psh(std.wide_string_iterator* iterator, char* basePointer)
+    internal static unsafe void wide_string_iterator_checked_iterator_assign_from_base(std.wide_string_iterator* iterator, char* basePointer)
     {
         *(char**)((nint)iterator + 4) = basePointer;
     }
 
-    internal static unsafe void psi(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last)
+    internal static unsafe void wide_string_reverse(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last)
     {
         while (first != last)
         {
@@ -306,193 +306,193 @@ internal partial class Module1
             {
                 break;
             }
-            pta(first, last);
+            wide_string_iter_swap(first, last);
             first = (std.wide_string*)((nint)first + 28);
         }
     }
 
-    internal static unsafe std.wide_string* psk(std.wide_string_vector_const_iterator* iterator)
+    internal static unsafe std.wide_string* wide_string_vector_const_iterator_checked_iterator_base(std.wide_string_vector_const_iterator* iterator)
     {
         std.wide_string* current = *(std.wide_string**)((nint)iterator + 4);
         return current;
     }
 
-    internal static unsafe boost.split_transform_iterator* psm(boost.split_transform_iterator_facade* functor)
+    internal static unsafe boost.split_transform_iterator* split_transform_iterator_facade_increment(boost.split_transform_iterator_facade* functor)
     {
-        ptf(pso(functor));
-        boost.split_transform_iterator* result = pso(functor);
+        split_transform_iterator_core_access_increment(split_transform_iterator_facade_derived(functor));
+        boost.split_transform_iterator* result = split_transform_iterator_facade_derived(functor);
         return result;
     }
 
-    internal static unsafe std.wide_string* psn(std.wide_string_vector* vector, std.wide_string* pointer, uint count, std.wide_string* value)
+    internal static unsafe std.wide_string* wide_string_vector_uninitialized_fill(std.wide_string_vector* vector, std.wide_string* pointer, uint count, std.wide_string* value)
     {
         wide_string_uninitialized_fill_n(pointer, count, value, (std.wide_string_allocator*)((nint)vector + 8));
         std.wide_string* end = (std.wide_string*)((nint)pointer + (int)(count * 28u));
         return end;
     }
 
-    internal static unsafe boost.split_transform_iterator* pso(boost.split_transform_iterator_facade* functor)
+    internal static unsafe boost.split_transform_iterator* split_transform_iterator_facade_derived(boost.split_transform_iterator_facade* functor)
     {
         boost.split_transform_iterator* result = (boost.split_transform_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.split_transform_iterator* tgl(boost.split_transform_iterator_facade* functor)
+    internal static unsafe boost.split_transform_iterator* split_transform_iterator_facade_derived_const(boost.split_transform_iterator_facade* functor)
     {
         boost.split_transform_iterator* result = (boost.split_transform_iterator*)functor;
         return result;
     }
 
-    internal static unsafe bool psp(boost.to_lower_transform_iterator_adaptor* left, boost.to_lower_transform_iterator_adaptor* right)
+    internal static unsafe bool to_lower_transform_iterator_adaptor_equals(boost.to_lower_transform_iterator_adaptor* left, boost.to_lower_transform_iterator_adaptor* right)
     {
-        bool equal = pwa((std.wide_string_const_iterator*)left, pqr(right));
+        bool equal = wide_string_const_iterator_equals((std.wide_string_const_iterator*)left, to_lower_transform_iterator_adaptor_base_reference(right));
         return equal;
     }
 
-    internal static unsafe bool psu(boost.split_transform_iterator_facade* lhs, boost.split_transform_iterator_facade* rhs)
+    internal static unsafe bool split_transform_iterator_facade_not_equals(boost.split_transform_iterator_facade* lhs, boost.split_transform_iterator_facade* rhs)
     {
-        bool different = !ptq((boost.split_transform_iterator*)lhs, (boost.split_transform_iterator*)rhs, default(boost.mpl.eh));
+        bool different = !split_transform_iterator_core_access_equals((boost.split_transform_iterator*)lhs, (boost.split_transform_iterator*)rhs, default(boost.mpl.eh));
         return different;
     }
 
-    internal static unsafe char* psv(std.wide_string_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe char* wide_string_iterator_checked_base_different_type(std.wide_string_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
-        char* current = pth(iterator);
+        char* current = wide_string_iterator_checked_iterator_base(iterator);
         return current;
     }
 
-    internal static unsafe boost.lambda.placeholder1_type* psw(boost.tuples.placeholder1_char_cons* arguments)
+    internal static unsafe boost.lambda.placeholder1_type* placeholder1_char_cons_get_placeholder(boost.tuples.placeholder1_char_cons* arguments)
     {
-        boost.lambda.placeholder1_type* head = pts(arguments);
+        boost.lambda.placeholder1_type* head = placeholder1_char_cons_head(arguments);
         return head;
     }
 
-    internal static unsafe char* psx(boost.lambda.placeholder1_type* operand, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe char* placeholder1_type_select(boost.lambda.placeholder1_type* operand, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        char* result = ptt((boost.lambda.placeholder1*)operand, argument1, argument2, argument3, environment);
+        char* result = placeholder1_call((boost.lambda.placeholder1*)operand, argument1, argument2, argument3, environment);
         return result;
     }
 
-    internal static unsafe char* psy(boost.tuples.placeholder1_char_cons* arguments)
+    internal static unsafe char* placeholder1_char_cons_get_character(boost.tuples.placeholder1_char_cons* arguments)
     {
-        char* tail = ptu(arguments);
+        char* tail = placeholder1_char_cons_tail_head(arguments);
         return tail;
     }
 
-    internal static unsafe char* psz(char* constant, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe char* char_constant_select(char* constant, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        ptv(argument1, argument2, argument3, environment);
+        lambda_use_call_arguments(argument1, argument2, argument3, environment);
         char* result = constant;
         return result;
     }
 
-    internal static unsafe void pta(std.wide_string* left, std.wide_string* right)
+    internal static unsafe void wide_string_iter_swap(std.wide_string* left, std.wide_string* right)
     {
-        ptw(left, right);
+        wide_string_std_swap(left, right);
     }
 
-    internal static unsafe std.wide_string* ptb(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
+    internal static unsafe std.wide_string* wide_string_vector_uninitialized_copy(std.wide_string_vector* vector, std.wide_string* first, std.wide_string* last, std.wide_string* pointer)
     {
         std.wide_string* result = wide_string_unchecked_uninitialized_copy(first, last, pointer, (std.wide_string_allocator*)((nint)vector + 8));
         return result;
     }
 
-    internal static unsafe void ptf(boost.split_transform_iterator* functor)
+    internal static unsafe void split_transform_iterator_core_access_increment(boost.split_transform_iterator* functor)
     {
-        ptj((boost.split_transform_iterator_adaptor*)functor);
+        split_transform_iterator_adaptor_increment((boost.split_transform_iterator_adaptor*)functor);
     }
 
-    internal static unsafe char* pth(std.wide_string_iterator* iterator)
+    internal static unsafe char* wide_string_iterator_checked_iterator_base(std.wide_string_iterator* iterator)
     {
         char* current = *(char**)((nint)iterator + 4);
         return current;
     }
 
-    internal static unsafe void ptj(boost.split_transform_iterator_adaptor* functor)
+    internal static unsafe void split_transform_iterator_adaptor_increment(boost.split_transform_iterator_adaptor* functor)
     {
-        ptn((boost.split_iterator_facade*)functor);
+        split_iterator_facade_increment((boost.split_iterator_facade*)functor);
     }
 
-    internal static unsafe boost.algorithm.split_iterator* ptl(boost.split_transform_iterator_adaptor* functor)
+    internal static unsafe boost.algorithm.split_iterator* split_transform_iterator_adaptor_base(boost.split_transform_iterator_adaptor* functor)
     {
         boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.iterator_range* ptm(boost.split_iterator_facade* functor)
+    internal static unsafe boost.iterator_range* split_iterator_facade_dereference(boost.split_iterator_facade* functor)
     {
-        boost.iterator_range* range = pud(tgm(functor));
+        boost.iterator_range* range = split_iterator_core_access_dereference(split_iterator_facade_derived_const(functor));
         return range;
     }
 
-    internal static unsafe boost.algorithm.split_iterator* ptn(boost.split_iterator_facade* functor)
+    internal static unsafe boost.algorithm.split_iterator* split_iterator_facade_increment(boost.split_iterator_facade* functor)
     {
-        pue(pto(functor));
-        boost.algorithm.split_iterator* result = pto(functor);
+        split_iterator_core_access_increment(split_iterator_facade_derived(functor));
+        boost.algorithm.split_iterator* result = split_iterator_facade_derived(functor);
         return result;
     }
 
-    internal static unsafe boost.algorithm.split_iterator* pto(boost.split_iterator_facade* functor)
+    internal static unsafe boost.algorithm.split_iterator* split_iterator_facade_derived(boost.split_iterator_facade* functor)
     {
         boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
-    internal static unsafe boost.algorithm.split_iterator* tgm(boost.split_iterator_facade* functor)
+    internal static unsafe boost.algorithm.split_iterator* split_iterator_facade_derived_const(boost.split_iterator_facade* functor)
     {
         boost.algorithm.split_iterator* result = (boost.algorithm.split_iterator*)functor;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* pjo(std.wide_string_iterator* iterator, std.wide_string* source)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_begin(std.wide_string_iterator* iterator, std.wide_string* source)
     {
-        pug(iterator, source);
+        wide_string_iterator_assign_begin_core(iterator, source);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* pjq(std.wide_string_iterator* iterator, std.wide_string* source)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_end(std.wide_string_iterator* iterator, std.wide_string* source)
     {
-        puh(iterator, source);
+        wide_string_iterator_assign_end_core(iterator, source);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe bool ptq(boost.split_transform_iterator* first, boost.split_transform_iterator* second, boost.mpl.eh tag)
+    internal static unsafe bool split_transform_iterator_core_access_equals(boost.split_transform_iterator* first, boost.split_transform_iterator* second, boost.mpl.eh tag)
     {
-        bool equal = puk((boost.split_transform_iterator_adaptor*)first, (boost.split_transform_iterator_adaptor*)second);
+        bool equal = split_transform_iterator_adaptor_equals((boost.split_transform_iterator_adaptor*)first, (boost.split_transform_iterator_adaptor*)second);
         return equal;
     }
 
-    internal static unsafe boost.lambda.placeholder1_type* pts(boost.tuples.placeholder1_char_cons* tuple)
+    internal static unsafe boost.lambda.placeholder1_type* placeholder1_char_cons_head(boost.tuples.placeholder1_char_cons* tuple)
     {
         boost.lambda.placeholder1_type* head = (boost.lambda.placeholder1_type*)tuple;
         return head;
     }
 
-    internal static unsafe char* ptt(boost.lambda.placeholder1* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe char* placeholder1_call(boost.lambda.placeholder1* expression, char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
-        ptv(argument1, argument2, argument3, environment);
+        lambda_use_call_arguments(argument1, argument2, argument3, environment);
         char* result = argument1;
         return result;
     }
 
-    internal static unsafe char* ptu(boost.tuples.placeholder1_char_cons* tuple)
+    internal static unsafe char* placeholder1_char_cons_tail_head(boost.tuples.placeholder1_char_cons* tuple)
     {
-        char* tail = pul((boost.tuples.char_cons*)((nint)tuple + 2));
+        char* tail = char_cons_head((boost.tuples.char_cons*)((nint)tuple + 2));
         return tail;
     }
 
-    internal static unsafe void ptv(char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
+    internal static unsafe void lambda_use_call_arguments(char* argument1, boost.tuples.null_type* argument2, boost.tuples.null_type* argument3, boost.tuples.null_type* environment)
     {
     }
 
-    internal static unsafe void ptw(std.wide_string* left, std.wide_string* right)
+    internal static unsafe void wide_string_std_swap(std.wide_string* left, std.wide_string* right)
     {
         wide_string_swap(left, right);
     }
 
-    internal static unsafe void pty(std.wide_string* first, std.wide_string* last, std.wide_string* value)
+    internal static unsafe void wide_string_fill(std.wide_string* first, std.wide_string* last, std.wide_string* value)
     {
         while (first != last)
         {
@@ -501,93 +501,93 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std._Swap_move_tag ptz(std.wide_string** iterator)
+    internal static unsafe std._Swap_move_tag wide_string_pointer_move_category(std.wide_string** iterator)
     {
         return default(std._Swap_move_tag);
     }
 
-    internal static unsafe boost.iterator_range* pud(boost.algorithm.split_iterator* finder)
+    internal static unsafe boost.iterator_range* split_iterator_core_access_dereference(boost.algorithm.split_iterator* finder)
     {
-        boost.iterator_range* range = puf(finder);
+        boost.iterator_range* range = split_iterator_dereference(finder);
         return range;
     }
 
-    internal static unsafe void pue(boost.algorithm.split_iterator* finder)
+    internal static unsafe void split_iterator_core_access_increment(boost.algorithm.split_iterator* finder)
     {
         split_iterator_increment(finder);
     }
 
-    internal static unsafe boost.iterator_range* puf(boost.algorithm.split_iterator* finder)
+    internal static unsafe boost.iterator_range* split_iterator_dereference(boost.algorithm.split_iterator* finder)
     {
         boost.iterator_range* range = (boost.iterator_range*)((nint)finder + 32);
         return range;
     }
 
-    internal static unsafe std.wide_string_iterator* pug(std.wide_string_iterator* iterator, std.wide_string* container)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_begin_core(std.wide_string_iterator* iterator, std.wide_string* container)
     {
         wide_string_begin(container, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* puh(std.wide_string_iterator* iterator, std.wide_string* container)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_end_core(std.wide_string_iterator* iterator, std.wide_string* container)
     {
         wide_string_end(container, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe void ptp(boost.detail.function.basic_vtable2* function, boost.algorithm.detail.token_finderF* finder, boost.detail.function.function_obj_tag tag)
+    internal static unsafe void basic_vtable2_init(boost.detail.function.basic_vtable2* function, boost.algorithm.detail.token_finderF* finder, boost.detail.function.function_obj_tag tag)
     {
         *(void**)((nint)function + 4) = token_finder_invoker_pointer;
         *(void**)function = token_finder_manager_pointer;
     }
 
-    internal static unsafe boost.algorithm.detail.token_finderF* pui(boost.algorithm.detail.token_finderF* finder)
+    internal static unsafe boost.algorithm.detail.token_finderF* token_finder_addressof(boost.algorithm.detail.token_finderF* finder)
     {
-        boost.algorithm.detail.token_finderF* result = pur(finder, 0);
+        boost.algorithm.detail.token_finderF* result = token_finder_addressof_impl(finder, 0);
         return result;
     }
 
-    internal static unsafe bool puk(boost.split_transform_iterator_adaptor* left, boost.split_transform_iterator_adaptor* right)
+    internal static unsafe bool split_transform_iterator_adaptor_equals(boost.split_transform_iterator_adaptor* left, boost.split_transform_iterator_adaptor* right)
     {
-        bool equal = puu((boost.split_iterator_facade*)left, (boost.split_iterator_facade*)ptl(right));
+        bool equal = split_iterator_facade_equals((boost.split_iterator_facade*)left, (boost.split_iterator_facade*)split_transform_iterator_adaptor_base(right));
         return equal;
     }
 
-    internal static unsafe char* pul(boost.tuples.char_cons* tuple)
+    internal static unsafe char* char_cons_head(boost.tuples.char_cons* tuple)
     {
         char* head = (char*)tuple;
         return head;
     }
 
-    internal static unsafe std.wide_string* pun(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe std.wide_string* wide_string_move_backward_by_swap(std.wide_string* first, std.wide_string* last, std.wide_string* destination, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
     {
         while (first != last)
         {
             last = (std.wide_string*)((nint)last - 28);
             destination = (std.wide_string*)((nint)destination - 28);
-            pta(destination, last);
+            wide_string_iter_swap(destination, last);
         }
         std.wide_string* result = destination;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* tgj(std.wide_string_iterator* iterator, boost.iterator_range* range)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_end(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        puv(iterator, range);
+        wide_string_iterator_assign_end_core(iterator, range);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* tgi(std.wide_string_iterator* iterator, boost.iterator_range* range)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_begin(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
-        puw(iterator, range);
+        wide_string_iterator_assign_begin_core(iterator, range);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe boost.iterator_range* pup(boost.iterator_range* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
+    internal static unsafe boost.iterator_range* token_finder_invoke(boost.iterator_range* result, boost.detail.function.function_buffer* function_obj_ptr, std.wide_string_iterator a0, std.wide_string_iterator a1)
     {
         boost.algorithm.detail.token_finderF* finder = (boost.algorithm.detail.token_finderF*)function_obj_ptr;
         token_finder_call(finder, result, a0, a1);
@@ -595,59 +595,59 @@ internal partial class Module1
         return found;
     }
 
-    internal static unsafe boost.algorithm.detail.token_finderF* pur(boost.algorithm.detail.token_finderF* value, int tag)
+    internal static unsafe boost.algorithm.detail.token_finderF* token_finder_addressof_impl(boost.algorithm.detail.token_finderF* value, int tag)
     {
         boost.algorithm.detail.token_finderF* result = value;
         return result;
     }
 
-    internal static unsafe void pus(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.mpl.eh tag)
+    internal static unsafe void token_finder_manage_dispatch(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.mpl.eh tag)
     {
         token_finder_manage_small(in_buffer, out_buffer, op);
     }
 
-    internal static unsafe bool puu(boost.split_iterator_facade* lhs, boost.split_iterator_facade* rhs)
+    internal static unsafe bool split_iterator_facade_equals(boost.split_iterator_facade* lhs, boost.split_iterator_facade* rhs)
     {
-        bool equal = puz((boost.algorithm.split_iterator*)lhs, (boost.algorithm.split_iterator*)rhs, default(boost.mpl.eh));
+        bool equal = split_iterator_core_access_equals((boost.algorithm.split_iterator*)lhs, (boost.algorithm.split_iterator*)rhs, default(boost.mpl.eh));
         return equal;
     }
 
-    internal static unsafe std.wide_string_iterator* puv(std.wide_string_iterator* iterator, boost.iterator_range* range)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_end_core(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         iterator_range_end(range, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.wide_string_iterator* puw(std.wide_string_iterator* iterator, boost.iterator_range* range)
+    internal static unsafe std.wide_string_iterator* wide_string_iterator_assign_begin_core(std.wide_string_iterator* iterator, boost.iterator_range* range)
     {
         iterator_range_begin(range, iterator);
         std.wide_string_iterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.random_access_iterator_tag* pux(std.random_access_iterator_tag* result, std.wide_string_iterator* iterator)
+    internal static unsafe std.random_access_iterator_tag* wide_string_iterator_category(std.random_access_iterator_tag* result, std.wide_string_iterator* iterator)
     {
         std.random_access_iterator_tag* category = result;
         return category;
     }
 
-    internal static unsafe bool puz(boost.algorithm.split_iterator* first, boost.algorithm.split_iterator* second, boost.mpl.eh tag)
+    internal static unsafe bool split_iterator_core_access_equals(boost.algorithm.split_iterator* first, boost.algorithm.split_iterator* second, boost.mpl.eh tag)
     {
-        bool equal = pvb(first, second);
+        bool equal = split_iterator_equals(first, second);
         return equal;
     }
 
-    internal static unsafe bool pvb(boost.algorithm.split_iterator* left, boost.algorithm.split_iterator* right)
+    internal static unsafe bool split_iterator_equals(boost.algorithm.split_iterator* left, boost.algorithm.split_iterator* right)
     {
         bool equal;
-        bool leftEnded = pvc(left);
-        bool rightEnded = pvc(right);
+        bool leftEnded = split_iterator_at_end(left);
+        bool rightEnded = split_iterator_at_end(right);
         if (!leftEnded && !rightEnded)
         {
-            equal = pvf((boost.iterator_range*)((nint)left + 32), (boost.iterator_range*)((nint)right + 32))
-                && pwa((std.wide_string_const_iterator*)((nint)left + 48), (std.wide_string_const_iterator*)((nint)right + 48))
-                && pwa((std.wide_string_const_iterator*)((nint)left + 56), (std.wide_string_const_iterator*)((nint)right + 56));
+            equal = iterator_range_equals((boost.iterator_range*)((nint)left + 32), (boost.iterator_range*)((nint)right + 32))
+                && wide_string_const_iterator_equals((std.wide_string_const_iterator*)((nint)left + 48), (std.wide_string_const_iterator*)((nint)right + 48))
+                && wide_string_const_iterator_equals((std.wide_string_const_iterator*)((nint)left + 56), (std.wide_string_const_iterator*)((nint)right + 56));
         }
         else
         {
@@ -656,31 +656,31 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe bool pvc(boost.algorithm.split_iterator* finder)
+    internal static unsafe bool split_iterator_at_end(boost.algorithm.split_iterator* finder)
     {
-        bool ended = !(!pvd((boost.algorithm.detail.find_iterator_base*)finder) && *(byte*)((nint)finder + 64) == 0);
+        bool ended = !(!find_iterator_base_is_null((boost.algorithm.detail.find_iterator_base*)finder) && *(byte*)((nint)finder + 64) == 0);
         return ended;
     }
 
-    internal static unsafe bool pvd(boost.algorithm.detail.find_iterator_base* finder)
+    internal static unsafe bool find_iterator_base_is_null(boost.algorithm.detail.find_iterator_base* finder)
     {
         bool empty = function_base_empty((boost.function_base*)finder);
         return empty;
     }
 
-    internal static unsafe bool pvf(boost.iterator_range* left, boost.iterator_range* right)
+    internal static unsafe bool iterator_range_equals(boost.iterator_range* left, boost.iterator_range* right)
     {
         bool equal = iterator_range_detail_equal(left, right);
         return equal;
     }
 
-    internal static unsafe std.random_access_iterator_tag* pvk(std.random_access_iterator_tag* result, std.wide_string_iterator* first, std.wide_string_iterator* second)
+    internal static unsafe std.random_access_iterator_tag* wide_string_iterator_pair_category(std.random_access_iterator_tag* result, std.wide_string_iterator* first, std.wide_string_iterator* second)
     {
         std.random_access_iterator_tag* category = result;
         return category;
     }
 
-    internal static unsafe bool pvn(char* first1, char* last1, char* first2, std.forward_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
+    internal static unsafe bool char_equal(char* first1, char* last1, char* first2, std.forward_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
     {
         while (first1 != last1)
         {
@@ -694,13 +694,13 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe boost.detail.function.vtable_base* pvp(boost.detail.function.vtable_base* vtable)
+    internal static unsafe boost.detail.function.vtable_base* vtable_base_construct(boost.detail.function.vtable_base* vtable)
     {
         *(int*)vtable = 0;
         return vtable;
     }
 
-    internal static uint pvt(int value)
+    internal static uint int_absolute_value(int value)
     {
         uint raw = (uint)value;
         int magnitude = value < 0 ? -(int)raw : (int)raw;
@@ -708,20 +708,20 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.wide_string_const_iterator_base* pvv(std.wide_string_const_iterator_base* iterator)
+    internal static unsafe std.wide_string_const_iterator_base* wide_string_const_iterator_base_construct(std.wide_string_const_iterator_base* iterator)
     {
-        pxi((std._Iterator_base_secure*)iterator);
+        iterator_base_secure_construct((std._Iterator_base_secure*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.wide_string_const_iterator* pvw(std.wide_string_const_iterator* iterator)
+    internal static unsafe std.wide_string_const_iterator* wide_string_const_iterator_construct(std.wide_string_const_iterator* iterator)
     {
-        pvv((std.wide_string_const_iterator_base*)iterator);
+        wide_string_const_iterator_base_construct((std.wide_string_const_iterator_base*)iterator);
         *(int*)((nint)iterator + 4) = 0;
         return iterator;
     }
 
-    internal static unsafe void pvx(std._Aux_cont** left, std._Aux_cont** right)
+    internal static unsafe void aux_cont_pointer_swap(std._Aux_cont** left, std._Aux_cont** right)
     {
         if (left != right)
         {
@@ -731,13 +731,13 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void pvz(std._Container_base_aux* container, std._Container_base_aux* right)
+    internal static unsafe void container_base_aux_swap_aux(std._Container_base_aux* container, std._Container_base_aux* right)
     {
-        pvx((std._Aux_cont**)container, (std._Aux_cont**)right);
+        aux_cont_pointer_swap((std._Aux_cont**)container, (std._Aux_cont**)right);
         container_proxy_swap(*(std._Container_proxy**)container, *(std._Container_proxy**)right);
     }
 
-    internal static unsafe bool pwa(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
+    internal static unsafe bool wide_string_const_iterator_equals(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
     {
         if (*(int*)iterator != -4)
         {
@@ -750,9 +750,9 @@ internal partial class Module1
         return equal;
     }
 
-    internal static unsafe bool pwb(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
+    internal static unsafe bool wide_string_const_iterator_not_equals(std.wide_string_const_iterator* iterator, std.wide_string_const_iterator* right)
     {
-        bool different = !pwa(iterator, right);
+        bool different = !wide_string_const_iterator_equals(iterator, right);
         return different;
     }
 
@@ -760,57 +760,57 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe boost.algorithm.detail.is_classifiedF* pfv(boost.algorithm.detail.is_classifiedF* classifier, short Type, std.locale* Loc)
+    internal static unsafe boost.algorithm.detail.is_classifiedF* is_classified_functor_construct(boost.algorithm.detail.is_classifiedF* classifier, short Type, std.locale* Loc)
     {
         *(short*)classifier = Type;
         locale_copy((std.locale*)((nint)classifier + 4), Loc);
         return classifier;
     }
 
-    internal static unsafe void pwe(boost.algorithm.detail.is_classifiedF* classifier)
+    internal static unsafe void is_classified_functor_destroy(boost.algorithm.detail.is_classifiedF* classifier)
     {
         locale_destroy((std.locale*)((nint)classifier + 4));
     }
 
-    internal static unsafe void pwg(std.byte_allocator* allocator, byte* pointer, uint count)
+    internal static unsafe void byte_allocator_deallocate(std.byte_allocator* allocator, byte* pointer, uint count)
     {
         delete((void*)pointer);
     }
 
-    internal static unsafe void pwh(byte* first, byte* last, std.byte_allocator* allocator, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe void byte_destroy_range(byte* first, byte* last, std.byte_allocator* allocator, std._Scalar_ptr_iterator_tag tag)
     {
     }
 
-    internal static unsafe std._Scalar_ptr_iterator_tag pwi(byte** first, byte** second)
+    internal static unsafe std._Scalar_ptr_iterator_tag byte_pointer_category(byte** first, byte** second)
     {
         return default(std._Scalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void pwj(std.byte_vector* vector, byte* first, byte* last)
+    internal static unsafe void byte_vector_destroy_range(std.byte_vector* vector, byte* first, byte* last)
     {
-        pwh(first, last, (std.byte_allocator*)((nint)vector + 8), default(std._Scalar_ptr_iterator_tag));
+        byte_destroy_range(first, last, (std.byte_allocator*)((nint)vector + 8), default(std._Scalar_ptr_iterator_tag));
     }
 
-    internal static unsafe byte* pwl(std.byte_allocator* allocator, uint count)
+    internal static unsafe byte* byte_allocator_allocate(std.byte_allocator* allocator, uint count)
     {
         byte* memory = byte_allocate(count, (byte*)null);
         return memory;
     }
 
-    internal static unsafe uint pwn(std.byte_allocator* allocator)
+    internal static unsafe uint byte_allocator_max_size(std.byte_allocator* allocator)
     {
         uint maxCount = uint.MaxValue;
         uint result = 0u < maxCount ? maxCount : 1u;
         return result;
     }
 
-    internal static unsafe uint pwo(std.byte_vector* vector)
+    internal static unsafe uint byte_vector_max_size(std.byte_vector* vector)
     {
-        uint maxSize = pwn((std.byte_allocator*)((nint)vector + 8));
+        uint maxSize = byte_allocator_max_size((std.byte_allocator*)((nint)vector + 8));
         return maxSize;
     }
 
-    internal static unsafe bool pwp(byte* first1, byte* last1, byte* first2, byte* last2)
+    internal static unsafe bool byte_lexicographical_compare(byte* first1, byte* last1, byte* first2, byte* last2)
     {
         while (first1 != last1 && first2 != last2)
         {
@@ -829,46 +829,46 @@ internal partial class Module1
         return less;
     }
 
-    internal static unsafe byte* pwq(std.byte_vector_const_iterator* iterator)
+    internal static unsafe byte* byte_vector_const_iterator_checked_iterator_base(std.byte_vector_const_iterator* iterator)
     {
         byte* current = *(byte**)((nint)iterator + 4);
         return current;
     }
 
-    internal static unsafe byte* pwr(std.byte_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe byte* byte_vector_const_iterator_checked_base_different_type(std.byte_vector_const_iterator* iterator, std._Different_checked_iterator_base_type_tag tag)
     {
-        byte* current = pwq(iterator);
+        byte* current = byte_vector_const_iterator_checked_iterator_base(iterator);
         return current;
     }
 
-    internal static unsafe byte* pws(std.byte_vector_const_iterator* iterator)
+    internal static unsafe byte* byte_vector_const_iterator_checked_base(std.byte_vector_const_iterator* iterator)
     {
-        byte* current = pwr(iterator, default(std._Different_checked_iterator_base_type_tag));
+        byte* current = byte_vector_const_iterator_checked_base_different_type(iterator, default(std._Different_checked_iterator_base_type_tag));
         return current;
     }
 
-    internal static unsafe std.byte_vector_const_iterator* pwu(std.byte_vector* vector, std.byte_vector_const_iterator* result)
+    internal static unsafe std.byte_vector_const_iterator* byte_vector_end(std.byte_vector* vector, std.byte_vector_const_iterator* result)
     {
-        pwx(result, *(byte**)((nint)vector + 16), (std._Container_base_aux*)vector);
+        byte_vector_const_iterator_construct(result, *(byte**)((nint)vector + 16), (std._Container_base_aux*)vector);
         std.byte_vector_const_iterator* end = result;
         return end;
     }
 
-    internal static unsafe std.byte_vector_const_iterator_base_base* pwv(std.byte_vector_const_iterator_base_base* iterator)
+    internal static unsafe std.byte_vector_const_iterator_base_base* byte_vector_const_iterator_base_base_construct(std.byte_vector_const_iterator_base_base* iterator)
     {
         iterator_base_construct((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.byte_vector_const_iterator_base* pww(std.byte_vector_const_iterator_base* iterator)
+    internal static unsafe std.byte_vector_const_iterator_base* byte_vector_const_iterator_base_construct(std.byte_vector_const_iterator_base* iterator)
     {
-        pwv((std.byte_vector_const_iterator_base_base*)iterator);
+        byte_vector_const_iterator_base_base_construct((std.byte_vector_const_iterator_base_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.byte_vector_const_iterator* pwx(std.byte_vector_const_iterator* iterator, byte* pointer, std._Container_base_aux* vector)
+    internal static unsafe std.byte_vector_const_iterator* byte_vector_const_iterator_construct(std.byte_vector_const_iterator* iterator, byte* pointer, std._Container_base_aux* vector)
     {
-        pww((std.byte_vector_const_iterator_base*)iterator);
+        byte_vector_const_iterator_base_construct((std.byte_vector_const_iterator_base*)iterator);
         if (vector == null || *(byte**)((nint)vector + 12) > pointer || !(pointer <= *(byte**)((nint)vector + 16)))
         {
             _invalid_parameter_noinfo();
@@ -878,20 +878,20 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe std.byte_vector_const_iterator* pwy(std.byte_vector* vector, std.byte_vector_const_iterator* result)
+    internal static unsafe std.byte_vector_const_iterator* byte_vector_begin(std.byte_vector* vector, std.byte_vector_const_iterator* result)
     {
-        pwx(result, *(byte**)((nint)vector + 12), (std._Container_base_aux*)vector);
+        byte_vector_const_iterator_construct(result, *(byte**)((nint)vector + 12), (std._Container_base_aux*)vector);
         std.byte_vector_const_iterator* begin = result;
         return begin;
     }
 
-    internal static unsafe bool pxa(ml.memory_stream* stream, ml.memory_stream* other)
+    internal static unsafe bool memory_stream_less_than(ml.memory_stream* stream, ml.memory_stream* other)
     {
         bool equal = byte_vector_less_than((std.byte_vector*)((nint)stream + 4), (std.byte_vector*)((nint)other + 4));
         return equal;
     }
 
-    internal static unsafe ml.color* pxb(ml.color* color, float r, float g, float b, float a)
+    internal static unsafe ml.color* color_construct(ml.color* color, float r, float g, float b, float a)
     {
         *(float*)color = r;
         *(float*)((nint)color + 4) = g;
@@ -901,15 +901,15 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe uint pxc(std.byte_vector* vector)
+    internal static unsafe uint byte_vector_size(std.byte_vector* vector)
     {
         uint size = (uint)(*(byte**)((nint)vector + 16) - *(byte**)((nint)vector + 12));
         return size;
     }
 
-    internal static unsafe int pxd(ml.memory_stream* stream)
+    internal static unsafe int memory_stream_size(ml.memory_stream* stream)
     {
-        int size = (int)pxc((std.byte_vector*)((nint)stream + 4));
+        int size = (int)byte_vector_size((std.byte_vector*)((nint)stream + 4));
         return size;
     }
 
@@ -919,20 +919,20 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe bool pxg(bool* flag)
+    internal static unsafe bool bool_set_false(bool* flag)
     {
         *flag = false;
         bool result = false;
         return result;
     }
 
-    internal static unsafe bool pxh(boost.foreach_detail_.auto_any_base* value)
+    internal static unsafe bool auto_any_base_to_bool(boost.foreach_detail_.auto_any_base* value)
     {
         bool result = false;
         return result;
     }
 
-    internal static unsafe std._Iterator_base_secure* pxi(std._Iterator_base_secure* iterator)
+    internal static unsafe std._Iterator_base_secure* iterator_base_secure_construct(std._Iterator_base_secure* iterator)
     {
         *(int*)iterator = 0;
         return iterator;

@@ -61,7 +61,7 @@ internal partial class Module1
     internal static unsafe void tcb(ml.memory_stream* a, void* t, int n)
     {
         std.byte_vector* v = (std.byte_vector*)((nint)a + 4);
-        uint size = pxc(v);
+        uint size = byte_vector_size(v);
         uint capacity = (uint)(*(int*)((nint)v + 20) - *(int*)((nint)v + 12));
         if (size + (uint)n > capacity)
         {
@@ -83,7 +83,7 @@ internal partial class Module1
     internal static unsafe void memory_stream_align(ml.memory_stream* a, uint align)
     {
         byte zero = 0;
-        while ((uint)pxd(a) % align != 0u)
+        while ((uint)memory_stream_size(a) % align != 0u)
         {
             tcb(a, &zero, 1);
         }

@@ -29,7 +29,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool equal_lambda_functor_call(boost.lambda.equal_lambda_functor* predicate, char* first)
     {
-        return pse((boost.lambda.equal_lambda_functor_base*)predicate, first, null, null, null);
+        return equal_lambda_functor_base_call((boost.lambda.equal_lambda_functor_base*)predicate, first, null, null, null);
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ internal partial class Module1
     {
         boost.lambda.equal_lambda_functor* predicate = (boost.lambda.equal_lambda_functor*)finder;
         char* last = *(char**)((nint)(&a1) + 4);
-        char* found = psc(*(char**)((nint)(&a0) + 4), last, predicate);
+        char* found = char_find_if(*(char**)((nint)(&a0) + 4), last, predicate);
         if (found == last)
         {
             iterator_range_construct(result, a1, a1);
@@ -62,8 +62,8 @@ internal partial class Module1
 
         std.wide_string_iterator begin = a0;
         std.wide_string_iterator end = a0;
-        psh(&begin, found);
-        psh(&end, after);
+        wide_string_iterator_checked_iterator_assign_from_base(&begin, found);
+        wide_string_iterator_checked_iterator_assign_from_base(&end, after);
         iterator_range_construct(result, begin, end);
         return result;
     }
@@ -93,7 +93,7 @@ internal partial class Module1
     /// <summary>Makes the range over the whole string r.</summary>
     internal static unsafe boost.iterator_range* iterator_range_construct_from_string(boost.iterator_range* range, std.wide_string* r)
     {
-        return pqt(range, r, default(boost.iterator_range_detail.range_tag));
+        return iterator_range_construct(range, r, default(boost.iterator_range_detail.range_tag));
     }
 
     /// <summary>Range equality: the same number of characters, and the same characters.</summary>
@@ -108,7 +108,7 @@ internal partial class Module1
         {
             return false;
         }
-        return pvn(leftBegin, leftEnd, rightBegin, default(std.forward_iterator_tag), default(std._Range_checked_iterator_tag));
+        return char_equal(leftBegin, leftEnd, rightBegin, default(std.forward_iterator_tag), default(std._Range_checked_iterator_tag));
     }
 
     /// <summary>Copy-constructs a split iterator: its finder function, match, next, end and end flag.</summary>
@@ -135,9 +135,9 @@ internal partial class Module1
 
         std.wide_string_const_iterator* foundBegin = (std.wide_string_const_iterator*)&found;
         std.wide_string_const_iterator* foundEnd = (std.wide_string_const_iterator*)((nint)(&found) + 8);
-        if (pwa(foundBegin, (std.wide_string_const_iterator*)end) && pwa(foundEnd, (std.wide_string_const_iterator*)end))
+        if (wide_string_const_iterator_equals(foundBegin, (std.wide_string_const_iterator*)end) && wide_string_const_iterator_equals(foundEnd, (std.wide_string_const_iterator*)end))
         {
-            if (pwa((std.wide_string_const_iterator*)((nint)match + 8), (std.wide_string_const_iterator*)end))
+            if (wide_string_const_iterator_equals((std.wide_string_const_iterator*)((nint)match + 8), (std.wide_string_const_iterator*)end))
             {
                 *(byte*)((nint)a + 64) = 1;
             }

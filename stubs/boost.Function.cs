@@ -11,11 +11,11 @@ internal partial class Module1
     internal static unsafe void* token_finder_manager_pointer => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
 
     /// <summary>The token finder's invoker (pup), as a function pointer.</summary>
-    internal static unsafe void* token_finder_invoker_pointer => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&pup;
+    internal static unsafe void* token_finder_invoker_pointer => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&token_finder_invoke;
 
     private static unsafe void token_finder_manage(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)
     {
-        pus(in_buffer, out_buffer, op, default(boost.mpl.eh));
+        token_finder_manage_dispatch(in_buffer, out_buffer, op, default(boost.mpl.eh));
     }
 
     /// <summary>Constructs an empty function.</summary>

@@ -49,7 +49,7 @@ internal partial class Module1
     /// <summary>Copy-constructs the range of two checked iterators into raw memory at _Dest.</summary>
     internal static unsafe std.wide_string* wide_string_unchecked_uninitialized_copy(std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
-        std.wide_string* a = wide_string_uninitialized_copy(pqe(&_First), pqe(&_Last), _Dest, _Al);
+        std.wide_string* a = wide_string_uninitialized_copy(wide_string_vector_const_iterator_checked_base(&_First), wide_string_vector_const_iterator_checked_base(&_Last), _Dest, _Al);
 
         return a;
     }
@@ -59,7 +59,7 @@ internal partial class Module1
     {
         for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))
         {
-            pqn(_Al, _Dest, _First);
+            wide_string_allocator_construct_element(_Al, _Dest, _First);
             _Dest = (std.wide_string*)((nint)_Dest + 28);
         }
         std.wide_string* a = _Dest;
@@ -82,7 +82,7 @@ internal partial class Module1
     /// <summary>Copies the bytes between two checked iterators to _Dest; returns the end written.</summary>
     internal static unsafe byte* byte_unchecked_uninitialized_copy(std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Dest, std.byte_allocator* _Al)
     {
-        byte* a = CopyBytes(pws(&_First), pws(&_Last), _Dest, _Al, default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
+        byte* a = CopyBytes(byte_vector_const_iterator_checked_base(&_First), byte_vector_const_iterator_checked_base(&_Last), _Dest, _Al, default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
 
         return a;
     }
@@ -91,7 +91,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool byte_vector_less_than(std.byte_vector* _Left, std.byte_vector* _Right)
     {
-        bool a = pwp(*(byte**)((nint)_Left + 12), *(byte**)((nint)_Left + 16), *(byte**)((nint)_Right + 12), *(byte**)((nint)_Right + 16));
+        bool a = byte_lexicographical_compare(*(byte**)((nint)_Left + 12), *(byte**)((nint)_Left + 16), *(byte**)((nint)_Right + 12), *(byte**)((nint)_Right + 16));
 
         return a;
     }

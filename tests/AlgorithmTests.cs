@@ -17,22 +17,22 @@ public unsafe class AlgorithmTests
     static split_iterator* Split(string text, token_compress_mode_type mode)
     {
         var vtable = Native.New<boost.detail.function.basic_vtable2>();
-        ptp(vtable, null, default);
+        basic_vtable2_init(vtable, null, default);
         var f = Construct(Native.New<boost.function2>());
         *(int*)f = (int)vtable;
         AssignBpz((token_finderF*)((byte*)f + 8), Construct(Native.New<token_finderF>(), EqualsTo(','), mode));
         var it = Native.New<split_iterator>();
         Construct((find_iterator_base*)it, (find_iterator_base*)f);
-        pqt((boost.iterator_range*)((byte*)it + 48), Native.Wide(text), default);
+        iterator_range_construct((boost.iterator_range*)((byte*)it + 48), Native.Wide(text), default);
         var begin = *(std.wide_string_iterator*)((byte*)it + 48);
         iterator_range_construct((boost.iterator_range*)((byte*)it + 32), begin, begin);
-        psm((boost.split_transform_iterator_facade*)it);
+        split_transform_iterator_facade_increment((boost.split_transform_iterator_facade*)it);
         return it;
     }
 
     static string Match(split_iterator* it)
     {
-        var r = (byte*)ptm((boost.split_iterator_facade*)it);
+        var r = (byte*)split_iterator_facade_dereference((boost.split_iterator_facade*)it);
         char* b = *(char**)(r + 4), e = *(char**)(r + 12);
         return new string(b, 0, (int)(e - b));
     }
@@ -41,7 +41,7 @@ public unsafe class AlgorithmTests
     {
         var end = (boost.split_transform_iterator_facade*)Native.New<split_iterator>();
         var parts = "";
-        for (; psu((boost.split_transform_iterator_facade*)it, end) && parts.Length < 20; psm((boost.split_transform_iterator_facade*)it)) parts += "[" + Match(it) + "]";
+        for (; split_transform_iterator_facade_not_equals((boost.split_transform_iterator_facade*)it, end) && parts.Length < 20; split_transform_iterator_facade_increment((boost.split_transform_iterator_facade*)it)) parts += "[" + Match(it) + "]";
         return parts;
     }
 
@@ -62,9 +62,9 @@ public unsafe class AlgorithmTests
     {
         var it = Split("a,b", token_compress_mode_type.token_compress_on);
         var copy = (boost.split_transform_iterator_facade*)Construct(Native.New<boost.split_transform_iterator>(), (boost.split_transform_iterator*)it);
-        Assert.False(psu((boost.split_transform_iterator_facade*)it, copy));
-        psm(copy);
-        Assert.True(psu((boost.split_transform_iterator_facade*)it, copy));
+        Assert.False(split_transform_iterator_facade_not_equals((boost.split_transform_iterator_facade*)it, copy));
+        split_transform_iterator_facade_increment(copy);
+        Assert.True(split_transform_iterator_facade_not_equals((boost.split_transform_iterator_facade*)it, copy));
         Assert.Equal("b", Match((split_iterator*)copy));
     }
 
@@ -78,29 +78,29 @@ public unsafe class AlgorithmTests
         Find((find_iterator_base*)it, &found, *(std.wide_string_iterator*)((byte*)it + 48), end);
         Assert.True(*(char**)((byte*)&found + 4) == *(char**)((byte*)&end + 4));
         Assert.True(*(char**)((byte*)&found + 12) == *(char**)((byte*)&end + 4));
-        Assert.True(pvc(it));
+        Assert.True(split_iterator_at_end(it));
     }
 
     [Fact]
     public void IsClassifiedUsesTheClassifiersMask()
     {
         var locale = Native.New<std.locale>();
-        var space = pfv(Native.New<is_classifiedF>(), 0x8, locale);
+        var space = is_classified_functor_construct(Native.New<is_classifiedF>(), 0x8, locale);
         Assert.True(IsClassified(space, ' '));
         Assert.False(IsClassified(space, 'x'));
-        AssignIsClassified(space, pfv(Native.New<is_classifiedF>(), 0x103, locale));
+        AssignIsClassified(space, is_classified_functor_construct(Native.New<is_classifiedF>(), 0x103, locale));
         Assert.True(IsClassified(space, 'x'));
         Assert.False(IsClassified(space, ' '));
-        pwe(space);
+        is_classified_functor_destroy(space);
     }
 
     [Fact]
-    public void PscFindsFirstMatchOrEnd()
+    public void CharFindIfFindsFirstMatchOrEnd()
     {
         fixed (char* s = "abcc")
         {
-            Assert.True(psc(s, s + 4, EqualsTo('c')) == s + 2);
-            Assert.True(psc(s, s + 2, EqualsTo('c')) == s + 2);
+            Assert.True(char_find_if(s, s + 4, EqualsTo('c')) == s + 2);
+            Assert.True(char_find_if(s, s + 2, EqualsTo('c')) == s + 2);
         }
     }
 

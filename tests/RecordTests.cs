@@ -14,7 +14,7 @@ public unsafe class RecordTests
 
     private static byte[] Bytes(ml.memory_stream* s)
     {
-        var b = new byte[pxd(s)];
+        var b = new byte[memory_stream_size(s)];
         Marshal.Copy((System.IntPtr)(*(byte**)((byte*)s + 16)), b, 0, b.Length);
         return b;
     }
@@ -63,7 +63,7 @@ public unsafe class RecordTests
         i = (int*)st;
         Assert.Equal(new[] { -1, 0, 0, 0, -1 }, new[] { i[109], i[110], i[111], i[112], i[113] });
         var c = Native.New<ml.color>();
-        pxb(c, 1f, 2f, 3f, 4f);
+        color_construct(c, 1f, 2f, 3f, 4f);
         Assert.Equal(new[] { 1f, 2f, 3f, 4f }, new[] { ((float*)c)[0], ((float*)c)[1], ((float*)c)[2], ((float*)c)[3] });
     }
 
@@ -122,9 +122,9 @@ public unsafe class RecordTests
         ClearEffectNull(e);
         effect_null_construct(e);
         WriteEffectNull((ml.memory_stream*)s, e);
-        Assert.Equal(548, pxd((ml.memory_stream*)s));
+        Assert.Equal(548, memory_stream_size((ml.memory_stream*)s));
         effect_memory_stream_align(s);
-        Assert.Equal(560, pxd((ml.memory_stream*)s));
+        Assert.Equal(560, memory_stream_size((ml.memory_stream*)s));
     }
 
     [Fact]
@@ -151,9 +151,9 @@ public unsafe class RecordTests
         var p = texture_pattern_construct(Native.New<bm3.TexturePattern>(), 1, 0f, 0f, 1f, 1f);
         WriteTexturePattern((ml.memory_stream*)r, p);
         resource_memory_stream_align(r);
-        Assert.Equal(32, pxd((ml.memory_stream*)r));
+        Assert.Equal(32, memory_stream_size((ml.memory_stream*)r));
         resource_memory_stream_align(r);
-        Assert.Equal(32, pxd((ml.memory_stream*)r));
+        Assert.Equal(32, memory_stream_size((ml.memory_stream*)r));
         Assert.Equal(new uint[] { 0, 16, 16, 32 }, new[] { AlignTo16(0), AlignTo16(1), AlignTo16(16), AlignTo16(17) });
     }
 }

@@ -97,23 +97,23 @@ public unsafe class VectorTests
     public void RangeAlgorithmsMoveWholeStrings()
     {
         var v = Vec(4, "a", "b", "c", "d");
-        psi(v, At(v, 0), At(v, 4));
+        wide_string_reverse(v, At(v, 0), At(v, 4));
         Assert.Equal("dcba", Items(v));
-        psi(v, At(v, 0), At(v, 3));
+        wide_string_reverse(v, At(v, 0), At(v, 3));
         Assert.Equal("bcda", Items(v));
-        Assert.True(pun(At(v, 0), At(v, 2), At(v, 3), default, default, default) == At(v, 1));
+        Assert.True(wide_string_move_backward_by_swap(At(v, 0), At(v, 2), At(v, 3), default, default, default) == At(v, 1));
         Assert.Equal("dbca", Items(v));
-        pta(At(v, 0), At(v, 3));
+        wide_string_iter_swap(At(v, 0), At(v, 3));
         Assert.Equal("abcd", Items(v));
 
         var w = Vec(4);
-        Assert.True(ptb(w, At(v, 1), At(v, 3), At(w, 0)) == At(w, 2));
-        Assert.True(psn(w, At(w, 2), 2, Native.Wide("z")) == At(w, 4));
+        Assert.True(wide_string_vector_uninitialized_copy(w, At(v, 1), At(v, 3), At(w, 0)) == At(w, 2));
+        Assert.True(wide_string_vector_uninitialized_fill(w, At(w, 2), 2, Native.Wide("z")) == At(w, 4));
         *(int*)((byte*)w + 16) += 4 * 28;
-        pqh(At(v, 0), At(v, 4), At(v, 0), default, default, default);
+        wide_string_copy_nonscalar(At(v, 0), At(v, 4), At(v, 0), default, default, default);
         wide_string_assign_element(At(v, 1), Native.Wide("q"));
         Assert.Equal(("aqcd", "bczz"), (Items(v), Items(w)));
-        pty(At(w, 1), At(w, 3), Native.Wide("y"));
+        wide_string_fill(At(w, 1), At(w, 3), Native.Wide("y"));
         Assert.Equal("byyz", Items(w));
     }
 
@@ -127,12 +127,12 @@ public unsafe class VectorTests
     [Fact]
     public void StreamsCompareByBytesThenLength()
     {
-        Assert.True(pxa(Stream(1, 2), Stream(1, 3)));
-        Assert.False(pxa(Stream(1, 3), Stream(1, 2)));
-        Assert.True(pxa(Stream(0x01), Stream(0x80)));
-        Assert.True(pxa(Stream(1), Stream(1, 0)));
-        Assert.False(pxa(Stream(1, 0), Stream(1)));
-        Assert.False(pxa(Stream(1, 2), Stream(1, 2)));
+        Assert.True(memory_stream_less_than(Stream(1, 2), Stream(1, 3)));
+        Assert.False(memory_stream_less_than(Stream(1, 3), Stream(1, 2)));
+        Assert.True(memory_stream_less_than(Stream(0x01), Stream(0x80)));
+        Assert.True(memory_stream_less_than(Stream(1), Stream(1, 0)));
+        Assert.False(memory_stream_less_than(Stream(1, 0), Stream(1)));
+        Assert.False(memory_stream_less_than(Stream(1, 2), Stream(1, 2)));
     }
 
     [Fact]
@@ -140,7 +140,7 @@ public unsafe class VectorTests
     {
         var v = (std.byte_vector*)((byte*)Stream(1, 2, 3) + 4);
         var dest = (byte*)Native.New<long>();
-        byte* last = TransformChars(v, *pwy(v, Native.New<std.byte_vector_const_iterator>()), *pwu(v, Native.New<std.byte_vector_const_iterator>()), dest);
+        byte* last = TransformChars(v, *byte_vector_begin(v, Native.New<std.byte_vector_const_iterator>()), *byte_vector_end(v, Native.New<std.byte_vector_const_iterator>()), dest);
         Assert.True(last == dest + 3);
         Assert.Equal(0x030201L, *(long*)dest);
         *(long*)dest = 0x0504030201L;

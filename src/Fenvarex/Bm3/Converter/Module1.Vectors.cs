@@ -10,7 +10,7 @@ namespace Fenvarex.Bm3.Converter
         /// </summary>
         internal unsafe static ml.vector4d* vector4d_construct(ml.vector4d* a, float x, float y, float z, float w)
         {
-            pxb((ml.color*)a, x, y, z, w);
+            color_construct((ml.color*)a, x, y, z, w);
             return a;
         }
     }
