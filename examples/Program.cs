@@ -16,7 +16,7 @@ internal static unsafe class Program
         }
 
         // Set: the target keeps this machine's (little-endian) byte order; clear: values are swapped.
-        *((byte*)myu() + 76) = (byte)(args[2] == "little" ? 1 : 0);
+        *((byte*)environment_mgr_get_instance() + 76) = (byte)(args[2] == "little" ? 1 : 0);
 
         var path = (boost.filesystem.path*)Marshal.AllocHGlobal(sizeof(boost.filesystem.path));
         narrow_string_construct(path_string(path));

@@ -948,7 +948,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_pre_decrement(std.wide_string_map_tree.const_iterator* a)
     {
-        IncrementGrConstIterator(a);
+        DecrementWideStringMapConstIterator(a);
 
         return a;
     }
@@ -978,7 +978,7 @@ internal partial class Module1
 
     internal static unsafe std.memory_stream_set_tree.const_iterator* memory_stream_set_const_iterator_pre_decrement(std.memory_stream_set_tree.const_iterator* a)
     {
-        IncrementFnConstIterator(a);
+        DecrementMemoryStreamSetConstIterator(a);
 
         return a;
     }
@@ -1028,9 +1028,9 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.byte_allocator* byte_allocator_assign(std.byte_allocator* a, std.byte_allocator* b) => a;
 
-    internal static unsafe uint wide_string_map_max_size(std.wide_string_map_tree* a) => GetZtMaxSize((std.wide_string_map_value_allocator*)((nint)a + 20));
+    internal static unsafe uint wide_string_map_max_size(std.wide_string_map_tree* a) => GetWideStringMapValueAllocatorMaxSize((std.wide_string_map_value_allocator*)((nint)a + 20));
 
-    internal static unsafe uint memory_stream_set_max_size(std.memory_stream_set_tree* a) => GetFvMaxSize((std.memory_stream_set_value_allocator*)((nint)a + 20));
+    internal static unsafe uint memory_stream_set_max_size(std.memory_stream_set_tree* a) => GetMemoryStreamSetValueAllocatorMaxSize((std.memory_stream_set_value_allocator*)((nint)a + 20));
 
     internal static unsafe void wide_string_set_erase_subtree(std.wide_string_set_tree* a, std.wide_string_set_tree_nod._Node* _Rootnode)
     {

@@ -8,14 +8,14 @@ internal unsafe partial class Module1
 		Module1.ConstructNodePointerInPlace(_Ptr, _Val);
 	}
 
-	internal static std.wide_string_map_tree.iterator* IncrementGrIterator(std.wide_string_map_tree.iterator* a)
+	internal static std.wide_string_map_tree.iterator* DecrementWideStringMapIterator(std.wide_string_map_tree.iterator* a)
 	{
 		Module1.wide_string_map_const_iterator_pre_decrement((std.wide_string_map_tree.const_iterator*)a);
 		std.wide_string_map_tree.iterator* result = a;
 		return result;
 	}
 
-	internal static void IncrementGrConstIterator(std.wide_string_map_tree.const_iterator* a)
+	internal static void DecrementWideStringMapConstIterator(std.wide_string_map_tree.const_iterator* a)
 	{
 		std.wide_string_map_tree_nod._Node** node = (std.wide_string_map_tree_nod._Node**)((byte*)a + 4);
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
@@ -60,14 +60,14 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static std.memory_stream_set_tree.iterator* IncrementFnIterator(std.memory_stream_set_tree.iterator* a)
+	internal static std.memory_stream_set_tree.iterator* DecrementMemoryStreamSetIterator(std.memory_stream_set_tree.iterator* a)
 	{
 		Module1.memory_stream_set_const_iterator_pre_decrement((std.memory_stream_set_tree.const_iterator*)a);
 		std.memory_stream_set_tree.iterator* result = a;
 		return result;
 	}
 
-	internal static void IncrementFnConstIterator(std.memory_stream_set_tree.const_iterator* a)
+	internal static void DecrementMemoryStreamSetConstIterator(std.memory_stream_set_tree.const_iterator* a)
 	{
 		std.memory_stream_set_tree_nod._Node** node = (std.memory_stream_set_tree_nod._Node**)((byte*)a + 4);
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
@@ -112,7 +112,7 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static uint GetZtMaxSize(std.wide_string_map_value_allocator* _Dest)
+	internal static uint GetWideStringMapValueAllocatorMaxSize(std.wide_string_map_value_allocator* _Dest)
 	{
 		uint _MaxCount = 134217727u;
 		uint result;
@@ -127,7 +127,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static uint GetFvMaxSize(std.memory_stream_set_value_allocator* _Dest)
+	internal static uint GetMemoryStreamSetValueAllocatorMaxSize(std.memory_stream_set_value_allocator* _Dest)
 	{
 		uint _MaxCount = 134217727u;
 		uint result;
@@ -145,52 +145,52 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U2)]
 	internal static char ConvertChar([MarshalAs(UnmanagedType.U2)] char src)
 	{
-		char result = Module1.pgg(src);
+		char result = Module1.environment_mgr_convert_char(src);
 		return result;
 	}
 
 	internal static float ConvertFloat(float src)
 	{
-		float result = Module1.pgh(Module1.myu(), src);
+		float result = Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static int ConvertInt(int src)
 	{
-		int result = Module1.pbw(Module1.myu(), src);
+		int result = Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.KeyframeTypeConst ConvertKeyframeType(bm3.KeyframeTypeConst src)
 	{
-		bm3.KeyframeTypeConst result = Module1.pgj(Module1.myu(), src);
+		bm3.KeyframeTypeConst result = Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
-	internal static void WriteBniKeyframe(ml.memory_stream* a, bm3.embedded.FloatCurve.KeyframeWithFrame* t)
+	internal static void WriteFloatCurveKeyframe(ml.memory_stream* a, bm3.embedded.FloatCurve.KeyframeWithFrame* t)
 	{
-		Module1.tcb(a, (void*)t, 20);
+		Module1.memory_stream_write(a, (void*)t, 20);
 	}
 
-	internal static void WriteBnkKeyframe(ml.memory_stream* a, bm3.embedded.Vector3Curve.KeyframeWithFrame* t)
+	internal static void WriteVector3CurveKeyframe(ml.memory_stream* a, bm3.embedded.Vector3Curve.KeyframeWithFrame* t)
 	{
-		Module1.tcb(a, (void*)t, 56);
+		Module1.memory_stream_write(a, (void*)t, 56);
 	}
 
-	internal static void WriteBnmKeyframe(ml.memory_stream* a, bm3.embedded.Vector4Curve.KeyframeWithFrame* t)
+	internal static void WriteVector4CurveKeyframe(ml.memory_stream* a, bm3.embedded.Vector4Curve.KeyframeWithFrame* t)
 	{
-		Module1.tcb(a, (void*)t, 68);
+		Module1.memory_stream_write(a, (void*)t, 68);
 	}
 
 	internal static void WriteTexturePattern(ml.memory_stream* a, bm3.TexturePattern* t)
 	{
-		Module1.tcb(a, (void*)t, 20);
+		Module1.memory_stream_write(a, (void*)t, 20);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ConvertBool([MarshalAs(UnmanagedType.U1)] bool src)
 	{
-		bool result = Module1.pgk(Module1.myu(), src);
+		bool result = Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
@@ -263,24 +263,24 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ForeachDone(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.auto_any_base* end, boost.foreach_detail_.bpx* forwarder)
 	{
-		bool result = Module1.BneEquals((std.wide_string_vector_const_iterator*)Module1.AutoAnyAsBqa(cur), (std.wide_string_vector_const_iterator*)Module1.AutoAnyAsBqa(end));
+		bool result = Module1.WideStringVectorConstIteratorEquals((std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(cur), (std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(end));
 		return result;
 	}
 
 	internal static void ForeachNext(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
 	{
-		Module1.IncrementBqa(Module1.AutoAnyAsBqa(cur));
+		Module1.IncrementWideStringVectorIterator(Module1.AutoAnyAsWideStringVectorIterator(cur));
 	}
 
 	internal static std.wide_string* ForeachDeref(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
 	{
-		std.wide_string* result = Module1.DerefBqa(Module1.AutoAnyAsBqa(cur));
+		std.wide_string* result = Module1.DerefWideStringVectorIterator(Module1.AutoAnyAsWideStringVectorIterator(cur));
 		return result;
 	}
 
 	internal static void WriteInt(ml.memory_stream* a, int* t)
 	{
-		Module1.tcb(a, (void*)t, 4);
+		Module1.memory_stream_write(a, (void*)t, 4);
 	}
 
 	internal static void AssignNodeType(bm3.NodeTypeConst* dst, Fenvarex.Bm3.SdkAdapter.NodeTypeConst src)
@@ -324,7 +324,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteUInt(ml.memory_stream* a, uint* t)
 	{
-		Module1.tcb(a, (void*)t, 4);
+		Module1.memory_stream_write(a, (void*)t, 4);
 	}
 
 	internal static void AssignBool(bool* dst, [MarshalAs(UnmanagedType.U1)] bool src)
@@ -334,17 +334,17 @@ internal unsafe partial class Module1
 
 	internal static float ConvertFloatValue(float src)
 	{
-		float result = Module1.pgh(Module1.myu(), src);
+		float result = Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
-	internal static Gap.igFloatListRef* InitWlConverter(Gap.igFloatListRef* conv, Gap.ape* tag)
+	internal static Gap.igFloatListRef* InitFloatListRefConverter(Gap.igFloatListRef* conv, Gap.ape* tag)
 	{
 		*(int*)conv = Module1.float_list_create();
 		return conv;
 	}
 
-	internal static Gap.igIntListRef* InitQbConverter(Gap.igIntListRef* conv, Gap.apq* tag)
+	internal static Gap.igIntListRef* InitIntListRefConverter(Gap.igIntListRef* conv, Gap.apq* tag)
 	{
 		*(int*)conv = Module1.int_list_create();
 		return conv;
@@ -352,23 +352,23 @@ internal unsafe partial class Module1
 
 	internal static bm3.KeyframeTypeConst ConvertKeyframeTypeValue(bm3.KeyframeTypeConst src)
 	{
-		bm3.KeyframeTypeConst result = Module1.pgj(Module1.myu(), src);
+		bm3.KeyframeTypeConst result = Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
-	internal static Gap.igVec3fListRef* InitMeConverter(Gap.igVec3fListRef* conv, Gap.afo* tag)
+	internal static Gap.igVec3fListRef* InitVec3fListRefConverter(Gap.igVec3fListRef* conv, Gap.afo* tag)
 	{
 		*(int*)conv = Module1.vec3f_list_create();
 		return conv;
 	}
 
-	internal static Gap.igVec2fListRef* InitWpConverter(Gap.igVec2fListRef* conv, Gap.aft* tag)
+	internal static Gap.igVec2fListRef* InitVec2fListRefConverter(Gap.igVec2fListRef* conv, Gap.aft* tag)
 	{
 		*(int*)conv = Module1.vec2f_list_create();
 		return conv;
 	}
 
-	internal static Gap.igVec3ucListRef* InitWsConverter(Gap.igVec3ucListRef* conv, Gap.afm* tag)
+	internal static Gap.igVec3ucListRef* InitVec3ucListRefConverter(Gap.igVec3ucListRef* conv, Gap.afm* tag)
 	{
 		*(int*)conv = Module1.vec3uc_list_create();
 		return conv;
@@ -376,14 +376,14 @@ internal unsafe partial class Module1
 
 	internal static int ConvertIntValue(int src)
 	{
-		int result = Module1.pbw(Module1.myu(), src);
+		int result = Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ConvertBoolValue([MarshalAs(UnmanagedType.U1)] bool src)
 	{
-		bool result = Module1.pgk(Module1.myu(), src);
+		bool result = Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
@@ -439,16 +439,16 @@ internal unsafe partial class Module1
 
 	internal static void AssignFloat(float* dst, float src)
 	{
-		Module1.StoreEndian(Module1.myu(), dst, src);
+		Module1.StoreEndian(Module1.environment_mgr_get_instance(), dst, src);
 	}
 
-	internal static Gap.igBlendMagic3KeyFrameIntRef* InitXbConverter(Gap.igBlendMagic3KeyFrameIntRef* conv, Gap.aed* tag)
+	internal static Gap.igBlendMagic3KeyFrameIntRef* InitBlendMagic3KeyFrameIntRefConverter(Gap.igBlendMagic3KeyFrameIntRef* conv, Gap.aed* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_key_frame_int_create();
 		return conv;
 	}
 
-	internal static Gap.igBlendMagic3KeyFrameVec3fRef* InitWyConverter(Gap.igBlendMagic3KeyFrameVec3fRef* conv, Gap.aea* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec3fRef* InitBlendMagic3KeyFrameVec3fRefConverter(Gap.igBlendMagic3KeyFrameVec3fRef* conv, Gap.aea* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_key_frame_vec3f_create();
 		return conv;
@@ -509,43 +509,43 @@ internal unsafe partial class Module1
 		*dst = Module1.ConvertEndian((bm3.QuadTypeConst)src);
 	}
 
-	internal static Gap.igBlendMagic3KeyFrameVec3ucRef* InitXfConverter(Gap.igBlendMagic3KeyFrameVec3ucRef* conv, Gap.adz* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec3ucRef* InitBlendMagic3KeyFrameVec3ucRefConverter(Gap.igBlendMagic3KeyFrameVec3ucRef* conv, Gap.adz* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_key_frame_vec3uc_create();
 		return conv;
 	}
 
-	internal static Gap.igBlendMagic3KeyFrameFloatRef* InitWwConverter(Gap.igBlendMagic3KeyFrameFloatRef* conv, Gap.aec* tag)
+	internal static Gap.igBlendMagic3KeyFrameFloatRef* InitBlendMagic3KeyFrameFloatRefConverter(Gap.igBlendMagic3KeyFrameFloatRef* conv, Gap.aec* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_key_frame_float_create();
 		return conv;
 	}
 
-	internal static Gap.igImageRef* InitJvConverter(Gap.igImageRef* conv, Gap.aif* tag)
+	internal static Gap.igImageRef* InitImageRefConverter(Gap.igImageRef* conv, Gap.aif* tag)
 	{
 		*(int*)conv = Module1.image_create();
 		return conv;
 	}
 
-	internal static Gap.igObjectListRef* InitBoaConverter(Gap.igObjectListRef* conv, Gap.aoq* tag)
+	internal static Gap.igObjectListRef* InitObjectListRefConverter(Gap.igObjectListRef* conv, Gap.aoq* tag)
 	{
 		*(int*)conv = Module1.object_list_create();
 		return conv;
 	}
 
-	internal static Gap.igTextureAttrRef* InitMuConverter(Gap.igTextureAttrRef* conv, Gap.amg* tag)
+	internal static Gap.igTextureAttrRef* InitTextureAttrRefConverter(Gap.igTextureAttrRef* conv, Gap.amg* tag)
 	{
 		*(int*)conv = Module1.texture_attr_create();
 		return conv;
 	}
 
-	internal static Gap.igBlendMagic3TexturePatternAnimationRef* InitXdConverter(Gap.igBlendMagic3TexturePatternAnimationRef* conv, Gap.ady* tag)
+	internal static Gap.igBlendMagic3TexturePatternAnimationRef* InitBlendMagic3TexturePatternAnimationRefConverter(Gap.igBlendMagic3TexturePatternAnimationRef* conv, Gap.ady* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_texture_pattern_animation_create();
 		return conv;
 	}
 
-	internal static Gap.igBlendMagic3KeyFrameVec2fRef* InitXgConverter(Gap.igBlendMagic3KeyFrameVec2fRef* conv, Gap.aeb* tag)
+	internal static Gap.igBlendMagic3KeyFrameVec2fRef* InitBlendMagic3KeyFrameVec2fRefConverter(Gap.igBlendMagic3KeyFrameVec2fRef* conv, Gap.aeb* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_key_frame_vec2f_create();
 		return conv;
@@ -591,7 +591,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 548u);
 	}
 
-	internal static Gap.igBlendMagic3AttrRef* InitBocConverter(Gap.igBlendMagic3AttrRef* conv, Gap.adt* tag)
+	internal static Gap.igBlendMagic3AttrRef* InitBlendMagic3AttrRefConverter(Gap.igBlendMagic3AttrRef* conv, Gap.adt* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_attr_create();
 		return conv;
@@ -599,13 +599,13 @@ internal unsafe partial class Module1
 
 	internal static int ConvertIndex(int src)
 	{
-		int result = Module1.pia(Module1.myu(), src);
+		int result = Module1.environment_mgr_convert_node_index(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static void WriteEffectNull(ml.memory_stream* a, bm3.fileformat.bmb.EffectNull* t)
 	{
-		Module1.tcb(a, (void*)t, 548);
+		Module1.memory_stream_write(a, (void*)t, 548);
 	}
 
 	internal static void ClearEffectEmitterQuad(bm3.fileformat.bmb.EffectEmitter_Quad* t)
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 968u);
 	}
 
-	internal static Gap.igBlendMagic3QuadAttrRef* InitBodConverter(Gap.igBlendMagic3QuadAttrRef* conv, Gap.adr* tag)
+	internal static Gap.igBlendMagic3QuadAttrRef* InitBlendMagic3QuadAttrRefConverter(Gap.igBlendMagic3QuadAttrRef* conv, Gap.adr* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_quad_attr_create();
 		return conv;
@@ -621,7 +621,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectEmitterQuad(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Quad* t)
 	{
-		Module1.tcb(a, (void*)t, 968);
+		Module1.memory_stream_write(a, (void*)t, 968);
 	}
 
 	internal static void ClearEffectEmitterParticle(bm3.fileformat.bmb.EffectEmitter_Particle* t)
@@ -629,7 +629,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 668u);
 	}
 
-	internal static Gap.igBlendMagic3ParticleAttrRef* InitBoeConverter(Gap.igBlendMagic3ParticleAttrRef* conv, Gap.adq* tag)
+	internal static Gap.igBlendMagic3ParticleAttrRef* InitBlendMagic3ParticleAttrRefConverter(Gap.igBlendMagic3ParticleAttrRef* conv, Gap.adq* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_particle_attr_create();
 		return conv;
@@ -637,7 +637,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectEmitterParticle(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Particle* t)
 	{
-		Module1.tcb(a, (void*)t, 668);
+		Module1.memory_stream_write(a, (void*)t, 668);
 	}
 
 	internal static void ClearEffectEmitterModel(bm3.fileformat.bmb.EffectEmitter_Model* t)
@@ -645,7 +645,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 648u);
 	}
 
-	internal static Gap.igBlendMagic3ModelAttrRef* InitBofConverter(Gap.igBlendMagic3ModelAttrRef* conv, Gap.adp* tag)
+	internal static Gap.igBlendMagic3ModelAttrRef* InitBlendMagic3ModelAttrRefConverter(Gap.igBlendMagic3ModelAttrRef* conv, Gap.adp* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_model_attr_create();
 		return conv;
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectEmitterModel(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Model* t)
 	{
-		Module1.tcb(a, (void*)t, 648);
+		Module1.memory_stream_write(a, (void*)t, 648);
 	}
 
 	internal static void ClearEffectEmitterStripe(bm3.fileformat.bmb.EffectEmitter_Stripe* t)
@@ -661,7 +661,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 712u);
 	}
 
-	internal static Gap.igBlendMagic3StripeAttrRef* InitBogConverter(Gap.igBlendMagic3StripeAttrRef* conv, Gap.ado* tag)
+	internal static Gap.igBlendMagic3StripeAttrRef* InitBlendMagic3StripeAttrRefConverter(Gap.igBlendMagic3StripeAttrRef* conv, Gap.ado* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_stripe_attr_create();
 		return conv;
@@ -669,7 +669,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectEmitterStripe(ml.memory_stream* a, bm3.fileformat.bmb.EffectEmitter_Stripe* t)
 	{
-		Module1.tcb(a, (void*)t, 712);
+		Module1.memory_stream_write(a, (void*)t, 712);
 	}
 
 	internal static void ClearEffectFieldGravity(bm3.fileformat.bmb.EffectField_Gravity* t)
@@ -677,7 +677,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 100u);
 	}
 
-	internal static Gap.igBlendMagic3FieldGravityRef* InitBohConverter(Gap.igBlendMagic3FieldGravityRef* conv, Gap.adv* tag)
+	internal static Gap.igBlendMagic3FieldGravityRef* InitBlendMagic3FieldGravityRefConverter(Gap.igBlendMagic3FieldGravityRef* conv, Gap.adv* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_field_gravity_create();
 		return conv;
@@ -685,7 +685,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectFieldGravity(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Gravity* t)
 	{
-		Module1.tcb(a, (void*)t, 100);
+		Module1.memory_stream_write(a, (void*)t, 100);
 	}
 
 	internal static void ClearEffectFieldRadialpower(bm3.fileformat.bmb.EffectField_Radialpower* t)
@@ -693,7 +693,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 124u);
 	}
 
-	internal static Gap.igBlendMagic3FieldRadialPowerRef* InitBoiConverter(Gap.igBlendMagic3FieldRadialPowerRef* conv, Gap.adu* tag)
+	internal static Gap.igBlendMagic3FieldRadialPowerRef* InitBlendMagic3FieldRadialPowerRefConverter(Gap.igBlendMagic3FieldRadialPowerRef* conv, Gap.adu* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_field_radial_power_create();
 		return conv;
@@ -701,7 +701,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectFieldRadialpower(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Radialpower* t)
 	{
-		Module1.tcb(a, (void*)t, 124);
+		Module1.memory_stream_write(a, (void*)t, 124);
 	}
 
 	internal static void ClearEffectFieldDeceleration(bm3.fileformat.bmb.EffectField_Deceleration* t)
@@ -709,7 +709,7 @@ internal unsafe partial class Module1
 		Module1.memset((void*)t, 0, 72u);
 	}
 
-	internal static Gap.igBlendMagic3FieldDecelerationRef* InitBojConverter(Gap.igBlendMagic3FieldDecelerationRef* conv, Gap.adw* tag)
+	internal static Gap.igBlendMagic3FieldDecelerationRef* InitBlendMagic3FieldDecelerationRefConverter(Gap.igBlendMagic3FieldDecelerationRef* conv, Gap.adw* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_field_deceleration_create();
 		return conv;
@@ -717,22 +717,22 @@ internal unsafe partial class Module1
 
 	internal static void WriteEffectFieldDeceleration(ml.memory_stream* a, bm3.fileformat.bmb.EffectField_Deceleration* t)
 	{
-		Module1.tcb(a, (void*)t, 72);
+		Module1.memory_stream_write(a, (void*)t, 72);
 	}
 
-	internal static Gap.igBlendMagic3Ref* InitBokConverter(Gap.igBlendMagic3Ref* conv, Gap.adl* tag)
+	internal static Gap.igBlendMagic3Ref* InitBlendMagic3RefConverter(Gap.igBlendMagic3Ref* conv, Gap.adl* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_create();
 		return conv;
 	}
 
-	internal static Gap.igBlendMagic3InfoRef* InitBolConverter(Gap.igBlendMagic3InfoRef* conv, Gap.adk* tag)
+	internal static Gap.igBlendMagic3InfoRef* InitBlendMagic3InfoRefConverter(Gap.igBlendMagic3InfoRef* conv, Gap.adk* tag)
 	{
 		*(int*)conv = Module1.blend_magic3_info_create();
 		return conv;
 	}
 
-	internal static Gap.igIGBFileRef* InitBomConverter(Gap.igIGBFileRef* conv, Gap.ajm* tag)
+	internal static Gap.igIGBFileRef* InitIGBFileRefConverter(Gap.igIGBFileRef* conv, Gap.ajm* tag)
 	{
 		*(int*)conv = Module1.igb_file_create();
 		return conv;
@@ -745,7 +745,7 @@ internal unsafe partial class Module1
 
 	internal static void WriteHeader(ml.memory_stream* a, bm3.fileformat.bmb.Header* t)
 	{
-		Module1.tcb(a, (void*)t, 64);
+		Module1.memory_stream_write(a, (void*)t, 64);
 	}
 
 	internal static ml.memory_stream* StringHolderAsStream(StringHolderImpl* x)
@@ -775,12 +775,12 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static std.wide_string_set_node_pointer_allocator* PassBpgIterator(std.wide_string_set_node_pointer_allocator* _Left, std.wide_string_allocator* _Right)
+	internal static std.wide_string_set_node_pointer_allocator* ConstructWideStringSetNodePointerAllocator(std.wide_string_set_node_pointer_allocator* _Left, std.wide_string_allocator* _Right)
 	{
 		return _Left;
 	}
 
-	internal static std.wide_string_set_node_allocator* PassBpfIterator(std.wide_string_set_node_allocator* _Left, std.wide_string_allocator* _Right)
+	internal static std.wide_string_set_node_allocator* ConstructWideStringSetNodeAllocator(std.wide_string_set_node_allocator* _Left, std.wide_string_allocator* _Right)
 	{
 		return _Left;
 	}
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static std.gh* PassGhIteratorWithBau(std.gh* _Left, std.byte_allocator* _Right)
+	internal static std.gh* PassGhIteratorWithByteAllocator(std.gh* _Left, std.byte_allocator* _Right)
 	{
 		return _Left;
 	}
@@ -824,9 +824,9 @@ internal unsafe partial class Module1
 	}
 
 	[SpecialName]
-	internal static boost.algorithm.detail.token_finderF* AssignBpz(boost.algorithm.detail.token_finderF* a, boost.algorithm.detail.token_finderF* b)
+	internal static boost.algorithm.detail.token_finderF* AssignTokenFinderF(boost.algorithm.detail.token_finderF* a, boost.algorithm.detail.token_finderF* b)
 	{
-		Module1.AssignLambdaBnq((boost.lambda.equal_lambda_functor*)a, (boost.lambda.equal_lambda_functor_base*)b);
+		Module1.AssignEqualLambdaFunctor((boost.lambda.equal_lambda_functor*)a, (boost.lambda.equal_lambda_functor_base*)b);
 		*(int*)((byte*)a + 4) = *(int*)((byte*)b + 4);
 		return a;
 	}
@@ -836,13 +836,13 @@ internal unsafe partial class Module1
 		Module1.wide_string_destroy((std.wide_string*)((byte*)a + 12));
 	}
 
-	internal static boost.lambda.equal_lambda_functor* AssignLambdaBnq(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor_base* t)
+	internal static boost.lambda.equal_lambda_functor* AssignEqualLambdaFunctor(boost.lambda.equal_lambda_functor* a, boost.lambda.equal_lambda_functor_base* t)
 	{
-		Module1.AssignLambdaBov((boost.lambda.equal_lambda_functor_base*)a, (boost.tuples.placeholder1_char_tuple*)t);
+		Module1.AssignEqualLambdaFunctorBase((boost.lambda.equal_lambda_functor_base*)a, (boost.tuples.placeholder1_char_tuple*)t);
 		return a;
 	}
 
-	internal static boost.lambda.equal_lambda_functor_base* AssignLambdaBov(boost.lambda.equal_lambda_functor_base* b, boost.tuples.placeholder1_char_tuple* h)
+	internal static boost.lambda.equal_lambda_functor_base* AssignEqualLambdaFunctorBase(boost.lambda.equal_lambda_functor_base* b, boost.tuples.placeholder1_char_tuple* h)
 	{
 		Module1.placeholder1_char_tuple_assign((boost.tuples.placeholder1_char_tuple*)b, h);
 		return b;
@@ -854,21 +854,21 @@ internal unsafe partial class Module1
 		return a;
 	}
 
-	internal static std.wide_string* DerefBqa(std.wide_string_vector_iterator* _Str)
+	internal static std.wide_string* DerefWideStringVectorIterator(std.wide_string_vector_iterator* _Str)
 	{
-		std.wide_string* result = Module1.DerefBne((std.wide_string_vector_const_iterator*)_Str);
+		std.wide_string* result = Module1.DerefWideStringVectorConstIterator((std.wide_string_vector_const_iterator*)_Str);
 		return result;
 	}
 
-	internal static std.wide_string_vector_iterator* IncrementBqa(std.wide_string_vector_iterator* _Ptr)
+	internal static std.wide_string_vector_iterator* IncrementWideStringVectorIterator(std.wide_string_vector_iterator* _Ptr)
 	{
-		Module1.IncrementBne((std.wide_string_vector_const_iterator*)_Ptr);
+		Module1.IncrementWideStringVectorConstIterator((std.wide_string_vector_const_iterator*)_Ptr);
 		std.wide_string_vector_iterator* result = _Ptr;
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool BneEquals(std.wide_string_vector_const_iterator* _Left, std.wide_string_vector_const_iterator* _Right)
+	internal static bool WideStringVectorConstIteratorEquals(std.wide_string_vector_const_iterator* _Left, std.wide_string_vector_const_iterator* _Right)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)_Left) || !Module1.iterator_base_same_container((std._Iterator_base_aux*)_Left, (std._Iterator_base_aux*)_Right))
 		{
@@ -878,13 +878,13 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static boost.algorithm.detail.to_lowerF* InitBnb(boost.algorithm.detail.to_lowerF* a, std.locale* Loc)
+	internal static boost.algorithm.detail.to_lowerF* InitToLowerF(boost.algorithm.detail.to_lowerF* a, std.locale* Loc)
 	{
 		*(std.locale**)a = Loc;
 		return a;
 	}
 
-	internal static std.wide_string* DerefBne(std.wide_string_vector_const_iterator* a)
+	internal static std.wide_string* DerefWideStringVectorConstIterator(std.wide_string_vector_const_iterator* a)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
@@ -898,7 +898,7 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static std.wide_string_vector_const_iterator* IncrementBne(std.wide_string_vector_const_iterator* a)
+	internal static std.wide_string_vector_const_iterator* IncrementWideStringVectorConstIterator(std.wide_string_vector_const_iterator* a)
 	{
 		if (!Module1.iterator_base_has_container((std._Iterator_base_aux*)a))
 		{
@@ -913,39 +913,39 @@ internal unsafe partial class Module1
 		return result;
 	}
 
-	internal static std.wide_string_vector* FirstBnyElement(std.wide_string_vector* v)
+	internal static std.wide_string_vector* FirstWideStringVectorElement(std.wide_string_vector* v)
 	{
 		std.wide_string_vector* result = Module1.PassThrough(v, 0);
 		return result;
 	}
 
-	internal static std.wide_string_vector** AutoAnyAsBnyPointer(boost.foreach_detail_.auto_any_base* a)
+	internal static std.wide_string_vector** AutoAnyAsWideStringVectorPointer(boost.foreach_detail_.auto_any_base* a)
 	{
 		std.wide_string_vector** result = (std.wide_string_vector**)a;
 		return result;
 	}
 
-	internal static std.wide_string_vector* PassBny(std.wide_string_vector* t)
+	internal static std.wide_string_vector* PassWideStringVector(std.wide_string_vector* t)
 	{
 		std.wide_string_vector* result = t;
 		return result;
 	}
 
-	internal static std.wide_string_vector_iterator* BeginBqa(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
+	internal static std.wide_string_vector_iterator* BeginWideStringVectorIterator(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignBegin(a, r);
 		std.wide_string_vector_iterator* result = a;
 		return result;
 	}
 
-	internal static std.wide_string_vector_iterator* EndBqa(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
+	internal static std.wide_string_vector_iterator* EndWideStringVectorIterator(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignEnd(a, r);
 		std.wide_string_vector_iterator* result = a;
 		return result;
 	}
 
-	internal static std.wide_string_vector_iterator* AutoAnyAsBqa(boost.foreach_detail_.auto_any_base* a)
+	internal static std.wide_string_vector_iterator* AutoAnyAsWideStringVectorIterator(boost.foreach_detail_.auto_any_base* a)
 	{
 		std.wide_string_vector_iterator* result = (std.wide_string_vector_iterator*)a;
 		return result;
@@ -960,128 +960,128 @@ internal unsafe partial class Module1
 		}
 		else
 		{
-			value = Module1.pkf(src);
+			value = Module1.node_index_swap_bytes_impl(src);
 		}
 		*dst = value;
 	}
 
 	internal static bm3.NodeTypeConst ConvertNodeType(bm3.NodeTypeConst src)
 	{
-		bm3.NodeTypeConst result = Module1.pkg(Module1.myu(), src);
+		bm3.NodeTypeConst result = Module1.environment_mgr_convert_node_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static int ConvertIdentifier(int src)
 	{
-		int result = Module1.pkh(Module1.myu(), src);
+		int result = Module1.environment_mgr_convert_long(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.ExpirationTypeConst ConvertExpirationType(bm3.ExpirationTypeConst src)
 	{
-		bm3.ExpirationTypeConst result = Module1.pki(Module1.myu(), src);
+		bm3.ExpirationTypeConst result = Module1.environment_mgr_convert_expiration_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.TranslateParentNodeInfluenceTypeConst ConvertTranslateParentNodeInfluenceType(bm3.TranslateParentNodeInfluenceTypeConst src)
 	{
-		bm3.TranslateParentNodeInfluenceTypeConst result = Module1.pkj(Module1.myu(), src);
+		bm3.TranslateParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_translate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.RotateParentNodeInfluenceTypeConst ConvertRotateParentNodeInfluenceType(bm3.RotateParentNodeInfluenceTypeConst src)
 	{
-		bm3.RotateParentNodeInfluenceTypeConst result = Module1.pkk(Module1.myu(), src);
+		bm3.RotateParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_rotate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.ScaleParentNodeInfluenceTypeConst ConvertScaleParentNodeInfluenceType(bm3.ScaleParentNodeInfluenceTypeConst src)
 	{
-		bm3.ScaleParentNodeInfluenceTypeConst result = Module1.pkl(Module1.myu(), src);
+		bm3.ScaleParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_scale_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.GenerateTypeConst ConvertGenerateType(bm3.GenerateTypeConst src)
 	{
-		bm3.GenerateTypeConst result = Module1.pkm(Module1.myu(), src);
+		bm3.GenerateTypeConst result = Module1.environment_mgr_convert_generate_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.RandomSeedTypeConst ConvertRandomSeedType(bm3.RandomSeedTypeConst src)
 	{
-		bm3.RandomSeedTypeConst result = Module1.pkn(Module1.myu(), src);
+		bm3.RandomSeedTypeConst result = Module1.environment_mgr_convert_random_seed_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.TranslateTypeConst ConvertTranslateType(bm3.TranslateTypeConst src)
 	{
-		bm3.TranslateTypeConst result = Module1.pko(Module1.myu(), src);
+		bm3.TranslateTypeConst result = Module1.environment_mgr_convert_translate_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.ScaleTypeConst ConvertScaleType(bm3.ScaleTypeConst src)
 	{
-		bm3.ScaleTypeConst result = Module1.pkp(Module1.myu(), src);
+		bm3.ScaleTypeConst result = Module1.environment_mgr_convert_scale_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.RotateTypeConst ConvertRotateType(bm3.RotateTypeConst src)
 	{
-		bm3.RotateTypeConst result = Module1.pkq(Module1.myu(), src);
+		bm3.RotateTypeConst result = Module1.environment_mgr_convert_rotate_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.GenerateShapeTypeConst ConvertGenerateShapeType(bm3.GenerateShapeTypeConst src)
 	{
-		bm3.GenerateShapeTypeConst result = Module1.pkr(Module1.myu(), src);
+		bm3.GenerateShapeTypeConst result = Module1.environment_mgr_convert_generate_shape_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.EmitterTypeConst ConvertEmitterType(bm3.EmitterTypeConst src)
 	{
-		bm3.EmitterTypeConst result = Module1.pks(Module1.myu(), src);
+		bm3.EmitterTypeConst result = Module1.environment_mgr_convert_emitter_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.ColorTypeConst ConvertColorType(bm3.ColorTypeConst src)
 	{
-		bm3.ColorTypeConst result = Module1.pkt(Module1.myu(), src);
+		bm3.ColorTypeConst result = Module1.environment_mgr_convert_color_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.BlendTypeConst ConvertBlendType(bm3.BlendTypeConst src)
 	{
-		bm3.BlendTypeConst result = Module1.pku(Module1.myu(), src);
+		bm3.BlendTypeConst result = Module1.environment_mgr_convert_blend_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.BlendAlphaTypeConst ConvertBlendAlphaType(bm3.BlendAlphaTypeConst src)
 	{
-		bm3.BlendAlphaTypeConst result = Module1.pkv(Module1.myu(), src);
+		bm3.BlendAlphaTypeConst result = Module1.environment_mgr_convert_blend_alpha_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.DepthTestTypeConst ConvertDepthTestType(bm3.DepthTestTypeConst src)
 	{
-		bm3.DepthTestTypeConst result = Module1.pkw(Module1.myu(), src);
+		bm3.DepthTestTypeConst result = Module1.environment_mgr_convert_depth_test_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.TextureAddressTypeConst ConvertTextureAddressType(bm3.TextureAddressTypeConst src)
 	{
-		bm3.TextureAddressTypeConst result = Module1.pkx(Module1.myu(), src);
+		bm3.TextureAddressTypeConst result = Module1.environment_mgr_convert_texture_address_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.TextureFilterTypeConst ConvertTextureFilterType(bm3.TextureFilterTypeConst src)
 	{
-		bm3.TextureFilterTypeConst result = Module1.pky(Module1.myu(), src);
+		bm3.TextureFilterTypeConst result = Module1.environment_mgr_convert_texture_filter_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 
 	internal static bm3.TextureAnimationTypeConst ConvertTextureAnimationType(bm3.TextureAnimationTypeConst src)
 	{
-		bm3.TextureAnimationTypeConst result = Module1.pkz(Module1.myu(), src);
+		bm3.TextureAnimationTypeConst result = Module1.environment_mgr_convert_texture_animation_type(Module1.environment_mgr_get_instance(), src);
 		return result;
 	}
 }

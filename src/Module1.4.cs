@@ -3,25 +3,25 @@ using System.Runtime.InteropServices;
 
 internal static partial class Module1
 {
-    internal unsafe static bm3.TextureCropAnimationTypeConst ConvertEndian(bm3.TextureCropAnimationTypeConst src) => pla(myu(), src);
+    internal unsafe static bm3.TextureCropAnimationTypeConst ConvertEndian(bm3.TextureCropAnimationTypeConst src) => environment_mgr_convert_texture_crop_animation_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.TransformTypeConst ConvertEndian(bm3.TransformTypeConst src) => plb(myu(), src);
+    internal unsafe static bm3.TransformTypeConst ConvertEndian(bm3.TransformTypeConst src) => environment_mgr_convert_transform_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.QuadTypeConst ConvertEndian(bm3.QuadTypeConst src) => plc(myu(), src);
+    internal unsafe static bm3.QuadTypeConst ConvertEndian(bm3.QuadTypeConst src) => environment_mgr_convert_quad_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.StripeTypeConst ConvertEndian(bm3.StripeTypeConst src) => pld(myu(), src);
+    internal unsafe static bm3.StripeTypeConst ConvertEndian(bm3.StripeTypeConst src) => environment_mgr_convert_stripe_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldTypeConst ConvertEndian(bm3.FieldTypeConst src) => ple(myu(), src);
+    internal unsafe static bm3.FieldTypeConst ConvertEndian(bm3.FieldTypeConst src) => environment_mgr_convert_field_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldMagnitudeTypeConst ConvertEndian(bm3.FieldMagnitudeTypeConst src) => plf(myu(), src);
+    internal unsafe static bm3.FieldMagnitudeTypeConst ConvertEndian(bm3.FieldMagnitudeTypeConst src) => environment_mgr_convert_field_magnitude_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldDirectionTypeConst ConvertEndian(bm3.FieldDirectionTypeConst src) => plg(myu(), src);
+    internal unsafe static bm3.FieldDirectionTypeConst ConvertEndian(bm3.FieldDirectionTypeConst src) => environment_mgr_convert_field_direction_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldAreaTypeConst ConvertEndian(bm3.FieldAreaTypeConst src) => plh(myu(), src);
+    internal unsafe static bm3.FieldAreaTypeConst ConvertEndian(bm3.FieldAreaTypeConst src) => environment_mgr_convert_field_area_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldPositionTypeConst ConvertEndian(bm3.FieldPositionTypeConst src) => pli(myu(), src);
+    internal unsafe static bm3.FieldPositionTypeConst ConvertEndian(bm3.FieldPositionTypeConst src) => environment_mgr_convert_field_position_type(environment_mgr_get_instance(), src);
 
-    internal unsafe static bm3.FieldInfluenceTypeConst ConvertEndian(bm3.FieldInfluenceTypeConst src) => plj(myu(), src);
+    internal unsafe static bm3.FieldInfluenceTypeConst ConvertEndian(bm3.FieldInfluenceTypeConst src) => environment_mgr_convert_field_influence_type(environment_mgr_get_instance(), src);
 
     internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, uint* dst, uint src)
     {
@@ -281,7 +281,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool NotEqual(std.wide_string_vector_const_iterator* iterator, std.wide_string_vector_const_iterator* _Right)
     {
-        bool notEqual = ((!BneEquals(iterator, _Right)) == false ? false : true);
+        bool notEqual = ((!WideStringVectorConstIteratorEquals(iterator, _Right)) == false ? false : true);
         return notEqual;
     }
 
@@ -376,7 +376,7 @@ internal static partial class Module1
 
     internal static int MapValue(int value)
     {
-        var result = pmw(value);
+        var result = map_value_swap_bytes_impl(value);
         return result;
     }
 
@@ -396,7 +396,7 @@ internal static partial class Module1
 
     internal static uint SwapBytes(uint value)
     {
-        var result = pod(value);
+        var result = uint_swap_bytes_impl(value);
         return result;
     }
 
@@ -499,7 +499,7 @@ internal static partial class Module1
 
     internal static float SwapBytes(float value)
     {
-        var result = por(value);
+        var result = float_swap_bytes_impl(value);
         return result;
     }
 
@@ -517,7 +517,7 @@ internal static partial class Module1
 
     internal static bm3.KeyframeTypeConst SwapBytes(bm3.KeyframeTypeConst value)
     {
-        var result = pou(value);
+        var result = keyframe_type_swap_bytes_impl(value);
         return result;
     }
 
@@ -975,7 +975,7 @@ internal static partial class Module1
 
     internal static int SwapBytes(int value)
     {
-        var result = pqd(value);
+        var result = int_swap_bytes_impl(value);
         return result;
     }
 
@@ -1057,13 +1057,13 @@ internal static partial class Module1
 
     internal static bm3.NodeTypeConst SwapBytes(bm3.NodeTypeConst value)
     {
-        var result = pqw(value);
+        var result = node_type_swap_bytes_impl(value);
         return result;
     }
 
     internal static int SwapBytesLong(int value)
     {
-        var result = pqx(value);
+        var result = long_swap_bytes_impl(value);
         return result;
     }
 }

@@ -58,7 +58,7 @@ internal partial class Module1
     /// one and a half times the capacity is allocated, the bytes so far are copied into it and the
     /// old block is freed.
     /// </summary>
-    internal static unsafe void tcb(ml.memory_stream* a, void* t, int n)
+    internal static unsafe void memory_stream_write(ml.memory_stream* a, void* t, int n)
     {
         std.byte_vector* v = (std.byte_vector*)((nint)a + 4);
         uint size = byte_vector_size(v);
@@ -85,7 +85,7 @@ internal partial class Module1
         byte zero = 0;
         while ((uint)memory_stream_size(a) % align != 0u)
         {
-            tcb(a, &zero, 1);
+            memory_stream_write(a, &zero, 1);
         }
     }
 }

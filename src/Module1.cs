@@ -172,7 +172,7 @@ internal partial class Module1 {
     /// offset 0 of the bdk.
     /// </summary>
     internal static unsafe void bdk_destroy(boost.filesystem.bdk* a) {
-        nxx((boost.filesystem.path*)a);
+        path_destroy((boost.filesystem.path*)a);
     }
 
     [System.Runtime.CompilerServices.SpecialName]

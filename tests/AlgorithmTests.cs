@@ -20,7 +20,7 @@ public unsafe class AlgorithmTests
         basic_vtable2_init(vtable, null, default);
         var f = Construct(Native.New<boost.function2>());
         *(int*)f = (int)vtable;
-        AssignBpz((token_finderF*)((byte*)f + 8), Construct(Native.New<token_finderF>(), EqualsTo(','), mode));
+        AssignTokenFinderF((token_finderF*)((byte*)f + 8), Construct(Native.New<token_finderF>(), EqualsTo(','), mode));
         var it = Native.New<split_iterator>();
         Construct((find_iterator_base*)it, (find_iterator_base*)f);
         iterator_range_construct((boost.iterator_range*)((byte*)it + 48), Native.Wide(text), default);

@@ -77,13 +77,13 @@ public unsafe class SceneGraphTests
     {
         var cases = new (Func<IntPtr> made, IntPtr meta)[]
         {
-            (() => (IntPtr)float_list_ref_get(InitWlConverter(Native.New<Gap.igFloatListRef>(), null)), (IntPtr)object_meta<igFloatList>()),
-            (() => (IntPtr)vec3uc_list_ref_get(InitWsConverter(Native.New<Gap.igVec3ucListRef>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
-            (() => (IntPtr)texture_attr_ref_get(InitMuConverter(Native.New<Gap.igTextureAttrRef>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
-            (() => (IntPtr)blend_magic3_texture_pattern_animation_ref_get(InitXdConverter(Native.New<Gap.igBlendMagic3TexturePatternAnimationRef>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
-            (() => (IntPtr)blend_magic3_ref_get(InitBokConverter(Native.New<Gap.igBlendMagic3Ref>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
-            (() => (IntPtr)igb_file_ref_get(InitBomConverter(Native.New<Gap.igIGBFileRef>(), null)), (IntPtr)object_meta<igIGBFile>()),
-            (() => (IntPtr)image_ref_get(InitJvConverter(Native.New<Gap.igImageRef>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
+            (() => (IntPtr)float_list_ref_get(InitFloatListRefConverter(Native.New<Gap.igFloatListRef>(), null)), (IntPtr)object_meta<igFloatList>()),
+            (() => (IntPtr)vec3uc_list_ref_get(InitVec3ucListRefConverter(Native.New<Gap.igVec3ucListRef>(), null)), (IntPtr)object_meta<Gap.Math.igVec3ucList>()),
+            (() => (IntPtr)texture_attr_ref_get(InitTextureAttrRefConverter(Native.New<Gap.igTextureAttrRef>(), null)), (IntPtr)object_meta<Gap.Attrs.igTextureAttr>()),
+            (() => (IntPtr)blend_magic3_texture_pattern_animation_ref_get(InitBlendMagic3TexturePatternAnimationRefConverter(Native.New<Gap.igBlendMagic3TexturePatternAnimationRef>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3TexturePatternAnimation>()),
+            (() => (IntPtr)blend_magic3_ref_get(InitBlendMagic3RefConverter(Native.New<Gap.igBlendMagic3Ref>(), null)), (IntPtr)object_meta<Gap.igBlendMagic3>()),
+            (() => (IntPtr)igb_file_ref_get(InitIGBFileRefConverter(Native.New<Gap.igIGBFileRef>(), null)), (IntPtr)object_meta<igIGBFile>()),
+            (() => (IntPtr)image_ref_get(InitImageRefConverter(Native.New<Gap.igImageRef>(), null)), (IntPtr)object_meta<Gap.Gfx.igImage>()),
         };
         foreach (var (made, meta) in cases)
         {

@@ -55,7 +55,7 @@ public unsafe class TreeTests
         var end = wide_string_map_end(t, Native.New<std.wide_string_map_tree.iterator>());
         var s = "";
         for (wide_string_map_begin(t, it); wide_string_map_const_iterator_not_equals((GrC*)it, (GrC*)end); wide_string_map_const_iterator_increment((GrC*)it)) s += Native.Text((std.wide_string*)wide_string_map_iterator_dereference(it));
-        while (s.Length < 6) s += Native.Text((std.wide_string*)wide_string_map_iterator_dereference(IncrementGrIterator(it)));
+        while (s.Length < 6) s += Native.Text((std.wide_string*)wide_string_map_iterator_dereference(DecrementWideStringMapIterator(it)));
         return s;
     }
 
@@ -130,7 +130,7 @@ public unsafe class TreeTests
     static ml.memory_stream* Stream(char key, void* s)
     {
         byte c = (byte)key;
-        tcb((ml.memory_stream*)s, &c, 1);
+        memory_stream_write((ml.memory_stream*)s, &c, 1);
         return (ml.memory_stream*)s;
     }
 
@@ -146,7 +146,7 @@ public unsafe class TreeTests
         Link(t, 45, n);
         var it = memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, t);
         var s = "";
-        while (s.Length < 3) s += (char)**(byte**)((byte*)memory_stream_set_iterator_dereference(IncrementFnIterator(it)) + 16);
+        while (s.Length < 3) s += (char)**(byte**)((byte*)memory_stream_set_iterator_dereference(DecrementMemoryStreamSetIterator(it)) + 16);
         Assert.Equal("853", s);
         var found = Probes.Select(k => *(nint*)((byte*)memory_stream_set_lower_bound(t, Native.New<std.memory_stream_set_tree.iterator>(), Stream(k[0], Native.New<ml.memory_stream>())) + 4));
         Assert.Equal(new[] { (nint)n[1], (nint)n[0], (nint)n[0], (nint)head }, found);
@@ -162,8 +162,8 @@ public unsafe class TreeTests
         wide_string_map_initialize(g);
         var gi = (GrC*)wide_string_map_end(g, Native.New<std.wide_string_map_tree.iterator>());
         Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_increment(gi));
-        Assert.Throws<ArgumentException>(() => IncrementGrConstIterator(gi));
-        Assert.Throws<ArgumentException>(() => IncrementGrIterator(Native.New<std.wide_string_map_tree.iterator>()));
+        Assert.Throws<ArgumentException>(() => DecrementWideStringMapConstIterator(gi));
+        Assert.Throws<ArgumentException>(() => DecrementWideStringMapIterator(Native.New<std.wide_string_map_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => wide_string_map_const_iterator_dereference(gi));
         var other = Native.New<std.wide_string_map_tree>();
         wide_string_map_initialize(other);
@@ -182,8 +182,8 @@ public unsafe class TreeTests
         *((byte*)head + 45) = 1;
         *(std.memory_stream_set_tree_nod._Node**)((byte*)f + 24) = head;
         var fi = (FnC*)memory_stream_set_iterator_construct(Native.New<std.memory_stream_set_tree.iterator>(), head, f);
-        Assert.Throws<ArgumentException>(() => IncrementFnConstIterator(fi));
-        Assert.Throws<ArgumentException>(() => IncrementFnIterator(Native.New<std.memory_stream_set_tree.iterator>()));
+        Assert.Throws<ArgumentException>(() => DecrementMemoryStreamSetConstIterator(fi));
+        Assert.Throws<ArgumentException>(() => DecrementMemoryStreamSetIterator(Native.New<std.memory_stream_set_tree.iterator>()));
         Assert.Throws<ArgumentException>(() => memory_stream_set_const_iterator_dereference(fi));
     }
 }

@@ -30,8 +30,8 @@ public unsafe class VectorTests
     public void ForeachVisitsEachString()
     {
         var v = Vec(3, "a", "b", "c");
-        var cur = (Any*)BeginBqa(Native.New<std.wide_string_vector_iterator>(), v);
-        var end = (Any*)EndBqa(Native.New<std.wide_string_vector_iterator>(), v);
+        var cur = (Any*)BeginWideStringVectorIterator(Native.New<std.wide_string_vector_iterator>(), v);
+        var end = (Any*)EndWideStringVectorIterator(Native.New<std.wide_string_vector_iterator>(), v);
         var s = "";
         for (; !ForeachDone(cur, end, null); ForeachNext(cur, null)) s += Native.Text(ForeachDeref(cur, null));
         Assert.Equal("abc", s);
@@ -78,12 +78,12 @@ public unsafe class VectorTests
         var v = Vec(1, "a");
         var it = Begin(v, Native.New<std.wide_string_vector_const_iterator>());
         var end = End(v, Native.New<std.wide_string_vector_const_iterator>());
-        Assert.Equal("a", Native.Text(DerefBne(it)));
+        Assert.Equal("a", Native.Text(DerefWideStringVectorConstIterator(it)));
         Assert.True(NotEqual(it, end));
-        Assert.False(NotEqual(IncrementBne(it), end));
-        Assert.Throws<ArgumentException>(() => IncrementBne(it));
-        Assert.Throws<ArgumentException>(() => DerefBne(it));
-        Assert.Throws<ArgumentException>(() => BneEquals(it, End(Vec(1, "a"), Native.New<std.wide_string_vector_const_iterator>())));
+        Assert.False(NotEqual(IncrementWideStringVectorConstIterator(it), end));
+        Assert.Throws<ArgumentException>(() => IncrementWideStringVectorConstIterator(it));
+        Assert.Throws<ArgumentException>(() => DerefWideStringVectorConstIterator(it));
+        Assert.Throws<ArgumentException>(() => WideStringVectorConstIteratorEquals(it, End(Vec(1, "a"), Native.New<std.wide_string_vector_const_iterator>())));
         Assert.Throws<ArgumentException>(() => Construct(Native.New<std.wide_string_vector_const_iterator>(), At(v, 2), (std._Container_base_aux*)v));
 
         var text = Native.Wide("abc");
@@ -120,7 +120,7 @@ public unsafe class VectorTests
     static ml.memory_stream* Stream(params byte[] bytes)
     {
         var s = Native.New<ml.memory_stream>();
-        fixed (byte* p = bytes) tcb(s, p, bytes.Length);
+        fixed (byte* p = bytes) memory_stream_write(s, p, bytes.Length);
         return s;
     }
 

@@ -59,7 +59,7 @@ namespace Fenvarex.Bm3.Converter
         /// <summary>
         /// Destroys the narrow string at the start of the path (oha reaches it with a cast).
         /// </summary>
-        internal unsafe static void nxx(boost.filesystem.path* a)
+        internal unsafe static void path_destroy(boost.filesystem.path* a)
         {
             narrow_string_destroy(path_string(a));
         }
