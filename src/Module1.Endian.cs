@@ -20,7 +20,8 @@ internal partial class Module1
         return environment_mgr_instance;
     }
 
-    // Each converter stores src through the StoreEndian overload of its type and returns the result.
+    // Each converter stores src through the StoreEndian overload of its type (the node index through
+    // ResolveNodeIndex, the long through StoreEndianLong) and returns the result.
     internal static unsafe int environment_mgr_convert_int(EnvironmentMgrImpl* env, int src) { int v; StoreEndian(env, &v, src); return v; }
 
     internal static unsafe int environment_mgr_convert_node_index(EnvironmentMgrImpl* env, int src) { int v; ResolveNodeIndex(env, &v, src); return v; }

@@ -1,10 +1,10 @@
-// The module's globals (error categories, the steps of a half turn) and the static constructor
-// that runs the module's initialisers once, before any function of Module1 is used.
+// The module's globals (error categories, pi and the turns derived from it) and the static
+// constructor that runs the module's initialisers once, before any function of Module1 is used.
 using System;
 
 internal partial class Module1
 {
-    /// <summary>drr, dpy and eid hold the generic error category, dtc the system one.</summary>
+    /// <summary>The first three hold the generic error category, the last the system one.</summary>
     internal static unsafe boost.system.error_category* generic_category_reference;
     internal static unsafe boost.system.error_category* posix_category_reference;
     internal static unsafe boost.system.error_category* errno_category_reference;
@@ -14,7 +14,7 @@ internal partial class Module1
     internal static float pi = (float)Math.PI;
     internal static float two_pi = (float)(2.0 * Math.PI);
 
-    /// <summary>A quarter, a half, one and one and a half of epv, and epu.</summary>
+    /// <summary>A quarter, a half, one and one and a half of pi, and two_pi.</summary>
     internal static float eighth_turn;
     internal static float quarter_turn;
     internal static float half_turn;

@@ -2,8 +2,10 @@ using static Fenvarex.Bm3.Converter.Module1;
 
 internal partial class Module1 {
     /// <summary>
-    /// Stores the result of srq in the shared field drr. odj and odk do the same for dpy and eid,
-    /// each with its own call to srq.
+    /// Stores the result of generic_category in the shared field generic_category_reference.
+    /// posix_category_reference_initialize and errno_category_reference_initialize do the same for
+    /// posix_category_reference and errno_category_reference, each with its own call to
+    /// generic_category.
     /// </summary>
     internal static unsafe void generic_category_reference_initialize() {
         generic_category_reference = generic_category();
@@ -18,30 +20,30 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Fills the shared field dtc from srl rather than srq.
+    /// Fills the shared field system_category_reference from system_category rather than generic_category.
     /// </summary>
     internal static unsafe void system_category_reference_initialize() {
         system_category_reference = system_category();
     }
 
     /// <summary>
-    /// Derives eog as a quarter of epv, computing in double before narrowing to float; for example,
-    /// epv of 8 gives 2. Each setter here copies epv once, so it has to run after epv has its final
-    /// value, and a later change to epv leaves the derived fields as they were.
+    /// Derives eighth_turn as a quarter of pi, computing in double before narrowing to float.
+    /// Each setter here copies pi once, so it has to run after pi has its final
+    /// value, and a later change to pi leaves the derived fields as they were.
     /// </summary>
     internal static void eighth_turn_initialize() {
         eighth_turn = (float)(pi / 4d);
     }
 
     /// <summary>
-    /// Sets epp to half of epv; for example, epv of 8 gives 4.
+    /// Sets quarter_turn to half of pi.
     /// </summary>
     internal static void quarter_turn_initialize() {
         quarter_turn = (float)(pi / 2d);
     }
 
     /// <summary>
-    /// Copies epv into dtr unchanged, so dtr keeps the full base value alongside the fractions set
+    /// Copies pi into half_turn unchanged, so half_turn keeps the full base value alongside the fractions set
     /// by the neighbouring setters.
     /// </summary>
     internal static void half_turn_initialize() {
@@ -49,14 +51,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Sets duv to one and a half times epv; for example, epv of 8 gives 12.
+    /// Sets three_quarter_turn to one and a half times pi.
     /// </summary>
     internal static void three_quarter_turn_initialize() {
         three_quarter_turn = (float)(pi * 1.5);
     }
 
     /// <summary>
-    /// Takes dsd from epu, not epv, so it follows a different base value from the setters above it.
+    /// Takes full_turn from two_pi, not pi, so it follows a different base value from the setters above it.
     /// </summary>
     internal static void full_turn_initialize() {
         full_turn = two_pi;
@@ -168,7 +170,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Reinterprets the bdk as an avo before calling nxx, which relies on the avo part starting at
+    /// Reinterprets the bdk as a path before calling path_destroy, which relies on the path part starting at
     /// offset 0 of the bdk.
     /// </summary>
     internal static unsafe void bdk_destroy(boost.filesystem.bdk* a) {
@@ -183,7 +185,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Forwards to ohk, which hands the shared_count at offset 4 to nuc.
+    /// Forwards to bdo_destroy, which hands the shared_count at offset 4 to shared_count_destroy.
     /// </summary>
     internal static unsafe void bdl_destroy(boost.filesystem.bdl* a) {
         bdo_destroy((boost.bdo*)a);
@@ -212,8 +214,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Treats the awr as a std.wide_string and passes it to spp. ohe and ojq reach spp through this same
-    /// cast.
+    /// Treats the wpath as a std.wide_string and passes it to wide_string_destroy. bdm_destroy reaches
+    /// wide_string_destroy through this same cast.
     /// </summary>
     internal static unsafe void wpath_destroy(boost.filesystem.wpath* a) {
         wide_string_destroy((std.wide_string*)a);
@@ -227,8 +229,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Converts a to an anychar_parser view through ogb and hands it to ogc. Because ogn, at the
-    /// end of that chain, returns without writing anything, b comes back exactly as it was passed.
+    /// Converts a to an anychar_parser view through bbv_subject and hands it to bam_construct.
+    /// Because bcx_construct, at the end of that chain, returns without writing anything, b comes
+    /// back exactly as it was passed.
     /// </summary>
     internal static unsafe boost.spirit.bam* bam_construct(boost.spirit.bam* b, boost.spirit.bbv* a) {
         bam_construct(b, bbv_subject(a));
@@ -255,8 +258,8 @@ internal partial class Module1 {
 
     /// <summary>
     /// The "- 12 + 12" cancels, so the boost.exception view is a itself. The enclosing object
-    /// starts 12 bytes earlier; for example, if a is at address 112, nzf reads the bad_weak_ptr at
-    /// 100. Both results are then combined by ntd.
+    /// starts 12 bytes earlier; for example, if a is at address 112, bad_weak_ptr_get_what reads
+    /// the bad_weak_ptr at 100. Both results are then combined by boost_exception_what.
     /// </summary>
     internal static unsafe sbyte* bad_weak_ptr_error_info_injector_what(boost.exception_detail.bad_weak_ptr_error_info_injector* a) {
         sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), bad_weak_ptr_get_what((boost.bad_weak_ptr*)((nint)a - 12)));
@@ -265,8 +268,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Steps back 20 bytes from the bad_weak_ptr_clone_impl part to the start of the enclosing bad_weak_ptr_error_info_injector before calling ogq.
-    /// For example, if a is at address 120, ogq receives 100.
+    /// Steps back 20 bytes from the bad_weak_ptr_clone_impl part to the start of the enclosing
+    /// bad_weak_ptr_error_info_injector before calling bad_weak_ptr_error_info_injector_clone. For
+    /// example, if a is at address 120, bad_weak_ptr_error_info_injector_clone receives 100.
     /// </summary>
     internal static unsafe boost.exception_detail.clone_base* bad_weak_ptr_clone_impl_clone(boost.exception_detail.bad_weak_ptr_clone_impl* a) {
         boost.exception_detail.clone_base* result = bad_weak_ptr_error_info_injector_clone((boost.exception_detail.bad_weak_ptr_error_info_injector*)((nint)a - 20));
@@ -275,8 +279,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same layout as oge: the exception view is a itself, and the illegal_backtracking object that
-    /// ocb reads begins 12 bytes earlier.
+    /// Same layout as bad_weak_ptr_error_info_injector_what: the exception view is a itself, and
+    /// the illegal_backtracking object that illegal_backtracking_get_what reads begins 12 bytes
+    /// earlier.
     /// </summary>
     internal static unsafe sbyte* illegal_backtracking_error_info_injector_what(boost.exception_detail.illegal_backtracking_error_info_injector* a) {
         sbyte* result = boost_exception_what((boost.exception*)((nint)a - 12 + 12), illegal_backtracking_get_what((boost.spirit.multi_pass_policies.illegal_backtracking*)((nint)a - 12)));
@@ -291,10 +296,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Reads the m_imp pointer held 76 bytes into the wfilesystem_error. When it is null, the text from nys is
-    /// returned directly. Otherwise ogs also receives the m_imp's two awr members at offsets 0 and
-    /// 28 and the std.narrow_string at offset 56. Since ogs returns its first argument unchanged, both
-    /// branches yield the same nys text.
+    /// Reads the m_imp pointer held 76 bytes into the wfilesystem_error. When it is null, the text
+    /// from system_error_what is returned directly. Otherwise wfilesystem_error_what_with_paths
+    /// also receives the m_imp's two wpath members at offsets 0 and 28 and the std.narrow_string at
+    /// offset 56. Since wfilesystem_error_what_with_paths returns its first argument unchanged,
+    /// both branches yield the same system_error_what text.
     /// </summary>
     internal static unsafe sbyte* wfilesystem_error_what(boost.filesystem.wfilesystem_error* a) {
         sbyte* result;
@@ -310,7 +316,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The shared_count sits 4 bytes after the stored m_imp pointer, and nuc receives that member.
+    /// The shared_count sits 4 bytes after the stored m_imp pointer, and shared_count_destroy
+    /// receives that member.
     /// </summary>
     internal static unsafe void m_imp_shared_ptr_destroy(boost.m_imp_shared_ptr* a) {
         shared_count_destroy((boost.detail.shared_count*)((nint)a + 4));
@@ -321,8 +328,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Reads the m_imp pointer stored at offset 0. ogp performs the same read and is used for the
-    /// null test in ogk.
+    /// Reads the m_imp pointer stored at offset 0. m_imp_shared_ptr_get performs the same read and
+    /// is used for the null test in wfilesystem_error_what.
     /// </summary>
     internal static unsafe boost.filesystem.wfilesystem_error.m_imp* m_imp_shared_ptr_pointer(boost.m_imp_shared_ptr* a) {
         boost.filesystem.wfilesystem_error.m_imp* result = *((boost.filesystem.wfilesystem_error.m_imp**)a);
@@ -379,8 +386,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Again the offset arithmetic cancels for the exception view. ogk receives the wfilesystem_error that starts
-    /// 84 bytes before a, so the message comes from the filesystem error part of the same object.
+    /// Again the offset arithmetic cancels for the exception view. wfilesystem_error_what receives
+    /// the wfilesystem_error that starts 84 bytes before a, so the message comes from the
+    /// filesystem error part of the same object.
     /// </summary>
     internal static unsafe sbyte* wfilesystem_error_error_info_injector_what(boost.exception_detail.wfilesystem_error_error_info_injector* a) {
         sbyte* result = boost_exception_what((boost.exception*)((nint)a - 84 + 84), wfilesystem_error_what((boost.filesystem.wfilesystem_error*)((nint)a - 84)));
@@ -389,8 +397,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Moves back 92 bytes to reach the enclosing wfilesystem_error_error_info_injector and calls oim. For example, a at address 192
-    /// gives 100.
+    /// Moves back 92 bytes to reach the enclosing wfilesystem_error_error_info_injector and calls
+    /// wfilesystem_error_error_info_injector_clone. For example, a at address 192 gives 100.
     /// </summary>
     internal static unsafe boost.exception_detail.clone_base* wfilesystem_error_clone_impl_clone(boost.exception_detail.wfilesystem_error_clone_impl* a) {
         boost.exception_detail.clone_base* result = wfilesystem_error_error_info_injector_clone((boost.exception_detail.wfilesystem_error_error_info_injector*)((nint)a - 92));
@@ -399,8 +407,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Net offset is +4 (back 20, then forward 24), so nry receives the atomic_count 4 bytes past
-    /// a. ohw uses the same arithmetic.
+    /// Net offset is +4 (back 20, then forward 24), so atomic_count_increment receives the
+    /// atomic_count 4 bytes past a. bef_add_reference uses the same arithmetic.
     /// </summary>
     internal static unsafe void bee_add_reference(boost.exception_detail.bee* a) {
         atomic_count_increment((boost.detail.atomic_count*)((nint)a - 20 + 24));
@@ -456,7 +464,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Back 92 and forward 96 again nets +4, so nry gets the atomic_count just past a.
+    /// Back 92 and forward 96 again nets +4, so atomic_count_increment gets the atomic_count just past a.
     /// </summary>
     internal static unsafe void bgw_add_reference(boost.exception_detail.bgw* a) {
         atomic_count_increment((boost.detail.atomic_count*)((nint)a - 92 + 96));
@@ -468,8 +476,8 @@ internal partial class Module1 {
 
     /// <summary>
     /// Builds in b an iterator at the head node stored at offset 24 of the tree. The increment in
-    /// ola moves past the last element to that same head, so this is the one-past-the-last
-    /// position.
+    /// wide_string_map_const_iterator_increment moves past the last element to that same head, so
+    /// this is the one-past-the-last position.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_end(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
         wide_string_map_iterator_construct(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
@@ -505,8 +513,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Each step in this chain (ojr, ojs, ojt, oju) only reinterprets the pointer, so ojx receives
-    /// the original object.
+    /// Each step in this chain (wide_string_map_tree_val_destroy, wide_string_map_tree_ptr_destroy,
+    /// wide_string_map_tree_nod_destroy, wide_string_map_traits_destroy) only reinterprets the
+    /// pointer, so wide_string_map_container_base_destroy receives the original object.
     /// </summary>
     internal static unsafe void wide_string_map_tree_val_destroy(std.wide_string_map_tree_val* a) {
         wide_string_map_tree_ptr_destroy((std.wide_string_map_tree_ptr*)a);
@@ -529,7 +538,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Fills the iterator through okm and returns it, so callers get back the b they passed in.
+    /// Fills the iterator through wide_string_map_const_iterator_construct and returns it, so
+    /// callers get back the b they passed in.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_iterator_construct(std.wide_string_map_tree.iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
         wide_string_map_const_iterator_construct((std.wide_string_map_tree.const_iterator*)a, _Pnode, _Plist);
@@ -544,8 +554,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Flag byte at offset 45 of a node. It is nonzero only on the head node, which okh marks with
-    /// 1, and every loop below treats a set flag as the end of a link chain.
+    /// Flag byte at offset 45 of a node. It is nonzero only on the head node, which
+    /// wide_string_map_initialize marks with 1, and every loop below treats a set flag as the end
+    /// of a link chain.
     /// </summary>
     internal static unsafe sbyte* wide_string_map_node_is_nil(std.wide_string_map_tree_nod._Node* _Pnode) {
         sbyte* result = (sbyte*)((nint)_Pnode + 45);
@@ -555,8 +566,8 @@ internal partial class Module1 {
 
     /// <summary>
     /// Node links by offset: 0 holds the left link, 4 the parent and 8 the right link, as the
-    /// rotations in oku and okw show. On the head node these slots hold the leftmost node, the root
-    /// and the rightmost node.
+    /// rotations in wide_string_map_rotate_left and wide_string_map_rotate_right show. On the head
+    /// node these slots hold the leftmost node, the root and the rightmost node.
     /// </summary>
     internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_node_left(std.wide_string_map_tree_nod._Node* _Pnode) {
         std.wide_string_map_tree_nod._Node** result = (std.wide_string_map_tree_nod._Node**)_Pnode;
@@ -578,7 +589,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// Starts an iterator at the head's offset-0 slot, which is the leftmost node. In an empty tree
-    /// that slot points back at the head, so this iterator equals the one from ojo.
+    /// that slot points back at the head, so this iterator equals the one from wide_string_map_end.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_begin(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
         wide_string_map_iterator_construct(b, *(wide_string_map_leftmost((std.wide_string_map_tree*)a)), (std.wide_string_map_tree*)a);
@@ -589,9 +600,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Puts the tree into its empty state. The head from okx is stored first, because okv, okt and
-    /// oki all read offset 24. Its flag is then set, all three links are pointed back at the head,
-    /// and the element count at offset 28 is reset to 0.
+    /// Puts the tree into its empty state. The head from wide_string_map_create_head_node is stored
+    /// first, because wide_string_map_root, wide_string_map_leftmost and wide_string_map_rightmost
+    /// all read offset 24. Its flag is then set, all three links are pointed back at the head, and
+    /// the element count at offset 28 is reset to 0.
     /// </summary>
     internal static unsafe void wide_string_map_initialize(std.wide_string_map_tree* a) {
         *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = wide_string_map_create_head_node((std.wide_string_map_tree*)a);
@@ -625,7 +637,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Pre-increment: advances the iterator in place through ola and returns the same iterator.
+    /// Pre-increment: advances the iterator in place through
+    /// wide_string_map_const_iterator_increment and returns the same iterator.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_pre_increment(std.wide_string_map_tree.const_iterator* a) {
         wide_string_map_const_iterator_increment((std.wide_string_map_tree.const_iterator*)a);
@@ -636,8 +649,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_construct(std.wide_string_map_tree.const_iterator* a, std.wide_string_map_tree_nod._Node* _Pnode, std.wide_string_map_tree* _Plist) {
-        // Resets the iterator base through oko, then stores the node at offset 4. The null check
-        // on _Plist comes after that store, and mya then ties the iterator to the tree.
+        // Resets the iterator base through wide_string_map_const_iterator_base_construct, then
+        // stores the node at offset 4. The null check on _Plist comes after that store, and
+        // iterator_base_set_container then ties the iterator to the tree.
         wide_string_map_const_iterator_base_construct((std.wide_string_map_const_iterator_base*)a);
         *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = _Pnode;
 
@@ -672,9 +686,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe void wide_string_map_clear(std.wide_string_map_tree* a) {
-        // Clears the tree. olb first frees every node reachable from the root. The head is then
-        // relinked to itself and the count set to 0, giving the same state okh creates while
-        // keeping the existing head.
+        // Clears the tree. wide_string_map_erase_subtree first frees every node reachable from the
+        // root. The head is then relinked to itself and the count set to 0, giving the same state
+        // wide_string_map_initialize creates while keeping the existing head.
         wide_string_map_erase_subtree(a, *(wide_string_map_root((std.wide_string_map_tree*)a)));
         *((std.wide_string_map_tree_nod._Node**)wide_string_map_root((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
@@ -729,8 +743,8 @@ internal partial class Module1 {
     }
 
     internal static unsafe void wide_string_map_rotate_right(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Wherenode) {
-        // Mirror of oku: rotates the left child up around _Wherenode. Every left and right access
-        // is swapped, and the root handling is the same.
+        // Mirror of wide_string_map_rotate_left: rotates the left child up around _Wherenode. Every
+        // left and right access is swapped, and the root handling is the same.
         std.wide_string_map_tree_nod._Node* b = *(wide_string_map_node_left(_Wherenode));
         *(wide_string_map_node_left(_Wherenode)) = *(wide_string_map_node_right(b));
         if (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(b)))) == 0)
@@ -811,8 +825,11 @@ internal partial class Module1 {
 
     /// <summary>
     /// Frees a subtree. The right side is handled by recursion and the left side by the loop, so
-    /// recursion depth grows only along chains of right links. olg destroys the stored value and
-    /// okk then frees the memory. olg passes 0 to olr, so the node is freed just once.
+    /// recursion depth grows only along chains of right links.
+    /// wide_string_map_node_allocator_destroy destroys the stored value and
+    /// wide_string_map_node_allocator_deallocate then frees the memory.
+    /// wide_string_map_node_allocator_destroy passes 0 to wide_string_map_node_deleting_destroy, so
+    /// the node is freed just once.
     /// </summary>
     internal static unsafe void wide_string_map_erase_subtree(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Rootnode) {
         std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*) _Rootnode;
@@ -828,7 +845,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// Follows right links until the next one is the head, which yields the largest node under
-    /// _Pnode. old does the same with left links to find the smallest.
+    /// _Pnode. wide_string_map_min does the same with left links to find the smallest.
     /// </summary>
     internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_max(std.wide_string_map_tree_nod._Node* _Pnode) {
         while (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(_Pnode)))) == 0)
@@ -901,8 +918,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Always destroys the value at offset 12 through ols, and frees the node itself only when bit
-    /// 0 of b is set. For example, b = 1 destroys and frees, while b = 0 only destroys.
+    /// Always destroys the value at offset 12 through wide_string_map_node_destroy_value, and frees
+    /// the node itself only when bit 0 of b is set. For example, b = 1 destroys and frees, while b
+    /// = 0 only destroys.
     /// </summary>
     internal static unsafe void* wide_string_map_node_deleting_destroy(std.wide_string_map_tree_nod._Node* a, uint b) {
         wide_string_map_node_destroy_value(a);
@@ -950,10 +968,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Fills _dest using the size from olv. A result equal to or above _size is rejected because it
-    /// leaves no room for the terminator. A zero result is accepted only when _size is 1. For
-    /// example, 5 bytes into a size of 6 write 5 characters and then a terminator at index 5. An
-    /// empty input into a size of 1 writes just the terminator.
+    /// Fills _dest using the size from narrow_text_to_wide_size. A result equal to or above _size
+    /// is rejected because it leaves no room for the terminator. A zero result is accepted only
+    /// when _size is 1. For example, 5 bytes into a size of 6 write 5 characters and then a
+    /// terminator at index 5. An empty input into a size of 1 writes just the terminator.
     /// </summary>
     internal static unsafe void narrow_text_to_wide_buffer(char* _dest, uint _size, sbyte* _src, uint _count) {
         if (_size > 2147483647u || _count > 2147483647u) // 0x7FFFFFFF
@@ -973,8 +991,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Builds a managed string by passing olx the C string and the size of the std.narrow_string.
-    /// omb forwards to this.
+    /// Builds a managed string by passing narrow_text_to_managed_string the C string and the size
+    /// of the std.narrow_string. narrow_string_to_managed_string_forward forwards to this.
     /// </summary>
     internal static unsafe string narrow_string_to_managed_string(std.narrow_string* _from_obj) {
         string result = narrow_text_to_managed_string(narrow_string_c_str(_from_obj), narrow_string_size(_from_obj));
@@ -989,8 +1007,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Takes ownership of _Ptr by storing it at offset 0. omj deletes whatever pointer is stored
-    /// there, and omk reads it without changing ownership.
+    /// Takes ownership of _Ptr by storing it at offset 0. wide_buffer_owner_destroy deletes
+    /// whatever pointer is stored there, and wide_buffer_owner_get reads it without changing
+    /// ownership.
     /// </summary>
     internal static unsafe std.wide_buffer_owner* wide_buffer_owner_construct(std.wide_buffer_owner* a, char* _Ptr) {
         *((char**)a) = (char*)_Ptr;
@@ -1025,8 +1044,8 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Hands the stored pointer back to the caller and nulls the slot, so a later omm passes null
-    /// rather than the released buffer.
+    /// Hands the stored pointer back to the caller and nulls the slot, so a later
+    /// narrow_buffer_owner_destroy passes null rather than the released buffer.
     /// </summary>
     internal static unsafe sbyte* narrow_buffer_owner_release(std.narrow_buffer_owner* a) {
         sbyte* result;
@@ -1044,8 +1063,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Steps the path iterator through onj, which goes via ono to onu, and returns the same
-    /// iterator. oms and omw follow the same pattern through their own chains.
+    /// Steps the path iterator through path_iterator_core_access_increment, which goes via
+    /// path_iterator_increment to path_iterator_do_increment, and returns the same iterator.
+    /// path_iterator_facade_decrement and wpath_iterator_facade_increment follow the same pattern
+    /// through their own chains.
     /// </summary>
     internal static unsafe boost.filesystem.path.iterator* path_iterator_facade_increment(boost.path_iterator_facade* a) {
         path_iterator_core_access_increment(path_iterator_facade_derived_non_const(a));
@@ -1056,8 +1077,9 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Passes tgg's result through ooj and then omy; omy returns its argument unchanged, so the
-    /// result is whatever ooj yields.
+    /// Passes iterator_facade_derived's result through iterator_facade_dereference and then
+    /// path_iterator_facade_pointer_make, which returns its argument unchanged, so the result is
+    /// whatever iterator_facade_dereference yields.
     /// </summary>
     internal static unsafe std.narrow_string* path_iterator_facade_pointer(boost.path_iterator_facade* a) {
         std.narrow_string* result = path_iterator_facade_pointer_make(iterator_facade_dereference((boost.path_iterator_facade*)iterator_facade_derived(a)));
@@ -1108,8 +1130,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// tgh, ooc, oob and ooa are all pointer casts, and ona returns its argument unchanged, so this
-    /// yields a itself viewed as a std.wide_string. That needs the std.wide_string to sit at offset 0 of the
+    /// wpath_iterator_facade_derived, wpath_iterator_facade_dereference,
+    /// wpath_iterator_core_access_dereference and wpath_iterator_dereference are all pointer casts,
+    /// and wpath_iterator_facade_pointer_make returns its argument unchanged, so this yields a
+    /// itself viewed as a std.wide_string. That needs the std.wide_string to sit at offset 0 of the
     /// iterator.
     /// </summary>
     internal static unsafe std.wide_string* wpath_iterator_facade_pointer(boost.wpath_iterator_facade* a) {
@@ -1261,8 +1285,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe boost.filesystem.wpath* wpath_remove_leaf(boost.filesystem.wpath* a) {
-        // The third argument is the int stored at msb, reinterpreted as unsigned, so a value of -1
-        // arrives as 4294967295. The other argument comes from ooy applied to the result of ssj.
+        // The third argument is the int stored at wide_string_npos, reinterpreted as unsigned, so a value
+        // of -1 arrives as 4294967295. The other argument comes from filename_pos applied to the result
+        // of wide_string_size.
         wide_string_erase((std.wide_string*)a, filename_pos((std.wide_string*)a, wide_string_size((std.wide_string*)a)), (uint)(*((int*)wide_string_npos)));
 
         boost.filesystem.wpath* result = a;
@@ -1295,7 +1320,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Passes the iterator to spg as a std.wide_string and returns the same pointer.
+    /// Passes the iterator to wide_string_construct as a std.wide_string and returns the same pointer.
     /// </summary>
     internal static unsafe boost.filesystem.wpath.iterator* wpath_iterator_construct(boost.filesystem.wpath.iterator* a) {
         wide_string_construct((std.wide_string*)a);

@@ -40,7 +40,7 @@ internal partial class Module1
         return (boost.exception_detail.clone_base*)(copy + 32);
     }
 
-    /// <summary>Clones an illegal_backtracking exception object: the same 40-byte layout as ogq's.</summary>
+    /// <summary>Clones an illegal_backtracking exception object: the same 40-byte layout as bad_weak_ptr_error_info_injector_clone's.</summary>
     internal static unsafe boost.exception_detail.clone_base* illegal_backtracking_error_info_injector_clone(boost.exception_detail.illegal_backtracking_error_info_injector* a) => bad_weak_ptr_error_info_injector_clone((boost.exception_detail.bad_weak_ptr_error_info_injector*)a);
 
     /// <summary>

@@ -88,7 +88,7 @@ internal partial class Module1
         path_iterator_set_element(name, path, *pos, end - *pos);
     }
 
-    /// <summary>Wide twin of onu, for wpath iterators.</summary>
+    /// <summary>Wide twin of path_iterator_do_increment, for wpath iterators.</summary>
     internal static unsafe void wpath_iterator_do_increment(boost.filesystem.wpath.iterator* a)
     {
         std.wide_string* name = (std.wide_string*)a;
@@ -136,7 +136,7 @@ internal partial class Module1
         path_iterator_set_element(name, path, *pos, (end == *wide_string_npos ? size : end) - *pos);
     }
 
-    /// <summary>Wide twin of ont, for wpath iterators.</summary>
+    /// <summary>Wide twin of path_iterator_do_decrement, for wpath iterators.</summary>
     internal static unsafe void wpath_iterator_do_decrement(boost.filesystem.wpath.iterator* a)
     {
         std.wide_string* name = (std.wide_string*)a;

@@ -1,7 +1,8 @@
-// Stand-in for boost::function as the string algorithms use it (the finder of a split iterator).
-// A function object holds its vtable pointer at 0 (null: empty) and its function buffer at 8; the
+// Stand-in for boost::function as the string algorithms use it (the finder of a split iterator). A
+// function object holds its vtable pointer at 0 (null: empty) and its function buffer at 8; the
 // vtable holds the manager at 0 (clone into, or destroy, a buffer) and the invoker at 4. For the
-// token finder stored in the buffer, ptp stores fyd (the manager) and fye (the invoker, pup).
+// token finder stored in the buffer, basic_vtable2_init stores token_finder_manager_pointer (the
+// manager) and token_finder_invoker_pointer (the invoker, token_finder_invoke).
 using FunctionBuffer = boost.detail.function.function_buffer;
 using ManagerOperation = boost.detail.function.functor_manager_operation_type;
 
@@ -10,7 +11,7 @@ internal partial class Module1
     /// <summary>The token finder's manager, as a function pointer.</summary>
     internal static unsafe void* token_finder_manager_pointer => (void*)(delegate*<FunctionBuffer*, FunctionBuffer*, ManagerOperation, void>)&token_finder_manage;
 
-    /// <summary>The token finder's invoker (pup), as a function pointer.</summary>
+    /// <summary>The token finder's invoker (token_finder_invoke), as a function pointer.</summary>
     internal static unsafe void* token_finder_invoker_pointer => (void*)(delegate*<boost.iterator_range*, FunctionBuffer*, std.wide_string_iterator, std.wide_string_iterator, boost.iterator_range*>)&token_finder_invoke;
 
     private static unsafe void token_finder_manage(FunctionBuffer* in_buffer, FunctionBuffer* out_buffer, ManagerOperation op)

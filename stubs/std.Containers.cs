@@ -63,9 +63,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Second half of swapping two containers' aux objects (pvz): once the owning pointers are
-    /// swapped, the objects' contents (each one's container address) are swapped too, so every
-    /// aux object names the container that now owns it.
+    /// Second half of swapping two containers' aux objects (container_base_aux_swap_aux): once the
+    /// owning pointers are swapped, the objects' contents (each one's container address) are
+    /// swapped too, so every aux object names the container that now owns it.
     /// </summary>
     internal static unsafe void container_proxy_swap(std._Container_proxy* _Left, std._Container_proxy* _Right)
     {

@@ -222,13 +222,13 @@ internal partial class Module1
 
     internal static unsafe uint wide_string_find_last_of(std.wide_string* a, char ch, uint pos) => basic_string_find_last_of(a, ch, pos, 2);
 
-    /// <summary>Wide assignment (the wide path's operator=, ofw).</summary>
+    /// <summary>Wide assignment (the wide path's operator=, wpath_assign).</summary>
     internal static unsafe std.wide_string* wide_string_assign(std.wide_string* a, std.wide_string* right)
     {
         return (std.wide_string*)basic_string_assign(a, right, 2);
     }
 
-    /// <summary>Wide assignment over the live string a (the assigning copy pqh and fill pty): spg's.</summary>
+    /// <summary>Wide assignment over the live string a (the assigning copy wide_string_copy_nonscalar and fill wide_string_fill): wide_string_assign's.</summary>
     internal static unsafe void wide_string_assign_element(std.wide_string* a, std.wide_string* right)
     {
         wide_string_assign(a, right);
@@ -299,7 +299,7 @@ internal partial class Module1
 
     internal static unsafe uint narrow_string_find_last_of(std.narrow_string* a, sbyte ch, uint pos) => basic_string_find_last_of(a, (byte)ch, pos, 1);
 
-    /// <summary>Narrow assignment (the narrow path's operator=, nwe).</summary>
+    /// <summary>Narrow assignment (the narrow path's operator=, path_assign).</summary>
     internal static unsafe std.narrow_string* narrow_string_assign(std.narrow_string* a, std.narrow_string* right)
     {
         return (std.narrow_string*)basic_string_assign(a, right, 1);
@@ -414,8 +414,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a .NET string from count bytes of narrow text: olv sizes a wide buffer, olw fills
-    /// it, and the buffer is owned through omi and freed through omj.
+    /// Builds a .NET string from count bytes of narrow text: narrow_text_to_wide_size sizes a wide
+    /// buffer, narrow_text_to_wide_buffer fills it, and the buffer is owned through
+    /// wide_buffer_owner_construct and freed through wide_buffer_owner_destroy.
     /// </summary>
     internal static unsafe string narrow_text_to_managed_string(sbyte* _str, uint _count)
     {

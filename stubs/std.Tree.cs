@@ -1,13 +1,15 @@
 // Stand-in for the C++ standard library's red-black tree (the map and set of wide strings and the
 // set of memory streams): head and node allocation, destruction, and the node accessors and
-// iterators of the memory-stream tree std.memory_stream_set_tree. A tree keeps its head node at 24 and its size at 28.
-// A node links left at 0, parent at 4 and right at 8; its value starts at 12. The head links to
-// the leftmost node, the root and the rightmost node, and is the only node with the nil flag set.
+// iterators of the memory-stream tree std.memory_stream_set_tree. A tree keeps its head node at 24
+// and its size at 28. A node links left at 0, parent at 4 and right at 8; its value starts at 12.
+// The head links to the leftmost node, the root and the rightmost node, and is the only node with
+// the nil flag set.
 using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    // std.wide_string_map_tree: value std.wide_string_map_value (a wide string and 4 bytes), colour at 44, nil flag at 45.
+    // std.wide_string_map_tree: value std.wide_string_map_value (a wide string and 4 bytes), colour
+    // at 44, nil flag at 45.
 
     internal static unsafe std.wide_string_map_tree_nod._Node* wide_string_map_node_allocate(uint _Count, int unused)
     {
@@ -68,7 +70,8 @@ internal partial class Module1
         *(uint*)((nint)a + 28) = 0;
     }
 
-    // std.memory_stream_set_tree: value an ml.memory_stream (32 bytes, its byte vector at 4), colour at 44, nil flag at 45.
+    // std.memory_stream_set_tree: value an ml.memory_stream (32 bytes, its byte vector at 4),
+    // colour at 44, nil flag at 45.
 
     internal static unsafe std.memory_stream_set_tree_nod._Node** memory_stream_set_node_left(std.memory_stream_set_tree_nod._Node* _Pnode)
     {

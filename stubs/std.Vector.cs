@@ -54,7 +54,7 @@ internal partial class Module1
         return a;
     }
 
-    /// <summary>Copy-constructs [_First, _Last) into raw memory at _Dest through pqn; returns the end written.</summary>
+    /// <summary>Copy-constructs [_First, _Last) into raw memory at _Dest through wide_string_allocator_construct_element; returns the end written.</summary>
     internal static unsafe std.wide_string* wide_string_uninitialized_copy(std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Dest, std.wide_string_allocator* _Al)
     {
         for (; _First != _Last; _First = (std.wide_string*)((nint)_First + 28))

@@ -2,7 +2,7 @@
  * Path members that sit beside their twins in this class, so that an unqualified call here finds
  * every overload: the narrow char append used by path_append(path*, path*), the separator step
  * of wpath_append, the narrow root_directory_start that the path iterators step on, and the
- * narrow path's destructor (the twin of the wide off).
+ * narrow path's destructor (the twin of the wide wpath_destroy).
  */
 using static Module1;
 
@@ -57,7 +57,7 @@ namespace Fenvarex.Bm3.Converter
         }
 
         /// <summary>
-        /// Destroys the narrow string at the start of the path (oha reaches it with a cast).
+        /// Destroys the narrow string at the start of the path (bdk_destroy reaches it with a cast).
         /// </summary>
         internal unsafe static void path_destroy(boost.filesystem.path* a)
         {

@@ -6,7 +6,8 @@ namespace Fenvarex.Bm3.Converter
     internal partial class Module1
     {
         /// <summary>
-        /// Stores x, y, z and w as four consecutive floats, as pxb does for a colour, and returns a.
+        /// Stores x, y, z and w as four consecutive floats, as color_construct does for a colour,
+        /// and returns a.
         /// </summary>
         internal unsafe static ml.vector4d* vector4d_construct(ml.vector4d* a, float x, float y, float z, float w)
         {
