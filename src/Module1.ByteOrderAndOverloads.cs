@@ -108,8 +108,7 @@ internal static partial class Module1
                 _invalid_parameter_noinfo();
             }
         }
-        var difference = ((*(int*)((IntPtr)(void*)iterator + 4) - *(int*)((IntPtr)(void*)_Right + 4)) >> 1);
-        return difference;
+        return ((*(int*)((IntPtr)(void*)iterator + 4) - *(int*)((IntPtr)(void*)_Right + 4)) >> 1);
     }
 
     internal unsafe static std.wide_string_iterator* Construct(std.wide_string_iterator* iterator)
@@ -191,8 +190,7 @@ internal static partial class Module1
             count = ((*(int*)((IntPtr)(void*)vector + 20) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
         }
 
-        var capacity = (uint)count;
-        return capacity;
+        return (uint)count;
     }
 
     internal unsafe static std.wide_string_vector_const_iterator* Begin(std.wide_string_vector* vector, std.wide_string_vector_const_iterator* result)
@@ -209,8 +207,7 @@ internal static partial class Module1
 
     internal unsafe static uint Size(std.wide_string_vector* vector)
     {
-        var size = (uint)((*(int*)((IntPtr)(void*)vector + 16) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
-        return size;
+        return (uint)((*(int*)((IntPtr)(void*)vector + 16) - *(int*)((IntPtr)(void*)vector + 12)) / (4 + 4 + 4 + 4 + 4 + 4 + 4));
     }
 
     internal unsafe static boost.function2* Construct(boost.function2* function)
@@ -281,8 +278,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool NotEqual(std.wide_string_vector_const_iterator* iterator, std.wide_string_vector_const_iterator* _Right)
     {
-        bool notEqual = ((!WideStringVectorConstIteratorEquals(iterator, _Right)) == false ? false : true);
-        return notEqual;
+        return ((!WideStringVectorConstIteratorEquals(iterator, _Right)) == false ? false : true);
     }
 
     internal unsafe static void Swap(byte* left, byte* right)
@@ -376,8 +372,7 @@ internal static partial class Module1
 
     internal static int MapValue(int value)
     {
-        var result = map_value_swap_bytes_impl(value);
-        return result;
+        return map_value_swap_bytes_impl(value);
     }
 
     internal unsafe static void StoreEndian(EnvironmentMgrImpl* env, int* dst, int src)
@@ -396,14 +391,12 @@ internal static partial class Module1
 
     internal static uint SwapBytes(uint value)
     {
-        var result = uint_swap_bytes_impl(value);
-        return result;
+        return uint_swap_bytes_impl(value);
     }
 
     internal static byte SwapBytes(byte value)
     {
-        var result = SwapBytesImpl(value);
-        return result;
+        return SwapBytesImpl(value);
     }
 
     internal unsafe static std._Scalar_ptr_iterator_tag PointerCategory(std.byte_vector_const_iterator* iterator, byte** pointer)
@@ -436,8 +429,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool AllocatorsEqual(std.wide_string_allocator* left, std.wide_string_allocator* right)
     {
-        bool equal = true;
-        return equal;
+        return true;
     }
 
     internal unsafe static void Swap(std.wide_string** _Left, std.wide_string** _Right)
@@ -452,14 +444,12 @@ internal static partial class Module1
 
     internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string_vector_const_iterator _First, std.wide_string_vector_const_iterator _Last, std.wide_string* _Ptr)
     {
-        var result = wide_string_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
-        return result;
+        return wide_string_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
     }
 
     internal unsafe static std.wide_string* UninitializedCopy(std.wide_string_vector* vector, std.wide_string* _First, std.wide_string* _Last, std.wide_string* _Ptr)
     {
-        var result = wide_string_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
-        return result;
+        return wide_string_uninitialized_copy(_First, _Last, _Ptr, (std.wide_string_allocator*)((IntPtr)(void*)vector + 8));
     }
 
     internal unsafe static void* Destruct(std.wide_string* target, uint flags)
@@ -499,8 +489,7 @@ internal static partial class Module1
 
     internal static float SwapBytes(float value)
     {
-        var result = float_swap_bytes_impl(value);
-        return result;
+        return float_swap_bytes_impl(value);
     }
 
     internal unsafe static std.wide_string_const_iterator* AssignBeginCore(std.wide_string_const_iterator* iterator, std.wide_string* text)
@@ -517,22 +506,19 @@ internal static partial class Module1
 
     internal static bm3.KeyframeTypeConst SwapBytes(bm3.KeyframeTypeConst value)
     {
-        var result = keyframe_type_swap_bytes_impl(value);
-        return result;
+        return keyframe_type_swap_bytes_impl(value);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool SwapBytes([MarshalAs(UnmanagedType.U1)] bool value)
     {
-        var result = SwapBytesImpl(value);
-        return result;
+        return SwapBytesImpl(value);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsClassified(boost.algorithm.detail.is_classifiedF* classifier, [MarshalAs(UnmanagedType.U2)] char Ch)
     {
-        var matches = ((ctype_is(locale_use_facet((std.locale*)((IntPtr)classifier + 4)), *(short*)classifier, Ch) == false) ? false : true);
-        return matches;
+        return ((ctype_is(locale_use_facet((std.locale*)((IntPtr)classifier + 4)), *(short*)classifier, Ch) == false) ? false : true);
     }
 
     internal unsafe static boost.iterator_range* Construct(boost.iterator_range* range, std.wide_string* r, int unused)
@@ -975,14 +961,12 @@ internal static partial class Module1
 
     internal static int SwapBytes(int value)
     {
-        var result = int_swap_bytes_impl(value);
-        return result;
+        return int_swap_bytes_impl(value);
     }
 
     internal static byte SwapBytesImpl(byte value)
     {
-        byte result = value;
-        return result;
+        return value;
     }
 
     internal unsafe static std.wide_string* CheckedBase(std.wide_string** _It)
@@ -995,8 +979,7 @@ internal static partial class Module1
 
     internal unsafe static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* category, std.wide_string** first, std.wide_string** last)
     {
-        std.random_access_iterator_tag* result = category;
-        return result;
+        return category;
     }
 
     internal unsafe static std.wide_string_const_iterator* Decrement(std.wide_string_const_iterator* iterator)
@@ -1025,8 +1008,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U2)]
     internal unsafe static char Dereference(boost.to_lower_transform_iterator_facade* iterator)
     {
-        var ch = to_lower_transform_iterator_core_access_dereference(BaseConst(iterator));
-        return ch;
+        return to_lower_transform_iterator_core_access_dereference(BaseConst(iterator));
     }
 
     internal unsafe static boost.to_lower_transform_iterator* Increment(boost.to_lower_transform_iterator_facade* iterator)
@@ -1048,8 +1030,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool NotEqual(boost.to_lower_transform_iterator_facade* lhs, boost.to_lower_transform_iterator_facade* rhs)
     {
-        bool notEqual = (!to_lower_transform_iterator_core_access_equals((boost.to_lower_transform_iterator*)(void*)lhs, (boost.to_lower_transform_iterator*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
-        return notEqual;
+        return (!to_lower_transform_iterator_core_access_equals((boost.to_lower_transform_iterator*)(void*)lhs, (boost.to_lower_transform_iterator*)(void*)rhs, default(boost.mpl.eh)) ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1057,13 +1038,11 @@ internal static partial class Module1
 
     internal static bm3.NodeTypeConst SwapBytes(bm3.NodeTypeConst value)
     {
-        var result = node_type_swap_bytes_impl(value);
-        return result;
+        return node_type_swap_bytes_impl(value);
     }
 
     internal static int SwapBytesLong(int value)
     {
-        var result = long_swap_bytes_impl(value);
-        return result;
+        return long_swap_bytes_impl(value);
     }
 }

@@ -11,8 +11,7 @@ internal unsafe partial class Module1
 	internal static std.wide_string_map_tree.iterator* DecrementWideStringMapIterator(std.wide_string_map_tree.iterator* a)
 	{
 		Module1.wide_string_map_const_iterator_pre_decrement((std.wide_string_map_tree.const_iterator*)a);
-		std.wide_string_map_tree.iterator* result = a;
-		return result;
+		return a;
 	}
 
 	internal static void DecrementWideStringMapConstIterator(std.wide_string_map_tree.const_iterator* a)
@@ -63,8 +62,7 @@ internal unsafe partial class Module1
 	internal static std.memory_stream_set_tree.iterator* DecrementMemoryStreamSetIterator(std.memory_stream_set_tree.iterator* a)
 	{
 		Module1.memory_stream_set_const_iterator_pre_decrement((std.memory_stream_set_tree.const_iterator*)a);
-		std.memory_stream_set_tree.iterator* result = a;
-		return result;
+		return a;
 	}
 
 	internal static void DecrementMemoryStreamSetConstIterator(std.memory_stream_set_tree.const_iterator* a)
@@ -145,26 +143,22 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U2)]
 	internal static char ConvertChar([MarshalAs(UnmanagedType.U2)] char src)
 	{
-		char result = Module1.environment_mgr_convert_char(src);
-		return result;
+		return Module1.environment_mgr_convert_char(src);
 	}
 
 	internal static float ConvertFloat(float src)
 	{
-		float result = Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static int ConvertInt(int src)
 	{
-		int result = Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.KeyframeTypeConst ConvertKeyframeType(bm3.KeyframeTypeConst src)
 	{
-		bm3.KeyframeTypeConst result = Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static void WriteFloatCurveKeyframe(ml.memory_stream* a, bm3.embedded.FloatCurve.KeyframeWithFrame* t)
@@ -190,32 +184,27 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ConvertBool([MarshalAs(UnmanagedType.U1)] bool src)
 	{
-		bool result = Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static boost.bpm* GetBpmTag(std.wide_string_vector* v)
 	{
-		boost.bpm* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.mpl.bpn* GetBpnTag(boost.bpm* r)
 	{
-		boost.mpl.bpn* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.mpl.bpo* GetBpoTag(std.wide_string_vector* v, int lvalue)
 	{
-		boost.mpl.bpo* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.mpl.bpp* GetBppTag(boost.mpl.bpn* first, boost.mpl.bpo* second)
 	{
-		boost.mpl.bpp* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.@foreach.bpq* GetBpqTag(std.wide_string_vector** v, boost_foreach_argument_dependent_lookup_hack lvalue)
@@ -226,8 +215,7 @@ internal unsafe partial class Module1
 
 	internal static boost.mpl.bpr* GetBprTag(boost.@foreach.bpq* r)
 	{
-		boost.mpl.bpr* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.@foreach.bps* GetBpsTag(std.wide_string_vector** v, boost_foreach_argument_dependent_lookup_hack lvalue)
@@ -238,33 +226,28 @@ internal unsafe partial class Module1
 
 	internal static boost.mpl.bpt* GetBptTag(boost.mpl.bpr* first, boost.@foreach.bps* second)
 	{
-		boost.mpl.bpt* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.mpl.bpu* GetBpuTag(boost.mpl.bpp* first, boost.mpl.bpt* second)
 	{
-		boost.mpl.bpu* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.bpw* GetBpwTag(std.wide_string_vector* v)
 	{
-		boost.bpw* result = null;
-		return result;
+		return null;
 	}
 
 	internal static boost.foreach_detail_.bpx* GetBpxTag(std.wide_string_vector* v, boost.mpl.bpo* lvalue)
 	{
-		boost.foreach_detail_.bpx* result = null;
-		return result;
+		return null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ForeachDone(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.auto_any_base* end, boost.foreach_detail_.bpx* forwarder)
 	{
-		bool result = Module1.WideStringVectorConstIteratorEquals((std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(cur), (std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(end));
-		return result;
+		return Module1.WideStringVectorConstIteratorEquals((std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(cur), (std.wide_string_vector_const_iterator*)Module1.AutoAnyAsWideStringVectorIterator(end));
 	}
 
 	internal static void ForeachNext(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
@@ -274,8 +257,7 @@ internal unsafe partial class Module1
 
 	internal static std.wide_string* ForeachDeref(boost.foreach_detail_.auto_any_base* cur, boost.foreach_detail_.bpx* forwarder)
 	{
-		std.wide_string* result = Module1.DerefWideStringVectorIterator(Module1.AutoAnyAsWideStringVectorIterator(cur));
-		return result;
+		return Module1.DerefWideStringVectorIterator(Module1.AutoAnyAsWideStringVectorIterator(cur));
 	}
 
 	internal static void WriteInt(ml.memory_stream* a, int* t)
@@ -334,8 +316,7 @@ internal unsafe partial class Module1
 
 	internal static float ConvertFloatValue(float src)
 	{
-		float result = Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_float(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static Gap.igFloatListRef* InitFloatListRefConverter(Gap.igFloatListRef* conv, Gap.ape* tag)
@@ -352,8 +333,7 @@ internal unsafe partial class Module1
 
 	internal static bm3.KeyframeTypeConst ConvertKeyframeTypeValue(bm3.KeyframeTypeConst src)
 	{
-		bm3.KeyframeTypeConst result = Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_keyframe_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static Gap.igVec3fListRef* InitVec3fListRefConverter(Gap.igVec3fListRef* conv, Gap.afo* tag)
@@ -376,15 +356,13 @@ internal unsafe partial class Module1
 
 	internal static int ConvertIntValue(int src)
 	{
-		int result = Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_int(Module1.environment_mgr_get_instance(), src);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ConvertBoolValue([MarshalAs(UnmanagedType.U1)] bool src)
 	{
-		bool result = Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_bool(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static void AssignExpirationType(bm3.ExpirationTypeConst* dst, Fenvarex.Bm3.SdkAdapter.ExpirationTypeConst src)
@@ -599,8 +577,7 @@ internal unsafe partial class Module1
 
 	internal static int ConvertIndex(int src)
 	{
-		int result = Module1.environment_mgr_convert_node_index(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_node_index(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static void WriteEffectNull(ml.memory_stream* a, bm3.fileformat.bmb.EffectNull* t)
@@ -750,14 +727,12 @@ internal unsafe partial class Module1
 
 	internal static ml.memory_stream* StringHolderAsStream(StringHolderImpl* x)
 	{
-		ml.memory_stream* result = (ml.memory_stream*)x;
-		return result;
+		return (ml.memory_stream*)x;
 	}
 
 	internal static ml.memory_stream* BinaryHolderAsStream(BinaryHolderImpl* x)
 	{
-		ml.memory_stream* result = (ml.memory_stream*)x;
-		return result;
+		return (ml.memory_stream*)x;
 	}
 
 	internal static std.gh* PassGhIterator(std.gh* _Left, std.wide_string_allocator* _Right)
@@ -771,8 +746,7 @@ internal unsafe partial class Module1
 
 	internal static byte* TransformChars(std.byte_vector* a, std.byte_vector_const_iterator _First, std.byte_vector_const_iterator _Last, byte* _Ptr)
 	{
-		byte* result = Module1.byte_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.byte_allocator*)((byte*)a + 8));
-		return result;
+		return Module1.byte_unchecked_uninitialized_copy(_First, _Last, _Ptr, (std.byte_allocator*)((byte*)a + 8));
 	}
 
 	internal static std.wide_string_set_node_pointer_allocator* ConstructWideStringSetNodePointerAllocator(std.wide_string_set_node_pointer_allocator* _Left, std.wide_string_allocator* _Right)
@@ -811,8 +785,7 @@ internal unsafe partial class Module1
 		{
 			Module1.delete((void*)a);
 		}
-		void* result = (void*)a;
-		return result;
+		return (void*)a;
 	}
 
 	[SpecialName]
@@ -856,15 +829,13 @@ internal unsafe partial class Module1
 
 	internal static std.wide_string* DerefWideStringVectorIterator(std.wide_string_vector_iterator* _Str)
 	{
-		std.wide_string* result = Module1.DerefWideStringVectorConstIterator((std.wide_string_vector_const_iterator*)_Str);
-		return result;
+		return Module1.DerefWideStringVectorConstIterator((std.wide_string_vector_const_iterator*)_Str);
 	}
 
 	internal static std.wide_string_vector_iterator* IncrementWideStringVectorIterator(std.wide_string_vector_iterator* _Ptr)
 	{
 		Module1.IncrementWideStringVectorConstIterator((std.wide_string_vector_const_iterator*)_Ptr);
-		std.wide_string_vector_iterator* result = _Ptr;
-		return result;
+		return _Ptr;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -874,8 +845,7 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		bool result = *(int*)((byte*)_Left + 4) == *(int*)((byte*)_Right + 4);
-		return result;
+		return *(int*)((byte*)_Left + 4) == *(int*)((byte*)_Right + 4);
 	}
 
 	internal static boost.algorithm.detail.to_lowerF* InitToLowerF(boost.algorithm.detail.to_lowerF* a, std.locale* Loc)
@@ -894,8 +864,7 @@ internal unsafe partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		std.wide_string* result = *(std.wide_string**)((byte*)a + 4);
-		return result;
+		return *(std.wide_string**)((byte*)a + 4);
 	}
 
 	internal static std.wide_string_vector_const_iterator* IncrementWideStringVectorConstIterator(std.wide_string_vector_const_iterator* a)
@@ -909,46 +878,39 @@ internal unsafe partial class Module1
 			Module1._invalid_parameter_noinfo();
 		}
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) + 28;
-		std.wide_string_vector_const_iterator* result = a;
-		return result;
+		return a;
 	}
 
 	internal static std.wide_string_vector* FirstWideStringVectorElement(std.wide_string_vector* v)
 	{
-		std.wide_string_vector* result = Module1.PassThrough(v, 0);
-		return result;
+		return Module1.PassThrough(v, 0);
 	}
 
 	internal static std.wide_string_vector** AutoAnyAsWideStringVectorPointer(boost.foreach_detail_.auto_any_base* a)
 	{
-		std.wide_string_vector** result = (std.wide_string_vector**)a;
-		return result;
+		return (std.wide_string_vector**)a;
 	}
 
 	internal static std.wide_string_vector* PassWideStringVector(std.wide_string_vector* t)
 	{
-		std.wide_string_vector* result = t;
-		return result;
+		return t;
 	}
 
 	internal static std.wide_string_vector_iterator* BeginWideStringVectorIterator(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignBegin(a, r);
-		std.wide_string_vector_iterator* result = a;
-		return result;
+		return a;
 	}
 
 	internal static std.wide_string_vector_iterator* EndWideStringVectorIterator(std.wide_string_vector_iterator* a, std.wide_string_vector* r)
 	{
 		Module1.AssignEnd(a, r);
-		std.wide_string_vector_iterator* result = a;
-		return result;
+		return a;
 	}
 
 	internal static std.wide_string_vector_iterator* AutoAnyAsWideStringVectorIterator(boost.foreach_detail_.auto_any_base* a)
 	{
-		std.wide_string_vector_iterator* result = (std.wide_string_vector_iterator*)a;
-		return result;
+		return (std.wide_string_vector_iterator*)a;
 	}
 
 	internal static void ResolveNodeIndex(EnvironmentMgrImpl* a, int* dst, int src)
@@ -967,121 +929,101 @@ internal unsafe partial class Module1
 
 	internal static bm3.NodeTypeConst ConvertNodeType(bm3.NodeTypeConst src)
 	{
-		bm3.NodeTypeConst result = Module1.environment_mgr_convert_node_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_node_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static int ConvertIdentifier(int src)
 	{
-		int result = Module1.environment_mgr_convert_long(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_long(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.ExpirationTypeConst ConvertExpirationType(bm3.ExpirationTypeConst src)
 	{
-		bm3.ExpirationTypeConst result = Module1.environment_mgr_convert_expiration_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_expiration_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.TranslateParentNodeInfluenceTypeConst ConvertTranslateParentNodeInfluenceType(bm3.TranslateParentNodeInfluenceTypeConst src)
 	{
-		bm3.TranslateParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_translate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_translate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.RotateParentNodeInfluenceTypeConst ConvertRotateParentNodeInfluenceType(bm3.RotateParentNodeInfluenceTypeConst src)
 	{
-		bm3.RotateParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_rotate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_rotate_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.ScaleParentNodeInfluenceTypeConst ConvertScaleParentNodeInfluenceType(bm3.ScaleParentNodeInfluenceTypeConst src)
 	{
-		bm3.ScaleParentNodeInfluenceTypeConst result = Module1.environment_mgr_convert_scale_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_scale_parent_node_influence_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.GenerateTypeConst ConvertGenerateType(bm3.GenerateTypeConst src)
 	{
-		bm3.GenerateTypeConst result = Module1.environment_mgr_convert_generate_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_generate_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.RandomSeedTypeConst ConvertRandomSeedType(bm3.RandomSeedTypeConst src)
 	{
-		bm3.RandomSeedTypeConst result = Module1.environment_mgr_convert_random_seed_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_random_seed_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.TranslateTypeConst ConvertTranslateType(bm3.TranslateTypeConst src)
 	{
-		bm3.TranslateTypeConst result = Module1.environment_mgr_convert_translate_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_translate_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.ScaleTypeConst ConvertScaleType(bm3.ScaleTypeConst src)
 	{
-		bm3.ScaleTypeConst result = Module1.environment_mgr_convert_scale_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_scale_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.RotateTypeConst ConvertRotateType(bm3.RotateTypeConst src)
 	{
-		bm3.RotateTypeConst result = Module1.environment_mgr_convert_rotate_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_rotate_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.GenerateShapeTypeConst ConvertGenerateShapeType(bm3.GenerateShapeTypeConst src)
 	{
-		bm3.GenerateShapeTypeConst result = Module1.environment_mgr_convert_generate_shape_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_generate_shape_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.EmitterTypeConst ConvertEmitterType(bm3.EmitterTypeConst src)
 	{
-		bm3.EmitterTypeConst result = Module1.environment_mgr_convert_emitter_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_emitter_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.ColorTypeConst ConvertColorType(bm3.ColorTypeConst src)
 	{
-		bm3.ColorTypeConst result = Module1.environment_mgr_convert_color_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_color_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.BlendTypeConst ConvertBlendType(bm3.BlendTypeConst src)
 	{
-		bm3.BlendTypeConst result = Module1.environment_mgr_convert_blend_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_blend_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.BlendAlphaTypeConst ConvertBlendAlphaType(bm3.BlendAlphaTypeConst src)
 	{
-		bm3.BlendAlphaTypeConst result = Module1.environment_mgr_convert_blend_alpha_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_blend_alpha_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.DepthTestTypeConst ConvertDepthTestType(bm3.DepthTestTypeConst src)
 	{
-		bm3.DepthTestTypeConst result = Module1.environment_mgr_convert_depth_test_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_depth_test_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.TextureAddressTypeConst ConvertTextureAddressType(bm3.TextureAddressTypeConst src)
 	{
-		bm3.TextureAddressTypeConst result = Module1.environment_mgr_convert_texture_address_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_texture_address_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.TextureFilterTypeConst ConvertTextureFilterType(bm3.TextureFilterTypeConst src)
 	{
-		bm3.TextureFilterTypeConst result = Module1.environment_mgr_convert_texture_filter_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_texture_filter_type(Module1.environment_mgr_get_instance(), src);
 	}
 
 	internal static bm3.TextureAnimationTypeConst ConvertTextureAnimationType(bm3.TextureAnimationTypeConst src)
 	{
-		bm3.TextureAnimationTypeConst result = Module1.environment_mgr_convert_texture_animation_type(Module1.environment_mgr_get_instance(), src);
-		return result;
+		return Module1.environment_mgr_convert_texture_animation_type(Module1.environment_mgr_get_instance(), src);
 	}
 }

@@ -16,14 +16,12 @@ internal partial class Module1
 
     internal static unsafe Gap.Math.igVec3fList* vec3f_list_ref_get(Gap.igVec3fListRef* a)
     {
-        Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec3fList*)*(int*)a;
     }
 
     internal static unsafe Gap.Math.igVec3fList* vec3f_list_ref_pointer(Gap.igVec3fListRef* a)
     {
-        Gap.Math.igVec3fList* b = (Gap.Math.igVec3fList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec3fList*)*(int*)a;
     }
 
     internal static unsafe void texture_attr_ref_release(Gap.igTextureAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
@@ -32,138 +30,119 @@ internal partial class Module1
     {
         object_ref_assign((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
-        Gap.igTextureAttrRef* b = a;
-        return b;
+        return a;
     }
 
     internal static unsafe Gap.Attrs.igTextureAttr* texture_attr_ref_get(Gap.igTextureAttrRef* a)
     {
-        Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
-        return b;
+        return (Gap.Attrs.igTextureAttr*)*(int*)a;
     }
 
     internal static unsafe Gap.Attrs.igTextureAttr* texture_attr_ref_pointer(Gap.igTextureAttrRef* a)
     {
-        Gap.Attrs.igTextureAttr* b = (Gap.Attrs.igTextureAttr*)*(int*)a;
-        return b;
+        return (Gap.Attrs.igTextureAttr*)*(int*)a;
     }
 
     internal static unsafe void int_list_ref_release(Gap.igIntListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igIntList* int_list_ref_get(Gap.igIntListRef* a)
     {
-        Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
-        return b;
+        return (Gap.Core.igIntList*)*(int*)a;
     }
 
     internal static unsafe Gap.Core.igIntList* int_list_ref_pointer(Gap.igIntListRef* a)
     {
-        Gap.Core.igIntList* b = (Gap.Core.igIntList*)*(int*)a;
-        return b;
+        return (Gap.Core.igIntList*)*(int*)a;
     }
 
     internal static unsafe void float_list_ref_release(Gap.igFloatListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igFloatList* float_list_ref_get(Gap.igFloatListRef* a)
     {
-        Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
-        return b;
+        return (Gap.Core.igFloatList*)*(int*)a;
     }
 
     internal static unsafe Gap.Core.igFloatList* float_list_ref_pointer(Gap.igFloatListRef* a)
     {
-        Gap.Core.igFloatList* b = (Gap.Core.igFloatList*)*(int*)a;
-        return b;
+        return (Gap.Core.igFloatList*)*(int*)a;
     }
 
     internal static unsafe void vec2f_list_ref_release(Gap.igVec2fListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Math.igVec2fList* vec2f_list_ref_get(Gap.igVec2fListRef* a)
     {
-        Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec2fList*)*(int*)a;
     }
 
     internal static unsafe Gap.Math.igVec2fList* vec2f_list_ref_pointer(Gap.igVec2fListRef* a)
     {
-        Gap.Math.igVec2fList* b = (Gap.Math.igVec2fList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec2fList*)*(int*)a;
     }
 
     internal static unsafe void vec3uc_list_ref_release(Gap.igVec3ucListRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Math.igVec3ucList* vec3uc_list_ref_get(Gap.igVec3ucListRef* a)
     {
-        Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec3ucList*)*(int*)a;
     }
 
     internal static unsafe Gap.Math.igVec3ucList* vec3uc_list_ref_pointer(Gap.igVec3ucListRef* a)
     {
-        Gap.Math.igVec3ucList* b = (Gap.Math.igVec3ucList*)*(int*)a;
-        return b;
+        return (Gap.Math.igVec3ucList*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_key_frame_float_ref_release(Gap.igBlendMagic3KeyFrameFloatRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameFloat* blend_magic3_key_frame_float_ref_get(Gap.igBlendMagic3KeyFrameFloatRef* a)
     {
-        Gap.igBlendMagic3KeyFrameFloat* b = (Gap.igBlendMagic3KeyFrameFloat*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameFloat*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_key_frame_vec3f_ref_release(Gap.igBlendMagic3KeyFrameVec3fRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* blend_magic3_key_frame_vec3f_ref_get(Gap.igBlendMagic3KeyFrameVec3fRef* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
     }
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3f* blend_magic3_key_frame_vec3f_ref_pointer(Gap.igBlendMagic3KeyFrameVec3fRef* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3f* b = (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameVec3f*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_key_frame_int_ref_release(Gap.igBlendMagic3KeyFrameIntRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameInt* blend_magic3_key_frame_int_ref_get(Gap.igBlendMagic3KeyFrameIntRef* a)
     {
-        Gap.igBlendMagic3KeyFrameInt* b = (Gap.igBlendMagic3KeyFrameInt*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameInt*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_texture_pattern_animation_ref_release(Gap.igBlendMagic3TexturePatternAnimationRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3TexturePatternAnimation* blend_magic3_texture_pattern_animation_ref_get(Gap.igBlendMagic3TexturePatternAnimationRef* a)
     {
-        Gap.igBlendMagic3TexturePatternAnimation* b = (Gap.igBlendMagic3TexturePatternAnimation*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3TexturePatternAnimation*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_key_frame_vec3uc_ref_release(Gap.igBlendMagic3KeyFrameVec3ucRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec3uc* blend_magic3_key_frame_vec3uc_ref_get(Gap.igBlendMagic3KeyFrameVec3ucRef* a)
     {
-        Gap.igBlendMagic3KeyFrameVec3uc* b = (Gap.igBlendMagic3KeyFrameVec3uc*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameVec3uc*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_key_frame_vec2f_ref_release(Gap.igBlendMagic3KeyFrameVec2fRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3KeyFrameVec2f* blend_magic3_key_frame_vec2f_ref_get(Gap.igBlendMagic3KeyFrameVec2fRef* a)
     {
-        Gap.igBlendMagic3KeyFrameVec2f* b = (Gap.igBlendMagic3KeyFrameVec2f*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3KeyFrameVec2f*)*(int*)a;
     }
 
     internal static unsafe Gap.igGeometryAttrRef* geometry_attr_ref_assign(Gap.igGeometryAttrRef* a, Gap.Attrs.igGeometryAttr* ptr)
     {
         object_ref_assign((Gap.Core.igObject**)a, (Gap.Core.igObject*)ptr);
 
-        Gap.igGeometryAttrRef* b = a;
-        return b;
+        return a;
     }
 
     internal static unsafe void scene_info_ref_release(Gap.igSceneInfoRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
@@ -178,114 +157,99 @@ internal partial class Module1
 
     internal static unsafe Gap.Sg.igSceneInfo* scene_info_ref_get(Gap.igSceneInfoRef* a)
     {
-        Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
-        return b;
+        return (Gap.Sg.igSceneInfo*)*(int*)a;
     }
 
     internal static unsafe Gap.Sg.igSceneInfo* scene_info_ref_pointer(Gap.igSceneInfoRef* a)
     {
-        Gap.Sg.igSceneInfo* b = (Gap.Sg.igSceneInfo*)*(int*)a;
-        return b;
+        return (Gap.Sg.igSceneInfo*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_attr_ref_release(Gap.igBlendMagic3AttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3Attr* blend_magic3_attr_ref_get(Gap.igBlendMagic3AttrRef* a)
     {
-        Gap.igBlendMagic3Attr* b = (Gap.igBlendMagic3Attr*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3Attr*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_quad_attr_ref_release(Gap.igBlendMagic3QuadAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3QuadAttr* blend_magic3_quad_attr_ref_get(Gap.igBlendMagic3QuadAttrRef* a)
     {
-        Gap.igBlendMagic3QuadAttr* b = (Gap.igBlendMagic3QuadAttr*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3QuadAttr*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_particle_attr_ref_release(Gap.igBlendMagic3ParticleAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3ParticleAttr* blend_magic3_particle_attr_ref_get(Gap.igBlendMagic3ParticleAttrRef* a)
     {
-        Gap.igBlendMagic3ParticleAttr* b = (Gap.igBlendMagic3ParticleAttr*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3ParticleAttr*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_model_attr_ref_release(Gap.igBlendMagic3ModelAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3ModelAttr* blend_magic3_model_attr_ref_get(Gap.igBlendMagic3ModelAttrRef* a)
     {
-        Gap.igBlendMagic3ModelAttr* b = (Gap.igBlendMagic3ModelAttr*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3ModelAttr*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_stripe_attr_ref_release(Gap.igBlendMagic3StripeAttrRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3StripeAttr* blend_magic3_stripe_attr_ref_get(Gap.igBlendMagic3StripeAttrRef* a)
     {
-        Gap.igBlendMagic3StripeAttr* b = (Gap.igBlendMagic3StripeAttr*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3StripeAttr*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_field_gravity_ref_release(Gap.igBlendMagic3FieldGravityRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldGravity* blend_magic3_field_gravity_ref_get(Gap.igBlendMagic3FieldGravityRef* a)
     {
-        Gap.igBlendMagic3FieldGravity* b = (Gap.igBlendMagic3FieldGravity*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3FieldGravity*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_field_radial_power_ref_release(Gap.igBlendMagic3FieldRadialPowerRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldRadialPower* blend_magic3_field_radial_power_ref_get(Gap.igBlendMagic3FieldRadialPowerRef* a)
     {
-        Gap.igBlendMagic3FieldRadialPower* b = (Gap.igBlendMagic3FieldRadialPower*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3FieldRadialPower*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_field_deceleration_ref_release(Gap.igBlendMagic3FieldDecelerationRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3FieldDeceleration* blend_magic3_field_deceleration_ref_get(Gap.igBlendMagic3FieldDecelerationRef* a)
     {
-        Gap.igBlendMagic3FieldDeceleration* b = (Gap.igBlendMagic3FieldDeceleration*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3FieldDeceleration*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_ref_release(Gap.igBlendMagic3Ref* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3* blend_magic3_ref_get(Gap.igBlendMagic3Ref* a)
     {
-        Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3*)*(int*)a;
     }
 
     internal static unsafe Gap.igBlendMagic3* blend_magic3_ref_pointer(Gap.igBlendMagic3Ref* a)
     {
-        Gap.igBlendMagic3* b = (Gap.igBlendMagic3*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3*)*(int*)a;
     }
 
     internal static unsafe void blend_magic3_info_ref_release(Gap.igBlendMagic3InfoRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.igBlendMagic3Info* blend_magic3_info_ref_get(Gap.igBlendMagic3InfoRef* a)
     {
-        Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3Info*)*(int*)a;
     }
 
     internal static unsafe Gap.igBlendMagic3Info* blend_magic3_info_ref_pointer(Gap.igBlendMagic3InfoRef* a)
     {
-        Gap.igBlendMagic3Info* b = (Gap.igBlendMagic3Info*)*(int*)a;
-        return b;
+        return (Gap.igBlendMagic3Info*)*(int*)a;
     }
 
     internal static unsafe void igb_file_ref_release(Gap.igIGBFileRef* a) => object_release((Gap.Core.igObject*)*(int*)a);
 
     internal static unsafe Gap.Core.igIGBFile* igb_file_ref_get(Gap.igIGBFileRef* a)
     {
-        Gap.Core.igIGBFile* b = (Gap.Core.igIGBFile*)*(int*)a;
-        return b;
+        return (Gap.Core.igIGBFile*)*(int*)a;
     }
 
     internal static unsafe void wide_string_set_tree_val_destroy(std.wide_string_set_tree_val* a) => wide_string_set_tree_ptr_destroy((std.wide_string_set_tree_ptr*)a);
@@ -413,8 +377,7 @@ internal partial class Module1
     {
         wide_string_set_iterator_construct(b, wide_string_set_lower_bound_node(a, _Keyval), a);
 
-        std.wide_string_set_tree.iterator* c = b;
-        return c;
+        return b;
     }
 
     internal static unsafe std.wide_string_set_tree_nod._Node** wide_string_set_leftmost(std.wide_string_set_tree* a)
@@ -433,8 +396,7 @@ internal partial class Module1
 
     internal static unsafe std.wide_string* wide_string_set_value_key(std.wide_string* _Val)
     {
-        std.wide_string* a = _Val;
-        return a;
+        return _Val;
     }
 
     internal static unsafe std.wide_string_set_tree.iterator* wide_string_set_iterator_construct(std.wide_string_set_tree.iterator* a, std.wide_string_set_tree_nod._Node* _Pnode, std.wide_string_set_tree* _Plist)
@@ -531,8 +493,7 @@ internal partial class Module1
     {
         wide_string_map_iterator_construct(b, wide_string_map_lower_bound_node(a, _Keyval), a);
 
-        std.wide_string_map_tree.iterator* c = b;
-        return c;
+        return b;
     }
 
     internal static unsafe void wide_string_allocator_deallocate(std.wide_string_allocator* a, std.wide_string* _Ptr, uint __unnamed001) => delete(_Ptr);
@@ -555,8 +516,7 @@ internal partial class Module1
     {
         memory_stream_set_iterator_construct(b, memory_stream_set_lower_bound_node(a, _Keyval), a);
 
-        std.memory_stream_set_tree.iterator* c = b;
-        return c;
+        return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
