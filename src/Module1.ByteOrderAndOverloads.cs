@@ -415,7 +415,7 @@ internal static partial class Module1
         {
             memmove_s(_Dest, count, _First, count);
         }
-        return (byte*)destEnd;
+        return destEnd;
     }
 
     internal unsafe static boost.tuples.char_cons* Construct(boost.tuples.char_cons* tuple, char* t1, boost.tuples.null_type* null1, boost.tuples.null_type* null2, boost.tuples.null_type* null3, boost.tuples.null_type* null4, boost.tuples.null_type* null5, boost.tuples.null_type* null6, boost.tuples.null_type* null7, boost.tuples.null_type* null8, boost.tuples.null_type* null9)

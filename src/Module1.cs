@@ -480,7 +480,7 @@ internal partial class Module1 {
     /// this is the one-past-the-last position.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_end(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
-        wide_string_map_iterator_construct(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), (std.wide_string_map_tree*)a);
+        wide_string_map_iterator_construct(b, *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)), a);
 
         std.wide_string_map_tree.iterator* result = b;
 
@@ -592,7 +592,7 @@ internal partial class Module1 {
     /// that slot points back at the head, so this iterator equals the one from wide_string_map_end.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.iterator* wide_string_map_begin(std.wide_string_map_tree* a, std.wide_string_map_tree.iterator* b) {
-        wide_string_map_iterator_construct(b, *(wide_string_map_leftmost((std.wide_string_map_tree*)a)), (std.wide_string_map_tree*)a);
+        wide_string_map_iterator_construct(b, *(wide_string_map_leftmost(a)), a);
 
         std.wide_string_map_tree.iterator* result = b;
 
@@ -606,11 +606,11 @@ internal partial class Module1 {
     /// the element count at offset 28 is reset to 0.
     /// </summary>
     internal static unsafe void wide_string_map_initialize(std.wide_string_map_tree* a) {
-        *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = wide_string_map_create_head_node((std.wide_string_map_tree*)a);
-        *((sbyte*)wide_string_map_node_is_nil(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_root((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_leftmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_rightmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *((std.wide_string_map_tree_nod._Node**)((nint)a + 24)) = wide_string_map_create_head_node(a);
+        *(wide_string_map_node_is_nil(*((std.wide_string_map_tree_nod._Node**)((nint)a + 24))))  = 1;
+        *(wide_string_map_root(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *(wide_string_map_leftmost(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *(wide_string_map_rightmost(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
     }
 
@@ -641,7 +641,7 @@ internal partial class Module1 {
     /// wide_string_map_const_iterator_increment and returns the same iterator.
     /// </summary>
     internal static unsafe std.wide_string_map_tree.const_iterator* wide_string_map_const_iterator_pre_increment(std.wide_string_map_tree.const_iterator* a) {
-        wide_string_map_const_iterator_increment((std.wide_string_map_tree.const_iterator*)a);
+        wide_string_map_const_iterator_increment(a);
 
         std.wide_string_map_tree.const_iterator* result = a;
 
@@ -689,11 +689,11 @@ internal partial class Module1 {
         // Clears the tree. wide_string_map_erase_subtree first frees every node reachable from the
         // root. The head is then relinked to itself and the count set to 0, giving the same state
         // wide_string_map_initialize creates while keeping the existing head.
-        wide_string_map_erase_subtree(a, *(wide_string_map_root((std.wide_string_map_tree*)a)));
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_root((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        wide_string_map_erase_subtree(a, *(wide_string_map_root(a)));
+        *(wide_string_map_root(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
         *((nuint*)((nint)a + 28)) = 0;
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_leftmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
-        *((std.wide_string_map_tree_nod._Node**)wide_string_map_rightmost((std.wide_string_map_tree*)a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *(wide_string_map_leftmost(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
+        *(wide_string_map_rightmost(a)) = *((std.wide_string_map_tree_nod._Node**)((nint)a + 24));
     }
 
     internal static unsafe std.wide_string_map_tree_nod._Node** wide_string_map_leftmost(std.wide_string_map_tree* a) {
@@ -710,14 +710,14 @@ internal partial class Module1 {
         *(wide_string_map_node_right(_Wherenode)) = *(wide_string_map_node_left(b));
         if (*(wide_string_map_node_is_nil(*(wide_string_map_node_left(b)))) == 0)
         {
-            *(wide_string_map_node_parent(*(wide_string_map_node_left(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+            *(wide_string_map_node_parent(*(wide_string_map_node_left(b)))) = _Wherenode;
         }
         *(wide_string_map_node_parent(b)) = *(wide_string_map_node_parent(_Wherenode));
 
         // When W is the root (the head's parent slot), the head is updated to point at B.
         // Otherwise the parent's left or right slot is replaced, depending on which side W hangs
         // from.
-        if (_Wherenode != *(wide_string_map_root((std.wide_string_map_tree*)a)))
+        if (_Wherenode != *(wide_string_map_root(a)))
         {
             if (_Wherenode != *(wide_string_map_node_left(*(wide_string_map_node_parent(_Wherenode))))) 
             {
@@ -729,10 +729,10 @@ internal partial class Module1 {
         }
         else 
         {
-            *(wide_string_map_root((std.wide_string_map_tree*)a)) = b;
+            *(wide_string_map_root(a)) = b;
         }
 
-        *(wide_string_map_node_left(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+        *(wide_string_map_node_left(b)) = _Wherenode;
         *(wide_string_map_node_parent(_Wherenode)) = b;
     }
 
@@ -749,12 +749,12 @@ internal partial class Module1 {
         *(wide_string_map_node_left(_Wherenode)) = *(wide_string_map_node_right(b));
         if (*(wide_string_map_node_is_nil(*(wide_string_map_node_right(b)))) == 0)
         {
-            *(wide_string_map_node_parent(*(wide_string_map_node_right(b)))) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+            *(wide_string_map_node_parent(*(wide_string_map_node_right(b)))) = _Wherenode;
         }
 
         *(wide_string_map_node_parent(b)) = *(wide_string_map_node_parent(_Wherenode));
 
-        if (_Wherenode != *(wide_string_map_root((std.wide_string_map_tree*)a)))
+        if (_Wherenode != *(wide_string_map_root(a)))
         {
             if (_Wherenode != *(wide_string_map_node_right(*(wide_string_map_node_parent(_Wherenode))))) 
             {
@@ -766,10 +766,10 @@ internal partial class Module1 {
         }
         else 
         {
-            *(wide_string_map_root((std.wide_string_map_tree*)a)) = b;
+            *(wide_string_map_root(a)) = b;
         }
 
-        *(wide_string_map_node_right(b)) = (std.wide_string_map_tree_nod._Node*)_Wherenode;
+        *(wide_string_map_node_right(b)) = _Wherenode;
         *(wide_string_map_node_parent(_Wherenode)) = b;
     }
 
@@ -819,7 +819,7 @@ internal partial class Module1 {
                 }
                 *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = b;
             }
-            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = (std.wide_string_map_tree_nod._Node*)b;
+            *((std.wide_string_map_tree_nod._Node**)((nint)a + 4)) = b;
         }
     }
 
@@ -832,14 +832,14 @@ internal partial class Module1 {
     /// the node is freed just once.
     /// </summary>
     internal static unsafe void wide_string_map_erase_subtree(std.wide_string_map_tree* a, std.wide_string_map_tree_nod._Node* _Rootnode) {
-        std.wide_string_map_tree_nod._Node* b = (std.wide_string_map_tree_nod._Node*) _Rootnode;
+        std.wide_string_map_tree_nod._Node* b = _Rootnode;
         while (*(wide_string_map_node_is_nil(b)) == 0) 
         {
             wide_string_map_erase_subtree(a, *(wide_string_map_node_right(b)));
             b = *(wide_string_map_node_left(b));
             wide_string_map_node_allocator_destroy((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode);
             wide_string_map_node_allocator_deallocate((std.wide_string_map_node_allocator*)((nint)a + 12), _Rootnode, 1u);
-            _Rootnode = (std.wide_string_map_tree_nod._Node*) b;
+            _Rootnode = b;
         }
     }
 
@@ -895,7 +895,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void wide_string_map_node_destroy(std.wide_string_map_tree_nod._Node* _Ptr) {
-        wide_string_map_node_deleting_destroy(_Ptr, (uint)0u);
+        wide_string_map_node_deleting_destroy(_Ptr, 0u);
     }
 
     internal static unsafe void wide_string_map_node_pointer_construct(std.wide_string_map_tree_nod._Node** _Ptr, std.wide_string_map_tree_nod._Node** _Val) {
@@ -904,7 +904,7 @@ internal partial class Module1 {
 
         if (memory != null)
         {
-            *((std.wide_string_map_tree_nod._Node**)memory) = *((std.wide_string_map_tree_nod._Node**)_Val);
+            *((std.wide_string_map_tree_nod._Node**)memory) = *(_Val);
             result = (std.wide_string_map_tree_nod._Node**) memory;
         }
         else 
@@ -1001,7 +1001,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe string narrow_string_to_managed_string_forward(std.narrow_string* s) {
-        string result = narrow_string_to_managed_string((std.narrow_string*)s);
+        string result = narrow_string_to_managed_string(s);
 
         return result;
     }
@@ -1012,7 +1012,7 @@ internal partial class Module1 {
     /// ownership.
     /// </summary>
     internal static unsafe std.wide_buffer_owner* wide_buffer_owner_construct(std.wide_buffer_owner* a, char* _Ptr) {
-        *((char**)a) = (char*)_Ptr;
+        *((char**)a) = _Ptr;
 
         return a;
     }
@@ -1028,7 +1028,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.narrow_buffer_owner* narrow_buffer_owner_construct(std.narrow_buffer_owner* a, sbyte* _Ptr) {
-        *((sbyte**)a) = (sbyte*)_Ptr;
+        *((sbyte**)a) = _Ptr;
 
         return a;
     }
@@ -1096,7 +1096,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.narrow_string* path_iterator_facade_pointer_make(std.narrow_string* x) {
-        std.narrow_string* result = narrow_string_addressof((std.narrow_string*)x);
+        std.narrow_string* result = narrow_string_addressof(x);
 
         return result;
     }
@@ -1110,7 +1110,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wide_string* wpath_iterator_facade_pointer_make(std.wide_string* x) {
-        std.wide_string* result = wide_string_addressof((std.wide_string*)x);
+        std.wide_string* result = wide_string_addressof(x);
 
         return result;
     }
@@ -1195,15 +1195,15 @@ internal partial class Module1 {
     }
 
     internal static unsafe void path_iterator_core_access_decrement(boost.filesystem.path.iterator* f) {
-        path_iterator_decrement((boost.filesystem.path.iterator*)f);
+        path_iterator_decrement(f);
     }
 
     internal static unsafe void wpath_iterator_core_access_decrement(boost.filesystem.wpath.iterator* f) {
-        wpath_iterator_decrement((boost.filesystem.wpath.iterator*)f);
+        wpath_iterator_decrement(f);
     }
 
     internal static unsafe void path_iterator_core_access_increment(boost.filesystem.path.iterator* f) {
-        path_iterator_increment((boost.filesystem.path.iterator*)f);
+        path_iterator_increment(f);
     }
 
     internal static unsafe std.narrow_string* narrow_string_addressof(std.narrow_string* x) {
@@ -1213,7 +1213,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void wpath_iterator_core_access_increment(boost.filesystem.wpath.iterator* f) {
-        wpath_iterator_increment((boost.filesystem.wpath.iterator*)f);
+        wpath_iterator_increment(f);
     }
 
     internal static unsafe std.wide_string* wide_string_addressof(std.wide_string* x) {
@@ -1223,31 +1223,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe void path_iterator_decrement(boost.filesystem.path.iterator* a) {
-        path_iterator_do_decrement((boost.filesystem.path.iterator*)a);
+        path_iterator_do_decrement(a);
     }
 
     internal static unsafe void path_iterator_increment(boost.filesystem.path.iterator* a) {
-        path_iterator_do_increment((boost.filesystem.path.iterator*)a);
+        path_iterator_do_increment(a);
     }
 
     internal static unsafe void wpath_iterator_decrement(boost.filesystem.wpath.iterator* a) {
-        wpath_iterator_do_decrement((boost.filesystem.wpath.iterator*)a);
+        wpath_iterator_do_decrement(a);
     }
 
     internal static unsafe void wpath_iterator_increment(boost.filesystem.wpath.iterator* a) {
-        wpath_iterator_do_increment((boost.filesystem.wpath.iterator*)a);
+        wpath_iterator_do_increment(a);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool path_iterator_core_access_equals(boost.filesystem.path.iterator* f1, boost.filesystem.path.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = path_iterator_equals((boost.filesystem.path.iterator*)f1, (boost.filesystem.path.iterator*)f2);
+        bool result = path_iterator_equals(f1, f2);
 
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool wpath_iterator_core_access_equals(boost.filesystem.wpath.iterator* f1, boost.filesystem.wpath.iterator* f2, boost.mpl.eh __unnamed002) {
-        bool result = wpath_iterator_equals((boost.filesystem.wpath.iterator*)f1, (boost.filesystem.wpath.iterator*)f2);
+        bool result = wpath_iterator_equals(f1, f2);
 
         return result;
     }
@@ -1302,7 +1302,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wide_string* wpath_iterator_core_access_dereference(boost.filesystem.wpath.iterator* f) {
-        std.wide_string* result = wpath_iterator_dereference((boost.filesystem.wpath.iterator*)f);
+        std.wide_string* result = wpath_iterator_dereference(f);
 
         return result;
     }

@@ -31,7 +31,7 @@ namespace Fenvarex.Bm3.Converter
         {
             // npos is read through the shared wide_string_npos value and is replaced by the real
             // length before any index is compared with size.
-            if (size == *(System.UInt32*)wide_string_npos)
+            if (size == *wide_string_npos)
             {
                 size = wide_string_size(src);
             }
@@ -118,7 +118,7 @@ namespace Fenvarex.Bm3.Converter
             narrow_string_erase(
                 (std.narrow_string*)a,
                 filename_pos((std.narrow_string*)a, narrow_string_size((std.narrow_string*)a)),
-                *(System.UInt32*)narrow_string_npos);
+                *narrow_string_npos);
             return a;
         }
 
@@ -167,7 +167,7 @@ namespace Fenvarex.Bm3.Converter
         /// </summary>
         internal unsafe static void first_element(std.narrow_string* src, System.UInt32* element_pos, System.UInt32* element_size, System.UInt32 size)
         {
-            if (size == *(System.UInt32*)narrow_string_npos)
+            if (size == *narrow_string_npos)
             {
                 size = narrow_string_size(src);
             }
@@ -294,11 +294,11 @@ namespace Fenvarex.Bm3.Converter
             // Searching from end_pos - 1 ignores everything at or past end_pos, so callers can
             // measure a prefix of str.
             System.UInt32 it = wide_string_find_last_of(str, '/', end_pos - 1);
-            if (it == *(System.UInt32*)wide_string_npos)
+            if (it == *wide_string_npos)
             {
                 it = wide_string_find_last_of(str, '\\', end_pos - 1);
             }
-            if (it == *(System.UInt32*)wide_string_npos)
+            if (it == *wide_string_npos)
             {
                 // Starting at end_pos - 2 skips a colon in the last position, so "c:" stays whole
                 // and returns 0.
@@ -306,7 +306,7 @@ namespace Fenvarex.Bm3.Converter
             }
 
             // the whole string is the file name unless a delimiter was found outside a network prefix
-            if (it != *(System.UInt32*)wide_string_npos && (it != 1 || *wide_string_at(str, 0u) != '/'))
+            if (it != *wide_string_npos && (it != 1 || *wide_string_at(str, 0u) != '/'))
             {
                 return it + 1;
             }
@@ -422,7 +422,7 @@ namespace Fenvarex.Bm3.Converter
                 && *wide_string_at(s, 1u) == '/')
             {
                 // A bare "//" is a network prefix with no name, so it has no root directory.
-                return *(System.UInt32*)wide_string_npos;
+                return *wide_string_npos;
             }
 
             // case "//net {/}"
@@ -434,7 +434,7 @@ namespace Fenvarex.Bm3.Converter
                 // find searches the whole string, so the pos < size test drops a slash past the
                 // measured prefix: "//net/x" measured with size 5 gives npos.
                 System.UInt32 pos = wide_string_find(s, '/', 2u);
-                return pos < size ? pos : *(System.UInt32*)wide_string_npos;
+                return pos < size ? pos : *wide_string_npos;
             }
 
             // case "/"
@@ -445,7 +445,7 @@ namespace Fenvarex.Bm3.Converter
             }
 
             // case "foo/bar"
-            return *(System.UInt32*)wide_string_npos;
+            return *wide_string_npos;
         }
 
         /// <summary>
@@ -517,17 +517,17 @@ namespace Fenvarex.Bm3.Converter
             }
 
             System.UInt32 it = narrow_string_find_last_of(str, (System.SByte)'/', end_pos - 1);
-            if (it == *(System.UInt32*)narrow_string_npos)
+            if (it == *narrow_string_npos)
             {
                 it = narrow_string_find_last_of(str, (System.SByte)'\\', end_pos - 1);
             }
-            if (it == *(System.UInt32*)narrow_string_npos)
+            if (it == *narrow_string_npos)
             {
                 it = narrow_string_find_last_of(str, (System.SByte)':', end_pos - 2);
             }
 
             // the whole string is the file name unless a delimiter was found outside a network prefix
-            if (it != *(System.UInt32*)narrow_string_npos && (it != 1 || *narrow_string_at(str, 0u) != '/'))
+            if (it != *narrow_string_npos && (it != 1 || *narrow_string_at(str, 0u) != '/'))
             {
                 return it + 1;
             }
@@ -1018,7 +1018,7 @@ namespace Fenvarex.Bm3.Converter
         /// </summary>
         internal unsafe static std.wide_string_list.iterator* wide_string_list_begin(std.wide_string_list* a, std.wide_string_list.iterator* b)
         {
-            wide_string_list_iterator_construct(b, *(std.wide_string_list_node**)wide_string_list_first_node(a), a);
+            wide_string_list_iterator_construct(b, *wide_string_list_first_node(a), a);
             return b;
         }
 
