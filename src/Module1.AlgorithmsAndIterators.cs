@@ -8,164 +8,137 @@ internal partial class Module1
 
     internal static bm3.TranslateParentNodeInfluenceTypeConst translate_parent_node_influence_type_swap_bytes(bm3.TranslateParentNodeInfluenceTypeConst value)
     {
-        bm3.TranslateParentNodeInfluenceTypeConst converted = translate_parent_node_influence_type_swap_bytes_impl(value);
-        return converted;
+        return translate_parent_node_influence_type_swap_bytes_impl(value);
     }
 
     internal static bm3.RotateParentNodeInfluenceTypeConst rotate_parent_node_influence_type_swap_bytes(bm3.RotateParentNodeInfluenceTypeConst value)
     {
-        bm3.RotateParentNodeInfluenceTypeConst converted = rotate_parent_node_influence_type_swap_bytes_impl(value);
-        return converted;
+        return rotate_parent_node_influence_type_swap_bytes_impl(value);
     }
 
     internal static bm3.ScaleParentNodeInfluenceTypeConst scale_parent_node_influence_type_swap_bytes(bm3.ScaleParentNodeInfluenceTypeConst value)
     {
-        bm3.ScaleParentNodeInfluenceTypeConst converted = scale_parent_node_influence_type_swap_bytes_impl(value);
-        return converted;
+        return scale_parent_node_influence_type_swap_bytes_impl(value);
     }
 
     internal static bm3.GenerateTypeConst generate_type_swap_bytes(bm3.GenerateTypeConst value)
     {
-        bm3.GenerateTypeConst converted = generate_type_swap_bytes_impl(value);
-        return converted;
+        return generate_type_swap_bytes_impl(value);
     }
 
     internal static bm3.RandomSeedTypeConst random_seed_type_swap_bytes(bm3.RandomSeedTypeConst value)
     {
-        bm3.RandomSeedTypeConst converted = random_seed_type_swap_bytes_impl(value);
-        return converted;
+        return random_seed_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TranslateTypeConst translate_type_swap_bytes(bm3.TranslateTypeConst value)
     {
-        bm3.TranslateTypeConst converted = translate_type_swap_bytes_impl(value);
-        return converted;
+        return translate_type_swap_bytes_impl(value);
     }
 
     internal static bm3.ScaleTypeConst scale_type_swap_bytes(bm3.ScaleTypeConst value)
     {
-        bm3.ScaleTypeConst converted = scale_type_swap_bytes_impl(value);
-        return converted;
+        return scale_type_swap_bytes_impl(value);
     }
 
     internal static bm3.RotateTypeConst rotate_type_swap_bytes(bm3.RotateTypeConst value)
     {
-        bm3.RotateTypeConst converted = rotate_type_swap_bytes_impl(value);
-        return converted;
+        return rotate_type_swap_bytes_impl(value);
     }
 
     internal static bm3.GenerateShapeTypeConst generate_shape_type_swap_bytes(bm3.GenerateShapeTypeConst value)
     {
-        bm3.GenerateShapeTypeConst converted = generate_shape_type_swap_bytes_impl(value);
-        return converted;
+        return generate_shape_type_swap_bytes_impl(value);
     }
 
     internal static bm3.EmitterTypeConst emitter_type_swap_bytes(bm3.EmitterTypeConst value)
     {
-        bm3.EmitterTypeConst converted = emitter_type_swap_bytes_impl(value);
-        return converted;
+        return emitter_type_swap_bytes_impl(value);
     }
 
     internal static bm3.ColorTypeConst color_type_swap_bytes(bm3.ColorTypeConst value)
     {
-        bm3.ColorTypeConst converted = color_type_swap_bytes_impl(value);
-        return converted;
+        return color_type_swap_bytes_impl(value);
     }
 
     internal static bm3.BlendTypeConst blend_type_swap_bytes(bm3.BlendTypeConst value)
     {
-        bm3.BlendTypeConst converted = blend_type_swap_bytes_impl(value);
-        return converted;
+        return blend_type_swap_bytes_impl(value);
     }
 
     internal static bm3.BlendAlphaTypeConst blend_alpha_type_swap_bytes(bm3.BlendAlphaTypeConst value)
     {
-        bm3.BlendAlphaTypeConst converted = blend_alpha_type_swap_bytes_impl(value);
-        return converted;
+        return blend_alpha_type_swap_bytes_impl(value);
     }
 
     internal static bm3.DepthTestTypeConst depth_test_type_swap_bytes(bm3.DepthTestTypeConst value)
     {
-        bm3.DepthTestTypeConst converted = depth_test_type_swap_bytes_impl(value);
-        return converted;
+        return depth_test_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TextureAddressTypeConst texture_address_type_swap_bytes(bm3.TextureAddressTypeConst value)
     {
-        bm3.TextureAddressTypeConst converted = texture_address_type_swap_bytes_impl(value);
-        return converted;
+        return texture_address_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TextureFilterTypeConst texture_filter_type_swap_bytes(bm3.TextureFilterTypeConst value)
     {
-        bm3.TextureFilterTypeConst converted = texture_filter_type_swap_bytes_impl(value);
-        return converted;
+        return texture_filter_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TextureAnimationTypeConst texture_animation_type_swap_bytes(bm3.TextureAnimationTypeConst value)
     {
-        bm3.TextureAnimationTypeConst converted = texture_animation_type_swap_bytes_impl(value);
-        return converted;
+        return texture_animation_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TextureCropAnimationTypeConst texture_crop_animation_type_swap_bytes(bm3.TextureCropAnimationTypeConst value)
     {
-        bm3.TextureCropAnimationTypeConst converted = texture_crop_animation_type_swap_bytes_impl(value);
-        return converted;
+        return texture_crop_animation_type_swap_bytes_impl(value);
     }
 
     internal static bm3.TransformTypeConst transform_type_swap_bytes(bm3.TransformTypeConst value)
     {
-        bm3.TransformTypeConst converted = transform_type_swap_bytes_impl(value);
-        return converted;
+        return transform_type_swap_bytes_impl(value);
     }
 
     internal static bm3.QuadTypeConst quad_type_swap_bytes(bm3.QuadTypeConst value)
     {
-        bm3.QuadTypeConst converted = quad_type_swap_bytes_impl(value);
-        return converted;
+        return quad_type_swap_bytes_impl(value);
     }
 
     internal static bm3.StripeTypeConst stripe_type_swap_bytes(bm3.StripeTypeConst value)
     {
-        bm3.StripeTypeConst converted = stripe_type_swap_bytes_impl(value);
-        return converted;
+        return stripe_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldTypeConst field_type_swap_bytes(bm3.FieldTypeConst value)
     {
-        bm3.FieldTypeConst converted = field_type_swap_bytes_impl(value);
-        return converted;
+        return field_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldMagnitudeTypeConst field_magnitude_type_swap_bytes(bm3.FieldMagnitudeTypeConst value)
     {
-        bm3.FieldMagnitudeTypeConst converted = field_magnitude_type_swap_bytes_impl(value);
-        return converted;
+        return field_magnitude_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldDirectionTypeConst field_direction_type_swap_bytes(bm3.FieldDirectionTypeConst value)
     {
-        bm3.FieldDirectionTypeConst converted = field_direction_type_swap_bytes_impl(value);
-        return converted;
+        return field_direction_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldAreaTypeConst field_area_type_swap_bytes(bm3.FieldAreaTypeConst value)
     {
-        bm3.FieldAreaTypeConst converted = field_area_type_swap_bytes_impl(value);
-        return converted;
+        return field_area_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldPositionTypeConst field_position_type_swap_bytes(bm3.FieldPositionTypeConst value)
     {
-        bm3.FieldPositionTypeConst converted = field_position_type_swap_bytes_impl(value);
-        return converted;
+        return field_position_type_swap_bytes_impl(value);
     }
 
     internal static bm3.FieldInfluenceTypeConst field_influence_type_swap_bytes(bm3.FieldInfluenceTypeConst value)
     {
-        bm3.FieldInfluenceTypeConst converted = field_influence_type_swap_bytes_impl(value);
-        return converted;
+        return field_influence_type_swap_bytes_impl(value);
     }
 
     internal static unsafe std.wide_string* wide_string_vector_const_iterator_checked_base(std.wide_string_vector_const_iterator* iterator)
